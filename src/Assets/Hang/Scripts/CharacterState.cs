@@ -1,0 +1,15 @@
+using System;
+
+[Serializable]
+public enum CharacterState
+{
+	Idle,
+
+	Walking,
+
+	Trotting,
+
+	Running,
+
+	Jumping
+}

@@ -1,0 +1,13 @@
+using System;
+
+[Serializable]
+public enum MovementTransferOnJump
+{
+	None,
+
+	InitTransfer,
+
+	PermaTransfer,
+
+	PermaLocked
+}

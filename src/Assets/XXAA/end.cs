@@ -1,0 +1,825 @@
+using UnityEngine;
+
+[System.Serializable]
+public class end : MonoBehaviour {
+
+	public Texture2D end1;
+	public Texture2D end2;
+	public Texture2D end3;
+	public Texture2D scene1;
+	public Texture2D scene2;
+	public Texture2D scene3;
+	public Texture2D scene4;
+	public Texture2D scene5;
+	public Texture2D scene6;
+	public Texture2D blackT;
+	public int XXAA;
+	public int XXBB;
+	public int scaleX;
+	public int scaleY;
+	public Font font1;
+	public float colorAlpha;
+	public int page;
+	public float timerTo_NextPage;
+	public Texture2D mug_empty;
+	public Texture2D mug_cover;
+	public float mugLeft;
+	public float mugRight = 1016.0f;
+	public float colorAlpha2;
+	public int page_done;
+	public Texture2D orcMap;
+	public Texture2D Axe;
+	public float axeX = 1024;
+	public float axeY = -257;
+
+	// Use this for initialization
+	void Start () {
+		Time.timeScale = 1;
+	}
+
+	// Update is called once per frame
+	void Update () {
+
+	}
+
+	void OnGUI()
+	{
+		if (page == 7 || page == 8)
+		{
+			GUI.DrawTexture(new Rect(0,0,1024,768),scene1);
+		}
+		else if (page == 9 || page == 10)
+		{
+			GUI.DrawTexture(new Rect(0,0,1024,768),scene2);
+		}
+		else if (page == 11 || page == 12)
+		{
+			GUI.DrawTexture(new Rect(0,0,1024,768),scene3);
+		}
+		else if (page == 13 || page == 14)
+		{
+			GUI.DrawTexture(new Rect(0,0,1024,768),scene4);
+		}
+		else if (page == 15 || page == 16)
+		{
+			GUI.DrawTexture(new Rect(0,0,1024,768),scene5);
+		}
+		else if (page == 17 || page == 18)
+		{
+			GUI.DrawTexture(new Rect(0,0,1024,768),scene6);
+		}
+		else if (page == 20 || page == 21)
+		{
+			GUI.DrawTexture(new Rect(0,0,1024,768),orcMap);
+		}
+		else
+		{
+			GUI.DrawTexture(new Rect(214,-150,657,657),end2);
+			GUI.DrawTexture(new Rect(0,0,1024,768),end1);
+			GUI.DrawTexture(new Rect(647,521,378,256),end3);
+		}
+
+		GUI.skin.font = font1;
+
+		if (page == 0)
+		{
+			//fade in black
+			colorAlpha = colorAlpha + (0.3f*Time.deltaTime);
+			if(colorAlpha>=1)
+			{
+				colorAlpha = 1;
+				page = 1;
+			}
+			
+			float temp_01 = colorAlpha;
+			Color temp_02 = GUI.color;
+			temp_02.a = temp_01;
+			GUI.color = temp_02;
+			
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+
+			//next page
+			if (page == 1){colorAlpha = 0;}
+		}
+		else if (page == 1)
+		{
+			//grey label
+			float temp_03 = 1;
+			Color temp_04 = GUI.color;
+			temp_04.a = temp_03;
+			GUI.color = temp_04;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+
+			
+			//fade in black
+			colorAlpha = colorAlpha + (0.3f*Time.deltaTime);
+			if(colorAlpha>=1)
+			{
+				colorAlpha = 1;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>1)
+				{
+					timerTo_NextPage=0;
+					page=2;
+				}
+			}
+			float temp_05 = colorAlpha;
+			Color temp_06 = GUI.color;
+			temp_06.a = temp_05;
+			GUI.color = temp_06;
+			
+			GUI.Label(new Rect(191,723,900,60),c.cu(1381212522));
+		}
+		else if (page == 2)
+		{
+			//grey label
+			float temp_07 = 1;
+			Color temp_08 = GUI.color;
+			temp_08.a = temp_07;
+			GUI.color = temp_08;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			colorAlpha = colorAlpha - (0.3f*Time.deltaTime);
+			if(colorAlpha<=0)
+			{
+				colorAlpha = 0;
+				page = 3;
+			}
+			float temp_09 = colorAlpha;
+			Color temp_10 = GUI.color;
+			temp_10.a = temp_09;
+			GUI.color = temp_10;
+			
+			GUI.Label(new Rect(191,723,900,60),c.cu(1381212522));
+		}
+		else if (page == 3)
+		{
+			//grey label
+			float temp_11 = 1;
+			Color temp_12 = GUI.color;
+			temp_12.a = temp_11;
+			GUI.color = temp_12;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			//fade in black
+			colorAlpha = colorAlpha + (0.3f*Time.deltaTime);
+			if(colorAlpha>=1)
+			{
+				colorAlpha = 1;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>1)
+				{
+					timerTo_NextPage=0;
+					page=4;
+				}
+			}
+			float temp_13 = colorAlpha;
+			Color temp_14 = GUI.color;
+			temp_14.a = temp_13;
+			GUI.color = temp_14;
+			
+			GUI.Label(new Rect(191,723,900,60),c.cu(1381213875));
+			
+			//next page
+			if (page == 4){colorAlpha = 0;}
+		}
+		else if (page == 4)
+		{
+			//grey label
+			float temp_15 = 1;
+			Color temp_16 = GUI.color;
+			temp_16.a = temp_15;
+			GUI.color = temp_16;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			GUI.Label(new Rect(191,723,900,60),c.cu(1381213875));
+			
+			//fade in black
+			colorAlpha = colorAlpha + (0.3f*Time.deltaTime);
+			if(colorAlpha>=1)
+			{
+				colorAlpha = 1;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=5;
+				}
+			}
+			float temp_17 = colorAlpha;
+			Color temp_18 = GUI.color;
+			temp_18.a = temp_17;
+			GUI.color = temp_18;
+			
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+
+		}
+		else if (page == 5)
+		{
+			float temp_19 = 0.5f;
+			Color temp_20 = GUI.color;
+			temp_20.a = temp_19;
+			GUI.color = temp_20;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+
+			float temp_21 = 1f;
+			Color temp_22 = GUI.color;
+			temp_22.a = temp_21;
+			GUI.color = temp_22;
+
+			if (mugLeft < 525)
+			{
+				mugLeft = mugLeft + Time.deltaTime*120;
+				if (mugLeft > 525)
+				{
+					mugLeft = 525;
+				}
+			}
+			GUI.DrawTexture(new Rect(mugLeft,255,-560,266),mug_empty);
+
+			if (mugRight > 519)
+			{
+				mugRight = mugRight - Time.deltaTime*120;
+				if (mugRight < 519)
+				{
+					mugRight = 519;
+					page_done = 1;
+					timerTo_NextPage = 0;
+				}
+			}
+			GUI.DrawTexture(new Rect(mugRight,281,560,266),mug_empty);
+
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			//grey label
+			colorAlpha2 = colorAlpha2 + (0.3f*Time.deltaTime);
+			if(colorAlpha2>1){colorAlpha2 = 1;}
+			float temp_02 = colorAlpha2;
+			Color temp_03 = GUI.color;
+			temp_03.a = temp_02;
+			GUI.color = temp_03;
+			GUI.Label(new Rect(191,723,900,60),c.cu(1381213946));
+			
+			colorAlpha = colorAlpha - (0.3f*Time.deltaTime);
+			if(colorAlpha<0){colorAlpha = 0;}
+			if (colorAlpha > 0)
+			{
+				float temp_17 = colorAlpha;
+				Color temp_18 = GUI.color;
+				temp_18.a = temp_17;
+				GUI.color = temp_18;
+				GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+			}
+			
+			if (page_done == 1)
+			{
+				//next page
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=6;
+					colorAlpha = 0;
+				}
+			}
+
+		}
+		else if (page == 6)
+		{
+			float temp_19 = 0.5f;
+			Color temp_20 = GUI.color;
+			temp_20.a = temp_19;
+			GUI.color = temp_20;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+
+			float temp_21 = 1f;
+			Color temp_22 = GUI.color;
+			temp_22.a = temp_21;
+			GUI.color = temp_22;
+			GUI.DrawTexture(new Rect(525,255,-560,266),mug_empty);
+			GUI.DrawTexture(new Rect(519,281,560,266),mug_empty);
+			
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			//grey label
+			GUI.Label(new Rect(191,723,900,60),c.cu(1381213946));
+			
+			
+			//fade in black
+			colorAlpha = colorAlpha + (0.3f*Time.deltaTime);
+			float temp_17 = colorAlpha;
+			Color temp_18 = GUI.color;
+			temp_18.a = temp_17;
+			GUI.color = temp_18;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+			if(colorAlpha>=1)
+			{
+				colorAlpha = 1;
+				page = 7;
+			}
+		
+		}
+		else if (page == 7)
+		{
+			
+			//grey label
+			float temp_21 = 1f;
+			Color temp_22 = GUI.color;
+			temp_22.a = temp_21;
+			GUI.color = temp_22;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			//grey label
+			GUI.Label(new Rect(317,723,900,60),c.cu(1381213759));
+			
+			
+			colorAlpha = colorAlpha - (0.3f*Time.deltaTime);
+			if(colorAlpha<=0)
+			{
+				colorAlpha = 0;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=8;
+				}
+			}
+			float temp_17 = colorAlpha;
+			Color temp_18 = GUI.color;
+			temp_18.a = temp_17;
+			GUI.color = temp_18;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+		}
+		else if (page == 8)
+		{
+			
+			//grey label
+			float temp_19 = 1f;
+			Color temp_20 = GUI.color;
+			temp_20.a = temp_19;
+			GUI.color = temp_20;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			GUI.Label(new Rect(317,723,900,60),c.cu(1381213759));
+			
+			
+			//fade in black
+			colorAlpha = colorAlpha + (0.3f*Time.deltaTime);
+			if(colorAlpha>=1)
+			{
+				colorAlpha = 1;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=9;
+				}
+			}
+			float temp_17 = colorAlpha;
+			Color temp_18 = GUI.color;
+			temp_18.a = temp_17;
+			GUI.color = temp_18;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+		}		
+		else if (page == 9)
+		{
+			
+			//grey label
+			float temp_19 = 1f;
+			Color temp_20 = GUI.color;
+			temp_20.a = temp_19;
+			GUI.color = temp_20;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+	
+			GUI.Label(new Rect(337,723,900,60),c.cu(1381213790));
+			
+			
+			colorAlpha = colorAlpha - (0.3f*Time.deltaTime);
+			if(colorAlpha<=0)
+			{
+				colorAlpha = 0;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=10;
+				}
+			}
+			float temp_17 = colorAlpha;
+			Color temp_18 = GUI.color;
+			temp_18.a = temp_17;
+			GUI.color = temp_18;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+		}
+		if (page == 10)
+		{
+			
+			//grey label
+			float temp_21 = 1f;
+			Color temp_22 = GUI.color;
+			temp_22.a = temp_21;
+			GUI.color = temp_22;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			GUI.Label(new Rect(337,723,900,60),c.cu(1381213790));
+			
+			
+			//fade in black
+			colorAlpha = colorAlpha + (0.3f*Time.deltaTime);
+			if(colorAlpha>=1)
+			{
+				colorAlpha = 1;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=11;
+				}
+			}
+			float temp_17 = colorAlpha;
+			Color temp_18 = GUI.color;
+			temp_18.a = temp_17;
+			GUI.color = temp_18;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+		}		
+		else if (page == 11)
+		{
+			
+			//grey label
+			float temp_23 = 1f;
+			Color temp_24 = GUI.color;
+			temp_24.a = temp_23;
+			GUI.color = temp_24;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			GUI.Label(new Rect(337,723,900,60),c.cu(1381213822));
+			
+			
+			colorAlpha = colorAlpha - (0.3f*Time.deltaTime);
+			if(colorAlpha<=0)
+			{
+				colorAlpha = 0;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=12;
+				}
+			}
+			float temp_21 = colorAlpha;
+			Color temp_22 = GUI.color;
+			temp_22.a = temp_21;
+			GUI.color = temp_22;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+		}
+		if (page == 12)
+		{
+			
+			//grey label
+			float temp_25 = 1f;
+			Color temp_26 = GUI.color;
+			temp_26.a = temp_25;
+			GUI.color = temp_26;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			GUI.Label(new Rect(337,723,900,60),c.cu(1381213822));
+			
+			
+			//fade in black
+			colorAlpha = colorAlpha + (0.3f*Time.deltaTime);
+			if(colorAlpha>=1)
+			{
+				colorAlpha = 1;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=13;
+				}
+			}
+			float temp_21 = colorAlpha;
+			Color temp_22 = GUI.color;
+			temp_22.a = temp_21;
+			GUI.color = temp_22;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+		}		
+		else if (page == 13)
+		{
+			
+			//grey label
+			float temp_27 = 1f;
+			Color temp_28 = GUI.color;
+			temp_28.a = temp_27;
+			GUI.color = temp_28;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			GUI.Label(new Rect(364,723,900,60),c.cu(1381214104));
+			
+
+			colorAlpha = colorAlpha - (0.3f*Time.deltaTime);
+			if(colorAlpha<=0)
+			{
+				colorAlpha = 0;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=14;
+				}
+			}
+			float temp_21 = colorAlpha;
+			Color temp_22 = GUI.color;
+			temp_22.a = temp_21;
+			GUI.color = temp_22;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+		}
+		if (page == 14)
+		{
+			
+			//grey label
+			float temp_29 = 1f;
+			Color temp_30 = GUI.color;
+			temp_30.a = temp_29;
+			GUI.color = temp_30;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			GUI.Label(new Rect(364,723,900,60),c.cu(1381214104));
+			
+			
+			//fade in black
+			colorAlpha = colorAlpha + (0.3f*Time.deltaTime);
+			if(colorAlpha>=1)
+			{
+				colorAlpha = 1;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=15;
+				}
+			}
+			float temp_21 = colorAlpha;
+			Color temp_22 = GUI.color;
+			temp_22.a = temp_21;
+			GUI.color = temp_22;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+		}		
+		else if (page == 15)
+		{
+			
+			//grey label
+			float temp_25 = 1f;
+			Color temp_26 = GUI.color;
+			temp_26.a = temp_25;
+			GUI.color = temp_26;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			GUI.Label(new Rect(349,723,900,60),c.cu(1381214084));
+			
+			
+			colorAlpha = colorAlpha - (0.3f*Time.deltaTime);
+			if(colorAlpha<=0)
+			{
+				colorAlpha = 0;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=16;
+				}
+			}
+			float temp_21 = colorAlpha;
+			Color temp_22 = GUI.color;
+			temp_22.a = temp_21;
+			GUI.color = temp_22;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+		}
+		if (page == 16)
+		{
+			
+			//grey label
+			float temp_31 = 1f;
+			Color temp_32 = GUI.color;
+			temp_32.a = temp_31;
+			GUI.color = temp_32;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			GUI.Label(new Rect(349,723,900,60),c.cu(1381214084));
+			
+			
+			//fade in black
+			colorAlpha = colorAlpha + (0.3f*Time.deltaTime);
+			if(colorAlpha>=1)
+			{
+				colorAlpha = 1;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=17;
+				}
+			}
+			float temp_23 = colorAlpha;
+			Color temp_24 = GUI.color;
+			temp_24.a = temp_23;
+			GUI.color = temp_24;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+		}		
+		else if (page == 17)
+		{
+			
+			//grey label
+			float temp_33 = 1f;
+			Color temp_34 = GUI.color;
+			temp_34.a = temp_33;
+			GUI.color = temp_34;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			GUI.Label(new Rect(349,723,900,60),c.cu(1381214117));
+			
+			
+			colorAlpha = colorAlpha - (0.3f*Time.deltaTime);
+			if(colorAlpha<=0)
+			{
+				colorAlpha = 0;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=18;
+				}
+			}
+			float temp_21 = colorAlpha;
+			Color temp_22 = GUI.color;
+			temp_22.a = temp_21;
+			GUI.color = temp_22;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+		}
+		if (page == 18)
+		{
+			
+			//grey label
+			float temp_35 = 1f;
+			Color temp_36 = GUI.color;
+			temp_36.a = temp_35;
+			GUI.color = temp_36;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			GUI.Label(new Rect(349,723,900,60),c.cu(1381214117));
+			
+			
+			//fade in black
+			colorAlpha = colorAlpha + (0.3f*Time.deltaTime);
+			if(colorAlpha>=1)
+			{
+				colorAlpha = 1;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=19;
+				}
+			}
+			float temp_37 = colorAlpha;
+			Color temp_38 = GUI.color;
+			temp_38.a = temp_37;
+			GUI.color = temp_38;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+			
+			//next page
+			if (page == 19){colorAlpha = 0;}
+		}
+		else if (page == 19)
+		{
+			//grey label
+			float temp_39 = 1f;
+			Color temp_40 = GUI.color;
+			temp_40.a = temp_39;
+			GUI.color = temp_40;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+			
+			
+			//fade in black
+			colorAlpha = colorAlpha + (0.3f*Time.deltaTime);
+			if(colorAlpha>=1)
+			{
+				colorAlpha = 1;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=20;
+				}
+			}
+			float temp_41 = colorAlpha;
+			Color temp_42 = GUI.color;
+			temp_42.a = temp_41;
+			GUI.color = temp_42;
+			
+			GUI.Label(new Rect(307,723,900,60),c.cu(1381214144));
+		}
+		else if (page == 20)
+		{
+			//grey label
+			float temp_43 = 1f;
+			Color temp_44 = GUI.color;
+			temp_44.a = temp_43;
+			GUI.color = temp_44;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+			
+			GUI.Label(new Rect(279,723,900,60),c.cu(1381213979));
+			
+			
+			colorAlpha = colorAlpha - (0.3f*Time.deltaTime);
+			if(colorAlpha<=0)
+			{
+				colorAlpha = 0;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>0.4f)
+				{
+					timerTo_NextPage=0;
+					page=21;
+				}
+			}
+			float temp_41 = colorAlpha;
+			Color temp_42 = GUI.color;
+			temp_42.a = temp_41;
+			GUI.color = temp_42;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+		}
+		else if (page == 21)
+		{
+			
+			//grey label
+			float temp_45 = 1f;
+			Color temp_46 = GUI.color;
+			temp_46.a = temp_45;
+			GUI.color = temp_46;
+			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
+
+			if (axeX >= 281)
+			{
+				GUI.Label(new Rect(296,723,900,60),c.cu(1381214001));
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>1)
+				{
+					timerTo_NextPage=0;
+					page=22;
+				}
+			}
+			GUI.DrawTexture(new Rect(axeX,axeY,512,267),Axe);
+			if (axeX > 281)
+			{
+				axeY = axeY + Time.deltaTime*600;
+				if (axeY > 291)
+				{
+					axeY = 291;
+				}
+			}
+
+
+
+			axeX = axeX - Time.deltaTime*1000;
+			if (axeX < 281)
+			{
+				axeX = 281;
+			}
+
+
+			
+		}
+		else if (page == 22)
+		{
+
+
+			float temp_47 = 1f;
+			Color temp_48 = GUI.color;
+			temp_48.a = temp_47;
+			GUI.color = temp_48;
+			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
+
+			//fade in black
+			colorAlpha = colorAlpha + (0.3f*Time.deltaTime);
+			if(colorAlpha>=1)
+			{
+				colorAlpha = 1;
+				timerTo_NextPage = timerTo_NextPage + (0.2f*Time.deltaTime);
+				if(timerTo_NextPage>1.4f)
+				{
+					timerTo_NextPage=0;
+					page=23;
+				}
+			}
+			float temp_49 = colorAlpha;
+			Color temp_50 = GUI.color;
+			temp_50.a = temp_49;
+			GUI.color = temp_50;
+		}
+		else if (page == 23)
+		{
+			PlayerPrefs.SetInt("mug", 1);
+			PlayerPrefs.SetInt("art", 1);
+			PlayerPrefs.SetInt("XXBB", 400);
+			Application.LoadLevel("begin");
+		}
+	}
+}

@@ -1,0 +1,184 @@
+using System;
+using System.Collections;
+using UnityEngine;
+using UnityScript.Lang;
+using Boo.Lang.Runtime;
+
+[Serializable]
+public class moveDaVinci : MonoBehaviour {
+	public int stop=0;
+    public int Died;
+    public GameObject MakeScore;
+    public ingame_buttons main_gui;
+    public int Down;
+    public float OriginalY;
+    public Material OutofWater;
+    public Material InsideWater;
+    public float OriginalZ;
+    public float TimePassed;
+    public int theDamage;
+    public GameObject Explodiu;
+    public float water_size=0.9f;
+    public int originalDamage;
+    
+    public void SetY(float yy) {
+	     OriginalY = yy;
+	}
+   
+    
+    public void SetZ(float zz) {
+	     OriginalZ = zz;
+	}
+   
+    
+    public IEnumerator Start() {
+    	float x = 0;
+		x = UnityEngine.Random.Range(0, 3);
+		yield return new WaitForSeconds(x);
+		gameObject.SendMessage("Look Around");
+		Died = 0;
+
+		GameObject gblocos10 = GameObject.FindWithTag("ingamegui");
+		main_gui = gblocos10.GetComponent(typeof(ingame_buttons)) as ingame_buttons;	
+    }
+    
+    public void Update() {
+    	int a = 0;
+    	
+		TimePassed+=Time.deltaTime;
+		
+		if(stop==0 && Died == 0 && TimePassed >= 0.5f && main_gui) {
+			float x;
+			float y;
+			
+			y = OriginalY;
+			Vector3 position = gameObject.transform.position;
+			position.y = y;
+			gameObject.transform.position = position;
+			
+			x = transform.position.x - 0.6f*Time.deltaTime;
+			Vector3 advanced = transform.position;
+			advanced.x = x;
+			transform.position = advanced;
+			
+		}
+		
+		float z;
+		
+		z = OriginalZ;
+		Vector3 current = transform.position;
+		current.z = z;
+		transform.position = current;
+		
+		if(transform.position.x < -13) {
+		game_over();
+		
+		Destroy(gameObject);
+		}
+    }
+    
+    public void game_over(){
+    	  main_gui.SendMessage("Goblin reached Gem");
+   }
+    
+    public void Stop(){
+    	stop=1;
+    	}
+   
+    
+    public void Advance(){
+    	if(Died == 0) {
+    	stop=0; 
+    	}
+    	}
+    
+    public int IsDead(){
+    	if(theDamage <=0)
+    	return 1;
+    	else
+    	return 0;  	
+    }
+    
+    public void SetDamage(int Dam) {
+    	  	theDamage = Dam;
+    	  	
+		if(originalDamage == 800) {
+			if(theDamage < 500) {
+				float r;
+				r = 0.6f;
+				Color greenColor = renderer.material.color;
+				greenColor.g = r;
+	 	 		renderer.material.color = greenColor;	
+	 	 		
+				float g;
+				g = 0.6f;
+				Color blueColor = renderer.material.color;
+				blueColor.b = g;
+	 	 		renderer.material.color = blueColor;	
+	 	 	}}
+	 	 else {
+	 	 		if(theDamage < 500) {
+				float r;
+				r = 0.6f;
+				Color greenColor = renderer.material.color;
+				greenColor.g = r;
+	 	 		renderer.material.color = greenColor;	
+	 	 		
+				float g;
+				g = 0.6f;
+				Color blueColor = renderer.material.color;
+				blueColor.b = g;
+	 	 		renderer.material.color = blueColor;	
+	 	 		}}
+    }
+    
+	public void setOriginalDamage(int Dam) {
+		originalDamage = Dam;
+	}
+	
+	public void Dead() {
+		
+		Died = 1;
+		main_gui.SendMessage("Explosoes Exist");
+		
+		float z = 0;
+		z = gameObject.transform.position.z + 1;
+		Vector3 lifted = gameObject.transform.position;
+		lifted.z = z;
+		gameObject.transform.position = lifted;
+		var Explosion = Instantiate(Explodiu, new Vector3(0, 0, 0), Quaternion.identity);
+		object explosionTransform = UnityRuntimeServices.GetProperty(Explosion, "transform");
+		RuntimeServices.SetProperty(explosionTransform, "position", transform.position);
+		UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {
+			new UnityRuntimeServices.MemberValueTypeChange(Explosion, "transform", explosionTransform)
+		});
+		object explosionMarkTransform = UnityRuntimeServices.GetProperty(Explosion, "transform");
+		object explosionMarkPosition = UnityRuntimeServices.GetProperty(explosionMarkTransform, "position");
+		RuntimeServices.SetProperty(explosionMarkPosition, "material", 6);
+		UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {
+			new UnityRuntimeServices.MemberValueTypeChange(explosionMarkTransform, "position", explosionMarkPosition),
+			new UnityRuntimeServices.MemberValueTypeChange(Explosion, "transform", explosionMarkTransform)
+		});
+		
+		object goblin_dead = Instantiate(MakeScore, new Vector3(0, 0, 0), Quaternion.identity);
+		object deadTransform = UnityRuntimeServices.GetProperty(goblin_dead, "transform");
+		RuntimeServices.SetProperty(deadTransform, "position", transform.position);
+		UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {
+			new UnityRuntimeServices.MemberValueTypeChange(goblin_dead, "transform", deadTransform)
+		});
+		int the_points = 0;
+		the_points = 6;
+		object pointsTransform = UnityRuntimeServices.GetProperty(goblin_dead, "transform");
+		object pointsPosition = UnityRuntimeServices.GetProperty(pointsTransform, "position");
+		RuntimeServices.SetProperty(pointsPosition, "material", the_points);
+		UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {
+			new UnityRuntimeServices.MemberValueTypeChange(pointsTransform, "position", pointsPosition),
+			new UnityRuntimeServices.MemberValueTypeChange(goblin_dead, "transform", pointsTransform)
+		});
+		
+   		 main_gui.SendMessage("Add Score");
+   		 main_gui.SendMessage("Goblin dies");
+		
+		Destroy(gameObject);
+	}
+}

@@ -1,0 +1,186 @@
+using System;
+using System.Collections;
+using UnityEngine;
+
+[Serializable]
+public class colisions_rock : MonoBehaviour
+{
+	public int fight;
+
+	public int inside;
+
+	public int go_idle;
+
+	public int Dead_meat;
+
+	public int Give_Instructions;
+
+	public float conta;
+
+	public GameObject MainScene;
+
+	public float counter_sword;
+
+	public int myUnit;
+
+	public GameObject current_gameOBJ;
+
+	public int conta_som;
+
+	public int posX;
+
+	public int posY;
+
+	public bool dead;
+
+	public int Damage;
+
+	public GameObject rockExplode;
+
+	public Material rock2;
+
+	public Material rock3;
+
+	public int omaterial;
+
+	public colisions_rock()
+	{
+		conta = 1f;
+		Damage = 20000;
+	}
+
+	public virtual void Start()
+	{
+		MainScene = GameObject.FindWithTag("MainScene");
+		Damage = 20000;
+	}
+
+	public virtual void Add_PositionX(int posicaoX)
+	{
+		posX = posicaoX;
+	}
+
+	public virtual void Add_PositionY(int posicaoY)
+	{
+		posY = posicaoY;
+	}
+
+	public virtual IEnumerator wait()
+	{
+		yield return new WaitForSeconds(0.1f);
+	}
+
+	public virtual void Fight()
+	{
+	}
+
+	public virtual void ArrowDamage(int myDamage)
+	{
+		Damage -= myDamage;
+		if (Damage >= 10000 && Damage <= 16000)
+		{
+			if (omaterial != 1)
+			{
+				omaterial = 1;
+				base.renderer.material = rock2;
+			}
+		}
+		else if (Damage >= 5000 && Damage < 10000 && omaterial != 2)
+		{
+			omaterial = 2;
+			base.renderer.material = rock3;
+		}
+		if (!dead && Damage <= 0)
+		{
+			dead = true;
+			GameObject explosion = (GameObject)UnityEngine.Object.Instantiate(rockExplode, new Vector3(0f, 0f, 0f), Quaternion.identity);
+			explosion.transform.position = base.gameObject.transform.position;
+			Vector3 explosionPosition = explosion.transform.position;
+			explosionPosition.z = 80;
+			explosion.transform.position = explosionPosition;
+			base.gameObject.SendMessage("clear3");
+		}
+	}
+
+	public virtual void TakeDamage()
+	{
+		Damage--;
+		if (Damage >= 10000 && Damage <= 16000)
+		{
+			if (omaterial != 1)
+			{
+				omaterial = 1;
+				base.renderer.material = rock2;
+			}
+		}
+		else if (Damage >= 5000 && Damage < 10000 && omaterial != 2)
+		{
+			omaterial = 2;
+			base.renderer.material = rock3;
+		}
+		if (!dead && Damage <= 0)
+		{
+			dead = true;
+			GameObject explosion = (GameObject)UnityEngine.Object.Instantiate(rockExplode, new Vector3(0f, 0f, 0f), Quaternion.identity);
+			explosion.transform.position = base.gameObject.transform.position;
+			Vector3 explosionPosition = explosion.transform.position;
+			explosionPosition.z = 80;
+			explosion.transform.position = explosionPosition;
+			base.gameObject.SendMessage("clear3");
+		}
+	}
+
+	public virtual void Update()
+	{
+		if (Dead_meat == 0)
+		{
+			conta_som = 0;
+			inside = 0;
+			GameObject[] array = null;
+			array = GameObject.FindGameObjectsWithTag("Unit");
+			int num = 0;
+			GameObject[] array2 = array;
+			int length = array2.Length;
+			while (num < length)
+			{
+				if (array2[num].transform.position.z == base.transform.position.z && array2[num].transform.position.x > base.transform.position.x && array2[num].transform.position.x < base.transform.position.x + 4f)
+				{
+					array2[num].SendMessage("setRed");
+					array2[num].SendMessage("clear");
+					gameObject.SendMessage("clear");
+					fight = 1;
+					TakeDamage();
+				}
+				num++;
+			}
+		}
+		else if (Give_Instructions == 0)
+		{
+			Give_Instructions = 1;
+			GameObject[] array3 = GameObject.FindGameObjectsWithTag("Unit");
+			int num2 = 0;
+			GameObject[] array4 = array3;
+			int length2 = array4.Length;
+			while (num2 < length2)
+			{
+				if (array4[num2].transform.position.z == base.transform.position.z && array4[num2].transform.position.x > base.transform.position.x && array4[num2].transform.position.x < base.transform.position.x + 4f)
+				{
+					array4[num2].SendMessage("clear2");
+					array4[num2].SendMessage("setBlue");
+					StartCoroutine_Auto(wait());
+				}
+				num2++;
+			}
+		}
+	}
+
+	public virtual IEnumerator Dead()
+	{
+		Dead_meat = 1;
+		base.transform.renderer.enabled = false;
+		MainScene.SendMessage("Incremen_Kill", posX);
+		MainScene.SendMessage("Incremen_Kill2", posY);
+		yield return new WaitForSeconds(2);
+		UnityEngine.Object.Destroy(base.gameObject);
+	}
+}

@@ -1,0 +1,92 @@
+using UnityEngine;
+
+[System.Serializable]
+public class arqueiro_shot : MonoBehaviour {
+	
+	public float counter_To_visible;
+	public GameObject MainScene;
+	public GameObject impact;
+	public int HitDamage;
+	
+
+	// Use this for initialization
+	public virtual void Start () {
+		this.gameObject.renderer.enabled=false;
+		MainScene=GameObject.FindWithTag("GameController");
+	}
+	
+	// Update is called once per frame
+	public virtual void Update () {
+		counter_To_visible=(counter_To_visible+(3*Time.deltaTime));
+		if(counter_To_visible>1.2f)
+		{
+			this.gameObject.renderer.enabled=true;
+			transform.position=new Vector3(transform.position.x+(15*Time.deltaTime),transform.position.y,transform.position.z);
+		}
+		GameObject[] All_Orcs=null;
+
+		All_Orcs=GameObject.FindGameObjectsWithTag("Orc");
+		foreach (GameObject g in All_Orcs)
+		{
+			if(g.transform.position.z==(this.transform.position.z)+1)
+			{
+				if(g.transform.position.x>(this.transform.position.x))
+				{
+					if(g.transform.position.x<(this.transform.position.x)+1)
+					{
+		
+						int CanMove=0;
+						
+						if(g.GetComponent<moveArmorOrc>())
+							CanMove=(int)g.GetComponent<moveArmorOrc>().cRoll();
+									
+						if(!g.GetComponent<moveArmorOrc>())
+						{
+							if(g.GetComponent<moveDragon>())
+								CanMove=(int)g.GetComponent<moveDragon>().cRoll();
+						}
+
+						if(!g.GetComponent<moveArmorOrc>() && !g.GetComponent<moveDragon>())
+						{
+							if(g.GetComponent<moveShieldOrc>())
+							   CanMove=(int)g.GetComponent<moveShieldOrc>().cRoll();
+						}
+						if(!g.GetComponent<moveArmorOrc>() && !g.GetComponent<moveDragon>() && !g.GetComponent<moveShieldOrc>())
+						{
+							if(g.GetComponent<moveOgre>())
+								CanMove=(int)g.GetComponent<moveOgre>().cRoll();
+						}
+						if(!g.GetComponent<moveArmorOrc>() && !g.GetComponent<moveDragon>() && !g.GetComponent<moveShieldOrc>() && !g.GetComponent<moveOgre>())
+						{
+							if(g.GetComponent<moveArcher>())
+								CanMove=(int)g.GetComponent<moveArcher>().cRoll();
+						}
+						if(!g.GetComponent<moveArmorOrc>() && !g.GetComponent<moveDragon>() && !g.GetComponent<moveShieldOrc>() && !g.GetComponent<moveOgre>() && !g.GetComponent<moveArcher>())
+						{
+							if(g.GetComponent<moveOrcSoldier>())
+								CanMove=(int)g.GetComponent<moveOrcSoldier>().cRoll();
+						}
+						if(CanMove==0)
+						{
+							///INSTANCIANDO O IMPAKTO
+							GameObject IMPACT=(GameObject)Instantiate(impact,new Vector3(0,0,0),Quaternion.identity);
+							
+							IMPACT.transform.position=transform.position;
+							
+							IMPACT.transform.position=new Vector3(IMPACT.transform.position.x-3,IMPACT.transform.position.y,IMPACT.transform.position.z);
+							
+							IMPACT.transform.rotation=new Quaternion(IMPACT.transform.rotation.x,-90,IMPACT.transform.rotation.z,IMPACT.transform.rotation.w);
+							
+							MainScene.SendMessage("CountOrcs");
+							g.SendMessage("isHit",1);
+							g.SendMessage("DamageTaken",HitDamage);
+							Destroy(this.gameObject);
+						}
+						
+					}
+				}
+			}
+		}
+			
+	}
+}
