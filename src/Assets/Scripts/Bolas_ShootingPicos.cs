@@ -49,36 +49,36 @@ public class Bolas_ShootingPicos : MonoBehaviour {
 					var orc_script = 0;
 					var script = Orc.GetComponent(typeof(moveArmorOrc));
 					if(script){
-						orc_script = Orc.GetComponent<moveArmorOrc>().ImDead();
+						orc_script = Orc.GetComponent<moveArmorOrc>().IsDead();
 					}
 					if(!script){
 						script = Orc.GetComponent(typeof(moveDragon));
 						if(script){
-							orc_script = Orc.GetComponent<moveDragon>().ImDead();
+							orc_script = Orc.GetComponent<moveDragon>().IsDead();
 						}
 					}
 					if(!script){
 						script = Orc.GetComponent(typeof(moveShieldOrc));
 						if(script){
-							orc_script = Orc.GetComponent<moveShieldOrc>().ImDead();
+							orc_script = Orc.GetComponent<moveShieldOrc>().IsDead();
 						}
 					}
 					if(!script){
 						script = Orc.GetComponent(typeof(moveOgre));
 						if(script){
-							orc_script = Orc.GetComponent<moveOgre>().ImDead();
+							orc_script = Orc.GetComponent<moveOgre>().IsDead();
 						}
 					}
 					if(!script){
 						script = Orc.GetComponent(typeof(moveArcher));
 						if(script){
-							orc_script = Orc.GetComponent<moveArcher>().ImDead();
+							orc_script = Orc.GetComponent<moveArcher>().IsDead();
 						}
 					}
 					if(!script){
 						script = Orc.GetComponent(typeof(moveOrcSoldier));
 						if(script){
-							orc_script = Orc.GetComponent<moveOrcSoldier>().ImDead();
+							orc_script = Orc.GetComponent<moveOrcSoldier>().IsDead();
 						}
 					}
 					

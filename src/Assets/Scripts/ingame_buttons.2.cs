@@ -394,38 +394,39 @@ public partial class ingame_buttons : UnityEngine.MonoBehaviour
 				instance_ArmoredOrc = (UnityEngine.GameObject) UnityEngine.Object.Instantiate(ArmoredOrcElite, new UnityEngine.Vector3(0, 0, 0), UnityEngine.Quaternion.identity);
 			}
 		}
-		Orcs_combat normal = instance_ArmoredOrc.GetComponent<Orcs_combat>();
-		normal.OrcV = 15;
+		UnityEngine.Vector3 normal = instance_ArmoredOrc.transform.position;
+		normal.x = 15;
 		if (orcY == 1)
 		{
-			normal.OrcLife = 50;
-			normal.OrcY = 4.6f + offsetY;
+			normal.z = 50;
+			normal.y = 4.6f + offsetY;
 		}					
 		else if (orcY == 2)
 		{
-			normal.OrcLife = 40;
-			normal.OrcY = 1.8f + offsetY2;
+			normal.z = 40;
+			normal.y = 1.8f + offsetY2;
 		}
 		else if (orcY == 3)
 		{
-			normal.OrcLife = 30;
-			normal.OrcY = -0.96f + offsetY3;
+			normal.z = 30;
+			normal.y = -0.96f + offsetY3;
 		}				
 		else if (orcY == 4)
 		{
-			normal.OrcLife = 20;
-			normal.OrcY = -3.79f + offsetY4;
+			normal.z = 20;
+			normal.y = -3.79f + offsetY4;
 		}
 		else if (orcY == 5)
 		{
-			normal.OrcLife = 10;
-			normal.OrcY = -6.56f + offsetY5;
+			normal.z = 10;
+			normal.y = -6.56f + offsetY5;
 		}
 		if (ParachuteRand >= 50)
-			normal.OrcY -= 0.1f;
+			normal.y -= 0.1f;
 			
-		instance_ArmoredOrc.SendMessage("vTelaY", normal.OrcY);
-		instance_ArmoredOrc.SendMessage("vOrcLife", normal.OrcLife);   	
+		instance_ArmoredOrc.transform.position = normal;
+		instance_ArmoredOrc.SendMessage("SetY", normal.y);
+		instance_ArmoredOrc.SendMessage("SetZ", normal.z);   	
     }
     public virtual void minus_fly()
     {

@@ -210,8 +210,8 @@ using UnityEngine;
 		GUI.skin.font = myFont6;
 		GUI.color = new Color(0, 0, 0, GUI.color.a);
 		
-		GUI.Label(new Rect(385, 205, 600, 92), StringTable.Get(1381172620));
-		GUI.Label(new Rect(385, 252, 600, 92), StringTable.Get(1381172669));
+		GUI.Label(new Rect(385, 205, 600, 92), c.cu(1381172620));
+		GUI.Label(new Rect(385, 252, 600, 92), c.cu(1381172669));
 		
 		GUI.skin.font = myFont3;
 		
@@ -223,8 +223,8 @@ using UnityEngine;
 		GUI.skin.font = myFont6;
 		GUI.color = new Color(0, 0, 0, GUI.color.a);
 		
-		GUI.Label(new Rect(385, 205, 600, 92), StringTable.Get(1381172620));
-		GUI.Label(new Rect(393, 252, 600, 92), StringTable.Get(1381172653));
+		GUI.Label(new Rect(385, 205, 600, 92), c.cu(1381172620));
+		GUI.Label(new Rect(393, 252, 600, 92), c.cu(1381172653));
 		
 		GUI.skin.font = myFont3;
 		
@@ -236,8 +236,8 @@ using UnityEngine;
 		GUI.skin.font = myFont6;
 		GUI.color = new Color(0, 0, 0, GUI.color.a);
 		
-		GUI.Label(new Rect(335, 205, 600, 92), StringTable.Get(1381172703));
-		GUI.Label(new Rect(335, 252, 600, 92), StringTable.Get(1381172684));
+		GUI.Label(new Rect(335, 205, 600, 92), c.cu(1381172703));
+		GUI.Label(new Rect(335, 252, 600, 92), c.cu(1381172684));
 		
 		GUI.skin.font = myFont3;
 		

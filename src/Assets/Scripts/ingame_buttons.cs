@@ -83,13 +83,7 @@ public partial class ingame_buttons : MonoBehaviour
 
     public GameObject orc_wack_mole;
     public GameObject knight_wack_mole;
-    public GameObject[] orcM; //all wack a mole objects
-    public float[] wackTime;
-    public int[] wackDir;
-    public int[] wackFaction;
-    public int[] wackAnvil;
 
-    public float[] wackTime2; // the last ones
 
     public AudioClip chain_roll;
     public AudioClip anvil_impact;
@@ -143,11 +137,9 @@ public partial class ingame_buttons : MonoBehaviour
     public GameObject woodbar;
     public GameObject foreground;
 
-    public float px;
 
     public Texture2D escudos_gui;
 
-    public float nativeVerticalResolution;
 
     public Texture2D button1; // helmet shield hammer
     public Texture2D button1_1;
@@ -254,7 +246,6 @@ public partial class ingame_buttons : MonoBehaviour
     public AudioClip npunch3;
 
     // colocar os humanos no terreno
-    public int placing_unit;
     public int UnitType;
     public bool PlaceIT;
     public GameObject humano_bacamarte;
@@ -309,26 +300,10 @@ public partial class ingame_buttons : MonoBehaviour
     public Texture2D botoes_cooldown;
 
     // The rest of the values for the units:
-    public int[] ActiveHumans1; // bacamarte
-    public int[] ActiveHumans2; // longbow
-    public int[] ActiveHumans3; // knight
-    public int[] ActiveHumans4; // machado and bolas
-    public int[] ActiveHumans5; // and the ugly archer
 
     // water things
-    public GameObject[] waterTiles1;
-    public GameObject[] waterTiles2;
-    public GameObject[] waterTiles3;
-    public GameObject[] waterTiles4;
-    public GameObject[] waterTiles5;
 
-    public int[] waterBoolean1;
-    public int[] waterBoolean2;
-    public int[] waterBoolean3;
-    public int[] waterBoolean4;
-    public int[] waterBoolean5;
 
-    public int[] wackMole;
 
 	public GameObject waterFull;
 	public GameObject waterFull_special;
@@ -421,12 +396,6 @@ public partial class ingame_buttons : MonoBehaviour
     public int waterActivo;
     public int tornoActivo;
 
-    public int box1;
-    public int box2;
-    public int box3;
-    public int box4;
-    public int box5;
-    public int box6;
 
     public GameObject corners1_1;
     public GameObject corners1_2;
@@ -474,7 +443,6 @@ public partial class ingame_buttons : MonoBehaviour
     public AudioClip gui_mouse_error;
     public AudioClip gui_going;
 	
-	public int GAME_LEVEL;
 
     public Texture2D TryAgain_Normal;
     public Texture2D TryAgain_Glow;
@@ -573,49 +541,15 @@ public partial class ingame_buttons : MonoBehaviour
 
     public AudioClip musica;
 
-    public float Tbacamarte_time;
-    public float TbacamarteShotgun_time;
-    public float Tbacamarte_helmet_Time;
-    public float Tbacamarte_shotgun_helmet;
 
-    public float Tlongbow_cooldown_time;
-    public float Tlongbow_chainmail_time;
-    public float Tlongbow_chainmail_full_time;
 
-    public float Tknight_cooldown_time;
-    public float Tknight_machado;
-    public float Tknight_golden_sword;
-    public float Tknight_golden_machado_time;
-    public float Tknight_golden_hammer_time;
 
-    public float Tbolas_cooldown_time;
-    public float Tbolas_spikes_cooldown_time;
-    public float Tbolas_horns_cooldown_time;
-    public float Tbolas_spikes_horns;
 
-    public float Tmachado_cooldown_time;
-    public float Tmachado_shield_cooldown_time;
-    public float Tmachado_hammer_cooldown_time;
-    public float Tmachado_hammer_shield_time;
-    public float Tmachado_helmet_cooldown_time;
 
-    public float Tarcher_cooldown;
-    public float Tarcher_golden_cooldown_time;
-    public float Tarcher_golden_helmet_cooldownY_time;
 
-    public float Tbomb_cooldownY_time;
 
-    public float Trock_cooldownY;
-    public float Twater_cooldownY;
-    public float Ttorno_cooldownY;
-    public float Thand_cooldownY;
 
     // shields about the canvas
-    public float offsetY;
-    public float offsetY2;
-    public float offsetY3;
-    public float offsetY4;
-    public float offsetY5;
 
     public GameObject shield1;
     public GameObject shield2;
@@ -665,7 +599,6 @@ public partial class ingame_buttons : MonoBehaviour
 
     public AudioClip place_knight;
 
-    public float timeToGRRR;
     public float grrTime;
 
     public int play_lose;
@@ -693,7 +626,6 @@ public partial class ingame_buttons : MonoBehaviour
 
     // achievments
     public int unlock_message;
-    public int achievment_type;
 
     public Texture2D catapults_kill50;
     public Texture2D catapults_kills300;
@@ -734,7 +666,6 @@ public partial class ingame_buttons : MonoBehaviour
     public Texture2D seta_tutorial_left;
     public Texture2D seta_tutorial_right;
 
-    public int pg;
     public float time_to_boing;
 
     public int show_seta;
@@ -742,31 +673,19 @@ public partial class ingame_buttons : MonoBehaviour
     public int Game_About_To_Be_Over;
 
     public int grid_on;
-    public int xxx_1;
 
-    public int aax;
 
-    public int ArcherCap;
-    public int BolasCap;
-    public int ShotgunCap;
 
-    public int currentArcherCap;
-    public int currentBolasCap;
-    public int currentShotgunCap;
 
     public int texframe;
-    public int goup;
 
     public float minigame_new_orc;
 
     public int info_mini_window;
-    public int info_window_pg;
     public int BXA;
     public int BXY;
     public int info_clicked;
 
-    public float minigameTime;
-    public int info_minigame_done_pg;
     public int minigame3_pay_done;
 
     public int minigame_music_started;
@@ -775,60 +694,34 @@ public partial class ingame_buttons : MonoBehaviour
     public int minigame_started ;
 
     public float  minigame3_line1Y ; // timer of when to move the orcs
-    public float line1YTiming ; // when to change the direction (right->left) and alpha value from orcs
     public int orc1Y_Instanciated ;
-    public int new_orc_line1Y ;
-    public float waitTime_line1Y ; // tiempito de nada
-    public int total_orc1Y ;
 
     public float  minigame3_line2Y ;
-    public float line2YTiming ;
     public int orc2Y_Instanciated ;
     public int new_orc_line2Y ;
-    public float waitTime_line2Y ;
-    public int total_orc2Y ;
 
     public float  minigame3_line3Y ;
-    public float line3YTiming ;
     public int orc3Y_Instanciated ;
     public int new_orc_line3Y ;
-    public float waitTime_line3Y ;
-    public int total_orc3Y ;
 
     public float  minigame3_line4Y ;
-    public float line4YTiming ;
     public int orc4Y_Instanciated ;
     public int new_orc_line4Y ;
-    public float waitTime_line4Y ;
-    public int total_orc4Y ;
 
     public float  minigame3_line5Y ;
-    public float line5YTiming ;
     public int orc5Y_Instanciated ;
-    public int new_orc_line5Y ;
-    public float waitTime_line5Y ;
-    public int total_orc5Y ;
 
     public float  minigame3_line6Y ;
-    public float line6YTiming ;
     public int orc6Y_Instanciated ;
     public int new_orc_line6Y ;
-    public float waitTime_line6Y ;
-    public int total_orc6Y ;
 
     public float  minigame3_line7Y ;
-    public float line7YTiming ;
     public int orc7Y_Instanciated ;
     public int new_orc_line7Y ;
-    public float waitTime_line7Y ;
-    public int total_orc7Y ;
 
     public float  minigame3_line8Y ;
-    public float line8YTiming ;
     public int orc8Y_Instanciated ;
     public int new_orc_line8Y ;
-    public float waitTime_line8Y ;
-    public int total_orc8Y ;
 
 
     public GameObject mel;
@@ -837,12 +730,10 @@ public partial class ingame_buttons : MonoBehaviour
     public float alphaTime;
 
     public int waiting_for_press;
-    public int pushing_press_up;
     public float pressTime;
 
     public int OrcDie ;
 
-    public int OrcsToKill;
 
     public int miniGame_really_over;
 
@@ -850,10 +741,8 @@ public partial class ingame_buttons : MonoBehaviour
 
     public GameObject Moving_OBJ;
 
-    public int canSpawn;
 
     public int GameOver;
-    public float theLevelTime;
 
     public Texture2D DefendKingdom;
 
@@ -909,14 +798,12 @@ public partial class ingame_buttons : MonoBehaviour
 	public Texture2D flag3;
 	public Texture2D flag4;
 	public Texture2D flag5;
-	public int flagID;
 	public float flagTime;
 	public int goDown;
 	public Texture2D honey_jar;
 
 
 
-    public int oldLevel;
     public int conta_orc;
 
     public float contaFlag;

@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary> https://answers.unity3d.com/questions/1270026/displaying-a-number-as-a-texture2d.html </summary>
 public partial class SelectArmy : MonoBehaviour
 {
-    public override void PrintData(long oValor) // I'll get the maximum value and put some conditions, to know how many positions it has that number.
+    public virtual void PrintData(long oValor) // I'll get the maximum value and put some conditions, to know how many positions it has that number.
     {
         const int iPosX = 170; // Distance of the number from the right edge of the screen.
         const int iPosY = 70; // Height of the number.
