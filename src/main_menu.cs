@@ -163,6 +163,16 @@ public class main_menu : MonoBehaviour {
         volumeX = fakeAudio.audio.volume * 219;
         soundX = audio.volume * 219;
 
+	game_final_done = PlayerPrefs.GetInt("GameFinal");
+	if(PlayerPrefs.GetInt("QuestReturn") != -1){
+	int fasa = PlayerPrefs.GetInt("QuestReturn");
+	int gsd = PlayerPrefs.GetInt("Chapter_Time");
+	Debug.Log(fasa);
+	Debug.Log(gsd);
+	PlayerPrefs.SetInt("ASASASASAASD",fasa);
+	PlayerPrefs.SetInt("ASASASASAASD1",gsd);
+	PlayerPrefs.SetInt("QuestReturn",-1);
+	}
 		int startasd = PlayerPrefs.GetInt("ASASASASAASD");
 		if(startasd > 1){
 		can_resume = true;
@@ -186,16 +196,6 @@ public class main_menu : MonoBehaviour {
 	Dificuldade = PlayerPrefs.GetFloat("Dificulty");	
 	
     
-	game_final_done = PlayerPrefs.GetInt("GameFinal");
-	if(PlayerPrefs.GetInt("QuestReturn") != -1){
-	int fasa = PlayerPrefs.GetInt("QuestReturn");
-	int gsd = PlayerPrefs.GetInt("Chapter_Time");
-	Debug.Log(fasa);
-	Debug.Log(gsd);
-	PlayerPrefs.SetInt("ASASASASAASD",fasa);
-	PlayerPrefs.SetInt("ASASASASAASD1",gsd);
-	PlayerPrefs.SetInt("QuestReturn",-1);
-	}
 	
 	cNivel = PlayerPrefs.GetInt("ASASASASAASD");
 		if(game_final_done == 1){

@@ -79,7 +79,12 @@ namespace UnityEngine
 	{
 		public static Dictionary<string, object> values = new Dictionary<string, object>();
 		static T Get<T>(string key, T defaultValue) => values.TryGetValue(key, out object v) && v is T t ? t : defaultValue;
-		static void Set(string key, object value) { values[key] = value; Host.Log($"prefs {key} = {value}"); }
+		static void Set(string key, object value)
+		{
+			if (values.TryGetValue(key, out object old) && old.Equals(value)) return; // logged when it changes
+			values[key] = value;
+			Host.Log($"prefs {key} = {value}");
+		}
 		public static int GetInt(string key, int defaultValue = 0) => Get(key, defaultValue);
 		public static float GetFloat(string key, float defaultValue = 0) => Get(key, defaultValue);
 		public static string GetString(string key, string defaultValue = "") => Get(key, defaultValue);

@@ -816,9 +816,9 @@ public class end : MonoBehaviour {
 		}
 		else if (page == 23)
 		{
-			PlayerPrefs.SetInt("mug", 1);
-			PlayerPrefs.SetInt("art", 1);
-			PlayerPrefs.SetInt("XXBB", 400);
+			PlayerPrefs.SetInt("GameFinal", 1);
+			PlayerPrefs.SetInt("ASASASASAASD", 1);
+			PlayerPrefs.SetInt("ASASASASAASD1", 400);
 			Application.LoadLevel("begin");
 		}
 	}
