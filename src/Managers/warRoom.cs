@@ -128,12 +128,12 @@ public class warRoom : MonoBehaviour
 	public virtual void Start()
 	{
 		Time.timeScale = 1f;
-		int LevelActual = PlayerPrefs.GetInt("CurrentLevel");
+		int LevelActual = PlayerPrefs.GetInt("ASASASASAASD");
 		int firstTime = PlayerPrefs.GetInt("FirstTime");
 		Debug.Log("PlayerPrefs: ");
 		Debug.Log(LevelActual);
-		audio.volume = PlayerPrefs.GetFloat("VolumeMusic");
-		fakeAudio.audio.volume = PlayerPrefs.GetFloat("VolumeFX");
+		audio.volume = PlayerPrefs.GetFloat("Game_Volume", 1.0f);
+		fakeAudio.audio.volume = PlayerPrefs.GetFloat("Sound_Volume", 1.0f);
 		if (LevelActual == 1)
 		{
 			ResetAchievements();
@@ -1668,7 +1668,7 @@ public class warRoom : MonoBehaviour
 		oldColor3.b = b;
 		GUI.color = oldColor3;
 		GUI.skin.font = font4;
-		int Levels = PlayerPrefs.GetInt("CurrentLevel");
+		int Levels = PlayerPrefs.GetInt("ASASASASAASD");
 		if (Levels == 1)
 		{
 			GUI.Label(new Rect(210, 209, 800, 60), "Congratulations, Tutorial Completed!");
@@ -2921,7 +2921,7 @@ public class warRoom : MonoBehaviour
 							}
 							if ((numPage + 1) < 16)
 							{
-								level = PlayerPrefs.GetInt("CurrentLevel");
+								level = PlayerPrefs.GetInt("ASASASASAASD");
 								level = 35;
 								c = CanIChange(level);
 								if (c == 1)
