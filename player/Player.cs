@@ -94,6 +94,7 @@ public static partial class Player
 			return false;
 		}
 		build();
+		blanks.Clear();
 		foreach (GameObject o in Host.objects.ToArray())
 			foreach (Component k in o.Components)
 				for (Type t = k.GetType(); t != typeof(MonoBehaviour) && t != null; t = t.BaseType)
@@ -104,8 +105,15 @@ public static partial class Player
 		return true;
 	}
 
-	// missing art is a blank placeholder named after the field
+	// missing art is a blank placeholder named after the field; fields of one name share it, as in a scene
+	static readonly Dictionary<(Type, string), object> blanks = new Dictionary<(Type, string), object>();
 	static object Blank(Type type, string name)
+	{
+		if (!blanks.TryGetValue((type, name), out object blank)) blanks[(type, name)] = blank = NewBlank(type, name);
+		return blank;
+	}
+
+	static object NewBlank(Type type, string name)
 	{
 		if (type != typeof(GameObject)) return type == typeof(Texture) ? new Texture2D { name = name } : Activator.CreateInstance(type) is UnityEngine.Object o ? Named(o, name) : null;
 		GameObject go = Asset(name, typeof(Renderer), typeof(AudioSource), typeof(Animation));

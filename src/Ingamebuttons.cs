@@ -792,6 +792,7 @@ public partial class ingame_buttons : MonoBehaviour
 		else if (pg == 10)
 		{
 			play_the_tutorial = 0;
+			canSpawn = 1;
 			PlayOrcsBegin();
 		}
 		GUI.skin.font = myFont2;
@@ -803,6 +804,7 @@ public partial class ingame_buttons : MonoBehaviour
 	{
 		if (gameover_done == 0)
 		{
+			gameover_done = 1;
 			StartCoroutine_Auto(PlayOrcsWin());
 			Game_About_To_Be_Over = 1;
 			audio.Stop();

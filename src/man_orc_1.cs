@@ -17,44 +17,44 @@ public partial class ingame_buttons : MonoBehaviour {
 
 		}
 
-		Vector3 scale = CLONE.transform.localScale;
-		scale.z = 25;
-		CLONE.transform.localScale = scale;
+		Vector3 scale = CLONE.transform.position;
+		scale.x = 25;
+		CLONE.transform.position = scale;
 		if(orcY == 1){
-			scale = CLONE.transform.localScale;
-			scale.y = 50;
-			scale.x = 3.94f+offsetY;
-			CLONE.transform.localScale = scale;
+			scale = CLONE.transform.position;
+			scale.z = 50;
+			scale.y = 3.94f+offsetY;
+			CLONE.transform.position = scale;
 		}else if(orcY == 2){
-			scale = CLONE.transform.localScale;
-			scale.y = 40;
-			scale.x = 1.17f+offsetY2;
-			CLONE.transform.localScale = scale;
+			scale = CLONE.transform.position;
+			scale.z = 40;
+			scale.y = 1.17f+offsetY2;
+			CLONE.transform.position = scale;
 		}else if(orcY == 3){
-			scale = CLONE.transform.localScale;
-			scale.y = 30;
-			scale.x = -1.6f+offsetY3;
-			CLONE.transform.localScale = scale;
+			scale = CLONE.transform.position;
+			scale.z = 30;
+			scale.y = -1.6f+offsetY3;
+			CLONE.transform.position = scale;
 		}else if(orcY == 4){
-			scale = CLONE.transform.localScale;
-			scale.y = 20;
-			scale.x = -4.41f+offsetY4;
-			CLONE.transform.localScale = scale;
+			scale = CLONE.transform.position;
+			scale.z = 20;
+			scale.y = -4.41f+offsetY4;
+			CLONE.transform.position = scale;
 		}else if(orcY == 5){
-			scale = CLONE.transform.localScale;
-			scale.y = 10;
-			scale.x = -7.2f+offsetY5;
-			CLONE.transform.localScale = scale;
+			scale = CLONE.transform.position;
+			scale.z = 10;
+			scale.y = -7.2f+offsetY5;
+			CLONE.transform.position = scale;
 		}
 
 		if(Temp >= 50){
-			scale = CLONE.transform.localScale;
-			scale.x = scale.x + 0.1f;
-			CLONE.transform.localScale = scale;
+			scale = CLONE.transform.position;
+			scale.y = scale.y + 0.1f;
+			CLONE.transform.position = scale;
 		}
 
-		CLONE.SendMessage("SetVelocityX", CLONE.transform.localScale.x);
-		CLONE.SendMessage("SetVelocityY", CLONE.transform.localScale.y);
+		CLONE.SendMessage("SetY", CLONE.transform.position.y);
+		CLONE.SendMessage("SetZ", CLONE.transform.position.z);
 	}
 
 	public virtual void AddOgre(int orcY) {
@@ -70,36 +70,36 @@ public partial class ingame_buttons : MonoBehaviour {
 			}
 		}
 
-		Vector3 scale = CLONE.transform.localScale;
-		scale.z = 25;
-		CLONE.transform.localScale = scale;
+		Vector3 scale = CLONE.transform.position;
+		scale.x = 25;
+		CLONE.transform.position = scale;
 		if(orcY == 1){
-			scale = CLONE.transform.localScale;
-			scale.y = 50;
-			scale.x = 4.65f+offsetY;
-			CLONE.transform.localScale = scale;
+			scale = CLONE.transform.position;
+			scale.z = 50;
+			scale.y = 4.65f+offsetY;
+			CLONE.transform.position = scale;
 		}else if(orcY == 2){
-			scale = CLONE.transform.localScale;
-			scale.y = 40;
-			scale.x = 1.84f+offsetY2;
-			CLONE.transform.localScale = scale;
+			scale = CLONE.transform.position;
+			scale.z = 40;
+			scale.y = 1.84f+offsetY2;
+			CLONE.transform.position = scale;
 		}else if(orcY == 3){
-			scale = CLONE.transform.localScale;
-			scale.y = 30;
-			scale.x = -0.92f+offsetY3;
-			CLONE.transform.localScale = scale;
+			scale = CLONE.transform.position;
+			scale.z = 30;
+			scale.y = -0.92f+offsetY3;
+			CLONE.transform.position = scale;
 		}else if(orcY == 4){
-			scale = CLONE.transform.localScale;
-			scale.y = 20;
-			scale.x = -3.71f+offsetY4;
-			CLONE.transform.localScale = scale;
+			scale = CLONE.transform.position;
+			scale.z = 20;
+			scale.y = -3.71f+offsetY4;
+			CLONE.transform.position = scale;
 		}else if(orcY == 5){
-			scale = CLONE.transform.localScale;
-			scale.y = 10;
-			scale.x = -6.51f+offsetY5;
-			CLONE.transform.localScale = scale;
+			scale = CLONE.transform.position;
+			scale.z = 10;
+			scale.y = -6.51f+offsetY5;
+			CLONE.transform.position = scale;
 		}
-		CLONE.SendMessage("SetVelocityX", CLONE.transform.localScale.x);
-		CLONE.SendMessage("SetVelocityY", CLONE.transform.localScale.y);
+		CLONE.SendMessage("SetY", CLONE.transform.position.y);
+		CLONE.SendMessage("SetZ", CLONE.transform.position.z);
 	}
 }

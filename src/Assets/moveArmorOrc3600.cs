@@ -6,7 +6,7 @@ public class moveArmorOrc : UnityEngine.MonoBehaviour {
     yield return new UnityEngine.WaitForSeconds(x);
     gameObject.SendMessage("Look Around");
     Died = 0;
-    UnityEngine.GameObject gblocos10 = UnityEngine.GameObject.FindWithTag("ingamegui");
+    UnityEngine.GameObject gblocos10 = UnityEngine.GameObject.FindWithTag("Finish");
     main_gui = (ingame_buttons) gblocos10.GetComponent(typeof(ingame_buttons));
     }
 
@@ -126,7 +126,7 @@ public class moveArmorOrc : UnityEngine.MonoBehaviour {
   }
 
   public virtual void game_over(){
-    main_gui.SendMessage("Goblin reached Gem");
+    main_gui.SendMessage("Game_Over");
   }
 
   public virtual void Stop(){

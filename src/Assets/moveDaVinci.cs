@@ -38,7 +38,7 @@ public class moveDaVinci : MonoBehaviour {
 		gameObject.SendMessage("Look Around");
 		Died = 0;
 
-		GameObject gblocos10 = GameObject.FindWithTag("ingamegui");
+		GameObject gblocos10 = GameObject.FindWithTag("Finish");
 		main_gui = gblocos10.GetComponent(typeof(ingame_buttons)) as ingame_buttons;	
     }
     
@@ -78,7 +78,7 @@ public class moveDaVinci : MonoBehaviour {
     }
     
     public void game_over(){
-    	  main_gui.SendMessage("Goblin reached Gem");
+    	  main_gui.SendMessage("Game_Over");
    }
     
     public void Stop(){

@@ -17,6 +17,7 @@ namespace UnityEngine
 		public static string pendingLevel;
 		public static bool quit;
 		public static float clock;
+		internal static List<GameObject> spawned = new List<GameObject>(); // clones, logged with their place at the frame's end
 		internal static List<Object> destroys = new List<Object>();
 		internal static List<(MonoBehaviour owner, string method, float at)> invokes = new List<(MonoBehaviour, string, float)>();
 		internal static HashSet<(GameObject, string)> unreceived = new HashSet<(GameObject, string)>(); // logged once an object and name
@@ -37,6 +38,7 @@ namespace UnityEngine
 			invokes.Clear();
 			coroutines.Clear();
 			destroys.Clear();
+			spawned.Clear();
 			unreceived.Clear();
 			GUI.seen.Clear();
 		}
@@ -139,6 +141,8 @@ namespace UnityEngine
 				else if (o is Component k) k.gameObject.components.Remove(k);
 			}
 			destroys.Clear();
+			foreach (GameObject o in spawned.Where(o => !o.destroyed)) Log($"spawns {o.name} at {o.transform.position}");
+			spawned.Clear();
 		}
 	}
 }

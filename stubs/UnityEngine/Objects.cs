@@ -27,6 +27,7 @@ namespace UnityEngine
 			GameObject clone = source.Clone();
 			clone.transform.position = position;
 			clone.transform.rotation = rotation;
+			Host.spawned.Add(clone);
 			return original is Component c ? clone.components[source.components.IndexOf(c)] : clone;
 		}
 	}

@@ -30,7 +30,7 @@ public class moveDragon : MonoBehaviour
         yield return new WaitForSeconds(randomTime);
         gameObject.SendMessage("animation_walk");
         Died = 0;
-        GameObject gblocos10 = GameObject.FindWithTag("ingame_gui");
+        GameObject gblocos10 = GameObject.FindWithTag("Finish");
         main_gui = (ingame_buttons)((Object)gblocos10.GetComponent(typeof(ingame_buttons)));
     }
 
@@ -145,7 +145,7 @@ public class moveDragon : MonoBehaviour
 
     public virtual void game_over ()
     {
-        main_gui.SendMessage("game_over");
+        main_gui.SendMessage("Game_Over");
     }
 
     public virtual void Stop ()

@@ -373,8 +373,8 @@ public partial class ingame_buttons : MonoBehaviour
             UnityEngine.Debug.Log(this.GAME_LEVEL);
             this.Hide_Level();
             this.GameWindow = 1;
-            PlayerPrefs.SetInt("GET_GAME_LEVEL_6", this.GAME_LEVEL);
-            PlayerPrefs.SetInt("GET_TOTAL_CASH", this.TotalCash);
+            PlayerPrefs.SetInt("ASASASASAASD", this.GAME_LEVEL);
+            PlayerPrefs.SetInt("ASASASASAASD1", this.TotalCash);
             if (this.GAME_LEVEL == 6)
             {
                 Application.LoadLevel("RPG_intro_4");
@@ -524,13 +524,13 @@ public partial class ingame_buttons : MonoBehaviour
                     this.theCamera.transform.position = new Vector3(cameraPos.x, cameraY, this.theCamera.transform.position.z);
                 }
             }
-            PlayerPrefs.SetInt("GET_GAME_LEVEL_6", this.GAME_LEVEL);
-            PlayerPrefs.SetInt("GET_TOTAL_CASH", this.TotalCash);
+            PlayerPrefs.SetInt("ASASASASAASD", this.GAME_LEVEL);
+            PlayerPrefs.SetInt("ASASASASAASD1", this.TotalCash);
             this.gameObject.SendMessage("GetXP");
             this.gameObject.SendMessage("SendCashFunc", this.TotalCash);
             ++this.GAME_LEVEL;
-            PlayerPrefs.SetInt("GET_GAME_LEVEL_6", this.GAME_LEVEL);
-            PlayerPrefs.SetInt("GET_TOTAL_CASH", this.TotalCash);
+            PlayerPrefs.SetInt("ASASASASAASD", this.GAME_LEVEL);
+            PlayerPrefs.SetInt("ASASASASAASD1", this.TotalCash);
             this.GameWindow = 1;
             musicSelected = PlayerPrefs.GetInt("music_selected");
             if (musicSelected == 1)

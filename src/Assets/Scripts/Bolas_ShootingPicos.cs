@@ -12,7 +12,7 @@ public class Bolas_ShootingPicos : MonoBehaviour {
 	public GameObject MainScene;
 	
 	public void Start () {
-		MainScene = GameObject.FindWithTag ("MainController");
+		MainScene = GameObject.FindWithTag("Finish");
 	}
 	
 	public void StopShooting(){

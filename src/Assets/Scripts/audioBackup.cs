@@ -13,6 +13,13 @@ public class audioBackup : MonoBehaviour {
 	audio.PlayOneShot(oclip);
 	}
 
+	// the names the battle sends its one-shot sounds under
+	public virtual void PlayClip (AudioClip oclip) { PlayOne(oclip); }
+	public virtual void UI_stuff (AudioClip oclip) { PlayOne(oclip); }
+	public virtual void set_audio (AudioClip oclip) { PlayOne(oclip); }
+	public virtual void PlaySound (AudioClip oclip) { PlayOne(oclip); }
+	public virtual void Play (AudioClip oclip) { PlayOne(oclip); }
+
 	public virtual void StopLoop () {
 	audio.clip=null;
 	audio.Stop();

@@ -10,7 +10,7 @@ public class bolas_shot : MonoBehaviour {
 	
 	public void Start () {
 		gameObject.renderer.enabled = false;
-		MainScene = GameObject.FindWithTag ("MainController");
+		MainScene = GameObject.FindWithTag("Finish");
 	}
 	
 	public void Update () {

@@ -23,7 +23,7 @@ public class Bomb : MonoBehaviour {
 	public void Start () {
 		bomb1.renderer.enabled = true;
 		//main scene script
-		MainScene = GameObject.FindWithTag ("MainController");
+		MainScene = GameObject.FindWithTag("Finish");
 	}
 	
 	//function to give the lane number I'm in

@@ -26,7 +26,7 @@ public partial class ingame_buttons : MonoBehaviour
             int healthinfo = 25;
             object ObjectThis = gameObject.transform;
             object ObjectProp = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp, "y", healthinfo);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp, "x", healthinfo);
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis, "localPosition", ObjectProp), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis)});
         }
 
@@ -35,13 +35,13 @@ public partial class ingame_buttons : MonoBehaviour
             int healthinfo2 = 50;
             object ObjectThis2 = gameObject.transform;
             object ObjectProp2 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis2, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp2, "health", healthinfo2);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp2, "z", healthinfo2);
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis2, "localPosition", ObjectProp2), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis2)});
 
             float healthinfo3 = 4.28f + this.offsetY;
             object ObjectThis3 = gameObject.transform;
             object ObjectProp3 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis3, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp3, "z", healthinfo3);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp3, "y", healthinfo3);
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis3, "localPosition", ObjectProp3), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis3)});
         }
         else if (orcY == 2)
@@ -49,13 +49,13 @@ public partial class ingame_buttons : MonoBehaviour
             int healthinfo4 = 40;
             object ObjectThis4 = gameObject.transform;
             object ObjectProp4 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis4, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp4, "health", healthinfo4);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp4, "z", healthinfo4);
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis4, "localPosition", ObjectProp4), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis4)});
 
             float healthinfo5 = 1.48f + this.offsetY2;
             object ObjectThis5 = gameObject.transform;
             object ObjectProp5 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis5, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp5, "z", healthinfo5);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp5, "y", healthinfo5);
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis5, "localPosition", ObjectProp5), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis5)});
         }
         else if (orcY == 3)
@@ -63,13 +63,13 @@ public partial class ingame_buttons : MonoBehaviour
             int healthinfo6 = 30;
             object ObjectThis6 = gameObject.transform;
             object ObjectProp6 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis6, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp6, "health", healthinfo6);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp6, "z", healthinfo6);
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis6, "localPosition", ObjectProp6), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis6)});
 
             float healthinfo7 = -1.31f + this.offsetY3;
             object ObjectThis7 = gameObject.transform;
             object ObjectProp7 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis7, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp7, "z", healthinfo7);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp7, "y", healthinfo7);
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis7, "localPosition", ObjectProp7), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis7)});
         }
         else if (orcY == 4)
@@ -77,13 +77,13 @@ public partial class ingame_buttons : MonoBehaviour
             int healthinfo8 = 20;
             object ObjectThis8 = gameObject.transform;
             object ObjectProp8 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis8, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp8, "health", healthinfo8);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp8, "z", healthinfo8);
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis8, "localPosition", ObjectProp8), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis8)});
 
             float healthinfo9 = -4.08f + this.offsetY4;
             object ObjectThis9 = gameObject.transform;
             object ObjectProp9 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis9, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp9, "z", healthinfo9);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp9, "y", healthinfo9);
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis9, "localPosition", ObjectProp9), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis9)});
         }
         else if (orcY == 5)
@@ -91,25 +91,19 @@ public partial class ingame_buttons : MonoBehaviour
             int healthinfo10 = 10;
             object ObjectThis10 = gameObject.transform;
             object ObjectProp10 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis10, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp10, "health", healthinfo10);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp10, "z", healthinfo10);
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis10, "localPosition", ObjectProp10), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis10)});
 
             float healthinfo11 = -6.88f + this.offsetY5;
             object ObjectThis11 = gameObject.transform;
             object ObjectProp11 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis11, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp11, "z", healthinfo11);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp11, "y", healthinfo11);
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis11, "localPosition", ObjectProp11), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis11)});
         }
 
-        UnityRuntimeServices.Invoke(gameObject, "position_set", new object[] {
-                "0",
-                Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(gameObject, "transform"), "localPosition"), "z")
-            }, typeof(MonoBehaviour));
+        gameObject.SendMessage("SetY", Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(gameObject, "transform"), "localPosition"), "y"));
 
-        UnityRuntimeServices.Invoke(gameObject, "position_set", new object[] {
-                "1",
-                Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(gameObject, "transform"), "localPosition"), "health")
-            }, typeof(MonoBehaviour));
+        gameObject.SendMessage("SetZ", Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(gameObject, "transform"), "localPosition"), "z"));
     }
 
     public virtual void Spawn_Orcs()
@@ -472,7 +466,7 @@ public partial class ingame_buttons : MonoBehaviour
                     Invoke("Spawn_Orcs", 8.7f + this.Dificuldade);
                 }
             }
-            else if (this.GAME_LEVEL == 6)
+            else if (this.GAME_LEVEL >= 6)
             {
                 if (!(this.theLevelTime > 40))
                 {

@@ -41,6 +41,58 @@ public partial class ingame_buttons : MonoBehaviour
 	public virtual void Main()
 	{
 	}
+
+	// the battle's screen, once the shop has started the level: its clock, the tutorial, the level-complete
+	// window, achievements, the options overlay and its way in, and the cursor
+	public virtual void OnGUI()
+	{
+		if (Game_Is_Started == 0)
+		{
+			return;
+		}
+		if (miniGame == 0 && play_the_tutorial == 0 && Game_About_To_Be_Over == 0 && GameWindow == 0 && !menu_open)
+		{
+			theLevelTime -= Time.deltaTime;
+			if (theLevelTime <= 0)
+			{
+				WellDone();
+			}
+		}
+		if (play_the_tutorial == 1)
+		{
+			KnightMove2();
+			PlayTutorial();
+		}
+		if (GameWindow == 1)
+		{
+			PlayFlag();
+			checkLevelNews();
+		}
+		Unlock_Achievement();
+		if (unlock_message == 1)
+		{
+			Achievement_Message();
+		}
+		MakeGrr();
+		renderCoins();
+		if (!menu_open && GUI.Button(new Rect(20, 0, 150, 90), menu_normal_Texture, ""))
+		{
+			GUI_click();
+			menu_open = true;
+		}
+		if (menu_open)
+		{
+			do_Options();
+		}
+		if (miniGame == 1 && mini_Game_Type == 0)
+		{
+			render_tower_cursor();
+		}
+		else
+		{
+			render_cursor();
+		}
+	}
 	[Serializable()]
 	internal sealed class MinigameOverScreen : GenericGenerator<WaitForSeconds>
 	{

@@ -29,7 +29,7 @@ public class longbow_Shooting : MonoBehaviour
 	
 	public virtual void Start()
 	{
-		MainScene = GameObject.FindWithTag("MainController");
+		MainScene = GameObject.FindWithTag("Finish");
 	}
 	
 	public virtual void Dead_noShoot()

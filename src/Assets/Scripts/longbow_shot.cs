@@ -23,7 +23,7 @@ public class longbow_shot : MonoBehaviour
 		Vector3 angles = transform.eulerAngles;
 		angles.z = 40;
 		transform.eulerAngles = angles;
-		MainScene = GameObject.FindWithTag("MainController");
+		MainScene = GameObject.FindWithTag("Finish");
 	}
 	
 	public virtual void GetTarget(Vector3 ttarget)

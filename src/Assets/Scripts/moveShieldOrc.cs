@@ -108,7 +108,7 @@ public class moveShieldOrc : UnityEngine.MonoBehaviour {
     }
 
     public virtual void game_over() {
-        this.main_gui.SendMessage("GameOver");
+        this.main_gui.SendMessage("Game_Over");
     }
 
     public virtual void Stop() {

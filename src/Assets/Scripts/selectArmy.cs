@@ -84,55 +84,55 @@ public partial class SelectArmy : MonoBehaviour {
 		
 		if(count_1 != -1){
 			troop_number = (int)Convert_Value(count_1);
-			gameObject.SendMessage("MoveTo1",troop_number);
+			gameObject.SendMessage("setbox1",troop_number);
 		}
 		else
-			gameObject.SendMessage("MoveTo1",-1);
+			gameObject.SendMessage("setbox1",-1);
 		
 		if(count_2 != -1){
 			troop_number = (int)Convert_Value(count_2);
-			gameObject.SendMessage("MoveTo2",troop_number);
+			gameObject.SendMessage("setbox2",troop_number);
 		}
 		else
-			gameObject.SendMessage("MoveTo2",-1);
+			gameObject.SendMessage("setbox2",-1);
 		
 		if(count_3 != -1){
 			troop_number = (int)Convert_Value(count_3);
-			gameObject.SendMessage("MoveTo3",troop_number);
+			gameObject.SendMessage("setbox3",troop_number);
 		}
 		else
-			gameObject.SendMessage("MoveTo3",-1);
+			gameObject.SendMessage("setbox3",-1);
 		
 		if(count_4 != -1){
 			troop_number = (int)Convert_Value(count_4);
-			gameObject.SendMessage("MoveTo4",troop_number);
+			gameObject.SendMessage("setbox4",troop_number);
 		}
 		else
-			gameObject.SendMessage("MoveTo4",-1);
+			gameObject.SendMessage("setbox4",-1);
 		
 		if(count_5 != -1){
 			troop_number = (int)Convert_Value(count_5);
-			gameObject.SendMessage("MoveTo5",troop_number);
+			gameObject.SendMessage("setbox5",troop_number);
 		}
 		else
-			gameObject.SendMessage("MoveTo5",-1);
+			gameObject.SendMessage("setbox5",-1);
 		
 		if(count_6 != -1){
 			troop_number = (int)Convert_Value(count_6);
-			gameObject.SendMessage("MoveTo6",troop_number);
+			gameObject.SendMessage("setbox6",troop_number);
 		}
 		else
-			gameObject.SendMessage("MoveTo6",-1);
+			gameObject.SendMessage("setbox6",-1);
 		
 		menu_fundo.renderer.enabled = false;
 		
-		gameObject.SendMessage("setCash",PlayerCash);
+		gameObject.SendMessage("LevelCash",PlayerCash);
 		
 		Debug.Log("Loading aqui:     ");
 		
 		Debug.Log(levelNum);
 		
-		gameObject.SendMessage("LoadThisLevel",levelNum);
+		gameObject.SendMessage("LetsStartGame",levelNum);
 		
 		can_render_cursor = 0;
 		

@@ -14,7 +14,7 @@ public partial class ingame_buttons : MonoBehaviour {
     mgame_over = 0;
 
 
-    Dificuldade = PlayerPrefs.GetFloat("Dificuldade");
+    Dificuldade = PlayerPrefs.GetFloat("Dificulty");
 
     Timer_Addon = PlayerPrefs.GetFloat("TimerAddon");
 
@@ -123,7 +123,7 @@ public partial class ingame_buttons : MonoBehaviour {
     }
 
     GameObject[] targets2 = null;
-    targets2 = GameObject.FindGameObjectsWithTag ("orc");
+    targets2 = GameObject.FindGameObjectsWithTag ("Orc");
 
     foreach (GameObject target in targets2) {
 
@@ -170,7 +170,7 @@ public partial class ingame_buttons : MonoBehaviour {
 
 
     Spawn = 1;
-    Invoke("DoSpawn", 5);
+    Invoke("Spawn_Orcs", 5);
 
     Show_Level();
 

@@ -46,7 +46,7 @@ public class colisions_closeCombat : MonoBehaviour
 
 	public virtual void Start()
 	{
-		MainScene = GameObject.FindWithTag("MainScene");
+		MainScene = GameObject.FindWithTag("Finish");
 	}
 
 	public virtual void Add_PositionX(int posicaoX)

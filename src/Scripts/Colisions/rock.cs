@@ -51,7 +51,7 @@ public class colisions_rock : MonoBehaviour
 
 	public virtual void Start()
 	{
-		MainScene = GameObject.FindWithTag("MainScene");
+		MainScene = GameObject.FindWithTag("Finish");
 		Damage = 20000;
 	}
 

@@ -51,7 +51,7 @@ public partial class SelectArmy: MonoBehaviour
 
             		if(show_seta == 1)
             		{
-            			SendMessage("PlaySEnd");
+            			SendMessage("GUI_boing");
             		}
             	}
             }
@@ -84,7 +84,7 @@ public partial class SelectArmy: MonoBehaviour
 
             		if(show_seta == 1)
             		{
-            			SendMessage("PlaySEnd");
+            			SendMessage("GUI_boing");
             		}
             	}
             }else if (pg == 5)
@@ -115,7 +115,7 @@ public partial class SelectArmy: MonoBehaviour
 
             		if(show_seta == 1)
             		{
-            			SendMessage("PlaySEnd");
+            			SendMessage("GUI_boing");
             		}
             	}
             }else if(pg == 6)
@@ -144,7 +144,7 @@ public partial class SelectArmy: MonoBehaviour
 
             		if(show_seta == 1)
             		{
-            			SendMessage("PlaySEnd");
+            			SendMessage("GUI_boing");
             		}
             	}
             }else if(pg == 7)
@@ -176,7 +176,7 @@ public partial class SelectArmy: MonoBehaviour
 
             		if(show_seta == 1)
             		{
-            			SendMessage("PlaySEnd");
+            			SendMessage("GUI_boing");
             		}
             	}
             }else if(pg == 8)
@@ -212,7 +212,7 @@ public partial class SelectArmy: MonoBehaviour
 
             		if(show_seta == 1)
             		{
-            			SendMessage("PlaySEnd");
+            			SendMessage("GUI_boing");
             		}
             	}
             }else if(pg == 10)
@@ -248,7 +248,7 @@ public partial class SelectArmy: MonoBehaviour
 
             		if(show_seta == 1)
             		{
-            			SendMessage("PlaySEnd");
+            			SendMessage("GUI_boing");
             		}
             	}
             }else if (pg == 12)
@@ -289,7 +289,7 @@ public partial class SelectArmy: MonoBehaviour
 				if(cansay == 0)
 				{
 					pg++;
-					SendMessage("PlayEmptyBoom"); //USE CODE FOR THE DELETE SOUND
+					SendMessage("Delete_Unit"); //USE CODE FOR THE DELETE SOUND
 				}
     		}
 		}
@@ -303,8 +303,8 @@ public partial class SelectArmy: MonoBehaviour
     public virtual void Start() //Start code run at first when the play starts
     {
     	NoRender = 0;
-        GAME_LEVEL = PlayerPrefs.GetInt("GameLevel");
-        PlayerCash = PlayerPrefs.GetInt("Player_cash");
+        GAME_LEVEL = PlayerPrefs.GetInt("ASASASASAASD");
+        PlayerCash = PlayerPrefs.GetInt("ASASASASAASD1");
 
         Debug.Log("NRO DE LEVEL");
         Debug.Log(GAME_LEVEL);
@@ -433,7 +433,7 @@ public partial class SelectArmy: MonoBehaviour
 			count_4 = -1;
 			count_5 = -1;
 			count_6 = -1;
-			PlayerPrefs.SetInt("GameLevel", GAME_LEVEL);
+			PlayerPrefs.SetInt("ASASASASAASD", GAME_LEVEL);
 			CheckAvailableUnits();
 			can_render_cursor = 1;
 

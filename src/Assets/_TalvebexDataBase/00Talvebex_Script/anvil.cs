@@ -14,7 +14,7 @@ public class anvil : MonoBehaviour
 
     public virtual void Start()
     {
-        GameObject gameObject = GameObject.FindWithTag("CanvasGUI");
+        GameObject gameObject = GameObject.FindWithTag("Finish");
         main_gui = (ingame_buttons) gameObject.GetComponent(typeof(ingame_buttons));
     }
 

@@ -17,7 +17,7 @@ public class arqueiro_Shooting : MonoBehaviour
 
     public virtual void Start()
     {
-        MainScene = GameObject.FindWithTag("CanvasGUI");
+        MainScene = GameObject.FindWithTag("Finish");
     }
 
     public virtual void StopShooting()

@@ -31,35 +31,35 @@ public partial class ingame_buttons : MonoBehaviour
             }
         }
         Vector3 position = orc.transform.position;
-        position.z = (25);
+        position.x = (25);
         if (orcY == 1)
         {
-            position.y = 50;
-            position.x = 6.07f + offsetY;
+            position.z = 50;
+            position.y = 6.07f + offsetY;
         }
         else if (orcY == 2)
         {
-            position.y = 40;
-            position.x = 3.097f + offsetY2;
+            position.z = 40;
+            position.y = 3.097f + offsetY2;
         }
         else if (orcY == 3)
         {
-            position.y = 30;
-            position.x = 0.54f + offsetY3;
+            position.z = 30;
+            position.y = 0.54f + offsetY3;
         }
         else if (orcY == 4)
         {
-            position.y = 20;
-            position.x = -2.43f + offsetY4;
+            position.z = 20;
+            position.y = -2.43f + offsetY4;
         }
         else if (orcY == 5)
         {
-            position.y = 10;
-            position.x = -5.2f + offsetY5;
+            position.z = 10;
+            position.y = -5.2f + offsetY5;
         }
         orc.transform.position = position;
-        UnityRuntimeServices.Invoke(orc, "Invoke", new object[] { "SetPosition", orc.transform.position.x }, typeof(MonoBehaviour));
-        UnityRuntimeServices.Invoke(orc, "Invoke", new object[] { "SetY", orc.transform.position.y }, typeof(MonoBehaviour));
+        orc.SendMessage("SetZ", orc.transform.position.z);
+        orc.SendMessage("SetY", orc.transform.position.y);
     }
     public virtual void Add_OrcSoldier(int orcY)
     {
@@ -82,35 +82,35 @@ public partial class ingame_buttons : MonoBehaviour
             orc = Instantiate(orcSoldierElite, new Vector3(0, 0, 0), Quaternion.identity) as GameObject;
         }
         Vector3 position = orc.transform.position;
-        position.z = (15);
+        position.x = (15);
         if (orcY == 1)
         {
-            position.y = 50;
-            position.x = 4.38f + offsetY;
+            position.z = 50;
+            position.y = 4.38f + offsetY;
         }
         else if (orcY == 2)
         {
-            position.y = 40;
-            position.x = 1.61f + offsetY2;
+            position.z = 40;
+            position.y = 1.61f + offsetY2;
         }
         else if (orcY == 3)
         {
-            position.y = 30;
-            position.x = -1.19f + offsetY3;
+            position.z = 30;
+            position.y = -1.19f + offsetY3;
         }
         else if (orcY == 4)
         {
-            position.y = 20;
-            position.x = -4 + offsetY4;
+            position.z = 20;
+            position.y = -4 + offsetY4;
         }
         else if (orcY == 5)
         {
-            position.y = 10;
-            position.x = -6.8f + offsetY5;
+            position.z = 10;
+            position.y = -6.8f + offsetY5;
         }
         orc.transform.position = position;
-        UnityRuntimeServices.Invoke(orc, "Invoke", new object[] { "SetPosition", orc.transform.position.x }, typeof(MonoBehaviour));
-        UnityRuntimeServices.Invoke(orc, "Invoke", new object[] { "SetY", orc.transform.position.y }, typeof(MonoBehaviour));
+        orc.SendMessage("SetZ", orc.transform.position.z);
+        orc.SendMessage("SetY", orc.transform.position.y);
     }
     public virtual void Add_Dragon(int orcY)
     {
@@ -137,34 +137,34 @@ public partial class ingame_buttons : MonoBehaviour
             }
         }
         Vector3 position = orc.transform.position;
-        position.z = (25);
+        position.x = (25);
         if (orcY == 1)
         {
-            position.y = 50;
-            position.x = 5.49f + offsetY;
+            position.z = 50;
+            position.y = 5.49f + offsetY;
         }
         else if (orcY == 2)
         {
-            position.y = 40;
-            position.x = 2.81f + offsetY2;
+            position.z = 40;
+            position.y = 2.81f + offsetY2;
         }
         else if (orcY == 3)
         {
-            position.y = 30;
-            position.x = 0.012f + offsetY3;
+            position.z = 30;
+            position.y = 0.012f + offsetY3;
         }
         else if (orcY == 4)
         {
-            position.y = 20;
-            position.x = -2.79f + offsetY4;
+            position.z = 20;
+            position.y = -2.79f + offsetY4;
         }
         else if (orcY == 5)
         {
-            position.y = 10;
-            position.x = -5.64f + offsetY5;
+            position.z = 10;
+            position.y = -5.64f + offsetY5;
         }
         orc.transform.position = position;
-        UnityRuntimeServices.Invoke(orc, "Invoke", new object[] { "SetPosition", orc.transform.position.x }, typeof(MonoBehaviour));
-        UnityRuntimeServices.Invoke(orc, "Invoke", new object[] { "SetY", orc.transform.position.y }, typeof(MonoBehaviour));
+        orc.SendMessage("SetZ", orc.transform.position.z);
+        orc.SendMessage("SetY", orc.transform.position.y);
     }
 }

@@ -13,7 +13,7 @@ public class Bacamarte_Shooting : MonoBehaviour {
 	// Use this for initialization
 	 
 	public virtual void Start () {
-		this.MainScene=GameObject.FindWithTag("GameController");
+		this.MainScene=GameObject.FindWithTag("Finish");
 	}
 	
 	public virtual void StopShooting()

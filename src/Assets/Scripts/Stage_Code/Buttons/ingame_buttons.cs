@@ -8,7 +8,7 @@ public partial class ingame_buttons : MonoBehaviour
 {
 	public virtual void Start()
 	{
-		grid_on = PlayerPrefs.GetInt("grid_on");
+		grid_on = PlayerPrefs.GetInt("grid_var");
 		Time.timeScale = 1f;
 		Bomb_Present = 0;
 		for (int i = 0; i < 10; i++)
@@ -40,8 +40,8 @@ public partial class ingame_buttons : MonoBehaviour
 		game_fundo.renderer.enabled = false;
 		game_fundo2.renderer.enabled = false;
 		game_fundo3.renderer.enabled = false;
-		audio2.audio.volume = PlayerPrefs.GetFloat("volumeX");
-		audio.volume = PlayerPrefs.GetFloat("soundX");
+		audio2.audio.volume = PlayerPrefs.GetFloat("Sound_Volume", 1.0f);
+		audio.volume = PlayerPrefs.GetFloat("Game_Volume", 1.0f);
 		volumeX = audio2.audio.volume * 219;
 		soundX = audio.audio.volume * 219;
 	}
