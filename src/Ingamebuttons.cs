@@ -214,7 +214,7 @@ public partial class ingame_buttons : MonoBehaviour
 				audio2.SendMessage("PlayClip", achiev_sound);
 			}
 			int H = PlayerPrefs.GetInt("Achiev.Aut300C");
-			if (H == 0)
+			if (H == 0 && kill_PH >= 300)
 			{
 				PlayerPrefs.SetInt("Achiev.Aut300C", 1);
 				unlock_message = 1;
@@ -234,7 +234,7 @@ public partial class ingame_buttons : MonoBehaviour
 				audio2.SendMessage("PlayClip", achiev_sound);
 			}
 			int J = PlayerPrefs.GetInt("Achiev.Close300C");
-			if (J == 0)
+			if (J == 0 && PH_melee > 300)
 			{
 				PlayerPrefs.SetInt("Achiev.Close300C", 1);
 				unlock_message = 1;
@@ -254,7 +254,7 @@ public partial class ingame_buttons : MonoBehaviour
 				audio2.SendMessage("PlayClip", achiev_sound);
 			}
 			int L = PlayerPrefs.GetInt("Achiev.Ranged1000C");
-			if (L == 0)
+			if (L == 0 && PH_ranged > 1000)
 			{
 				PlayerPrefs.SetInt("Achiev.Ranged1000C", 1);
 				unlock_message = 1;
@@ -286,7 +286,7 @@ public partial class ingame_buttons : MonoBehaviour
 				audio2.SendMessage("PlayClip", achiev_sound);
 			}
 			int O = PlayerPrefs.GetInt("Achiev.SkyKills300C");
-			if (O == 0)
+			if (O == 0 && sky_kills > 300)
 			{
 				PlayerPrefs.SetInt("Achiev.SkyKills300C", 1);
 				unlock_message = 1;
@@ -306,7 +306,7 @@ public partial class ingame_buttons : MonoBehaviour
 				audio2.SendMessage("PlayClip", achiev_sound);
 			}
 			int Q = PlayerPrefs.GetInt("Achiev.HookKills300C");
-			if (Q == 0)
+			if (Q == 0 && hook_kills > 300)
 			{
 				PlayerPrefs.SetInt("Achiev.HookKills300C", 1);
 				unlock_message = 1;
