@@ -58,6 +58,33 @@ public static partial class Player
 		game.OrcArcherElite = Orc("OrcArcherElite", typeof(moveArcher), 800);
 		game.OrcDaVinci = Orc("OrcDaVinci", typeof(moveDaVinci), 800);
 		game.OrcDaVinciElite = Orc("OrcDaVinciElite", typeof(moveDaVinci), 800);
+		// the defenders, each with its script, and the shots they fire
+		GameObject arrow = Unit("arqueiro_shot", typeof(arqueiro_shot), "HitDamage", 500);
+		GameObject heavyArrow = Unit("arqueiro_shotHeavy", typeof(arqueiro_shotHeavy), "HitDamage", 500);
+		GameObject ball = Unit("bolas_shot", typeof(bolas_shot), "HitDamage", 500);
+		GameObject longArrow = Unit("longbow_shot", typeof(longbow_shot), "HitDamage", 600);
+		foreach (string name in new[] { "humano_bacamarte", "humano_shotgun_bacamarte", "humano_helmet_bacamarte", "humano_shotgun_helmet_bacamarte" })
+			typeof(ingame_buttons).GetField(name).SetValue(game, Unit(name, typeof(Bacamarte_Shooting), "Shoot", arrow));
+		foreach (string name in new[] { "longbow", "longbow_chainmail", "longbow_chainmailfull" })
+			typeof(ingame_buttons).GetField(name).SetValue(game, Unit(name, typeof(longbow_Shooting), "Shoot", longArrow));
+		foreach (string name in new[] { "gajo_das_bolas", "gajo_das_bolas_horns", "gajo_das_bolas_helmet", "gajo_das_bolas_helmet_horns" })
+			typeof(ingame_buttons).GetField(name).SetValue(game, Unit(name, typeof(Bolas_ShootingPicos), "Shoot", ball));
+		game.arqueiro = Unit("arqueiro", typeof(arqueiro_Shooting), "Shoot", arrow);
+		game.arqueiro_golden = Unit("arqueiro_golden", typeof(arqueiro_ShootingHeavy), "Shoot", heavyArrow);
+		game.arqueiro_golden_helmet = Unit("arqueiro_golden_helmet", typeof(arqueiro_ShootingHeavy), "Shoot", heavyArrow);
+		foreach (string name in new[] { "knight", "knight_axe", "knight_golden_axe", "knight_golden_sword", "knight_golden_hammer", "machado", "machado_shield", "machado_hammer", "machado_hammer_shield", "machado_helmet_shield" })
+			typeof(ingame_buttons).GetField(name).SetValue(game, Unit(name, typeof(colisions_closeCombat), "CloseCombat", 200, "myUnit", name.StartsWith("knight") ? 4 : 6));
+		game.bomb = Unit("bomb", typeof(Bomb));
+		game.the_rock = Unit("the_rock", typeof(colisions_rock), "Damage", 20000);
+	}
+
+	// a defender or shot prefab tagged "Unit" with its script and the values its prefab holds
+	static GameObject Unit(string name, Type script, params object[] values)
+	{
+		GameObject unit = Asset(name, script, typeof(Renderer));
+		unit.tag = "Unit";
+		for (int i = 0; i < values.Length; i += 2) script.GetField((string)values[i]).SetValue(unit.GetComponent(script), values[i + 1]);
+		return unit;
 	}
 
 	// an orc prefab tagged "Orc", with its mover and its starting damage

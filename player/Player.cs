@@ -42,11 +42,21 @@ public static partial class Player
 		Reset();
 		if (prefs != null && File.Exists(prefs)) LoadPrefs(prefs);
 		bool known = Load(args[0]);
-		while (known && Host.clock < seconds - 1e-4f && !Host.quit)
+		known = known && Advance(seconds - Host.clock, inputs);
+		if (known) PrintScreen();
+		if (prefs != null) SavePrefs(prefs);
+		return known ? 0 : 1;
+	}
+
+	// runs the frames for the given seconds with the scripted input; false when a loaded level has no builder
+	public static bool Advance(float seconds, List<(float at, string kind, string what)> inputs = null)
+	{
+		float end = Host.clock + seconds;
+		while (Host.clock < end - 1e-4f && !Host.quit)
 		{
 			Input.click = false;
 			Input.keys.Clear();
-			foreach (var input in inputs.Where(x => x.at >= Host.clock - 1e-4f && x.at < Host.clock + Time.step - 1e-4f))
+			foreach (var input in (inputs ?? new()).Where(x => x.at >= Host.clock - 1e-4f && x.at < Host.clock + Time.step - 1e-4f))
 			{
 				if (input.kind == "key") { Input.keys.Add(input.what); continue; }
 				float[] p = input.what.Split(',').Select(Num).ToArray();
@@ -58,12 +68,10 @@ public static partial class Player
 			if (Host.pendingLevel != null)
 			{
 				PrintScreen();
-				known = Load(Host.pendingLevel);
+				if (!Load(Host.pendingLevel)) return false;
 			}
 		}
-		if (known) PrintScreen();
-		if (prefs != null) SavePrefs(prefs);
-		return known ? 0 : 1;
+		return true;
 	}
 
 	static float Num(string s) => float.Parse(s, CultureInfo.InvariantCulture);

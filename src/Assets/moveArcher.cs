@@ -290,6 +290,19 @@ public class moveArcher : MonoBehaviour
 		originalDamage = Dam;
 	}
 	
+	// the defenders' hits: the damage runs down and, when it is out, the orc dies
+	public void TakeDamage(int Dam)
+	{
+		if (Died == 0)
+		{
+			SetDamage(theDamage - Dam);
+			if (IsDead() == 1)
+			{
+				gameObject.SendMessage("Dead");
+			}
+		}
+	}
+	
 	public IEnumerator Burning()
 	{
 		gameObject.renderer.enabled = false;

@@ -181,6 +181,16 @@ public class moveArmorOrc : UnityEngine.MonoBehaviour {
     originalDamage = Dam;
   }
 
+  // the defenders' hits: the damage runs down and, when it is out, the orc dies
+  public virtual void TakeDamage(int Dam){
+    if ((Died == 0)) {
+      SetDamage(theDamage - Dam);
+      if ((IsDead() == 1)) {
+        gameObject.SendMessage("Dead");
+      }
+    }
+  }
+
   public virtual System.Collections.IEnumerator Burning(){
     Died = 1;
     float z = 0;
@@ -210,13 +220,13 @@ public class moveArmorOrc : UnityEngine.MonoBehaviour {
     the_points = 6;
     object pointsTransform = UnityScript.Lang.UnityRuntimeServices.GetProperty(goblin_dead, "transform");
     object pointsPosition = UnityScript.Lang.UnityRuntimeServices.GetProperty(pointsTransform, "position");
-    Boo.Lang.Runtime.RuntimeServices.SetProperty(pointsPosition, "material", the_points);
+    Boo.Lang.Runtime.RuntimeServices.SetProperty(pointsPosition, "z", the_points);
     UnityScript.Lang.UnityRuntimeServices.PropagateValueTypeChanges(new UnityScript.Lang.UnityRuntimeServices.ValueTypeChange[] {
       new UnityScript.Lang.UnityRuntimeServices.MemberValueTypeChange(pointsTransform, "position", pointsPosition),
       new UnityScript.Lang.UnityRuntimeServices.MemberValueTypeChange(goblin_dead, "transform", pointsTransform)
     });
     yield return new UnityEngine.WaitForSeconds(2);
-    main_gui.SendMessage("Add Score");
+    main_gui.SendMessage("Add_Score");
     UnityEngine.Object.Destroy(gameObject);
   }
 }

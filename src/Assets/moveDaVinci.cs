@@ -135,6 +135,16 @@ public class moveDaVinci : MonoBehaviour {
 	public void setOriginalDamage(int Dam) {
 		originalDamage = Dam;
 	}
+
+	// the defenders' hits: the damage runs down and, when it is out, the orc dies
+	public void TakeDamage(int Dam) {
+		if (Died == 0) {
+			SetDamage(theDamage - Dam);
+			if (IsDead() == 1) {
+				gameObject.SendMessage("Dead");
+			}
+		}
+	}
 	
 	public void Dead() {
 		
@@ -154,7 +164,7 @@ public class moveDaVinci : MonoBehaviour {
 		});
 		object explosionMarkTransform = UnityRuntimeServices.GetProperty(Explosion, "transform");
 		object explosionMarkPosition = UnityRuntimeServices.GetProperty(explosionMarkTransform, "position");
-		RuntimeServices.SetProperty(explosionMarkPosition, "material", 6);
+		RuntimeServices.SetProperty(explosionMarkPosition, "z", 6);
 		UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {
 			new UnityRuntimeServices.MemberValueTypeChange(explosionMarkTransform, "position", explosionMarkPosition),
 			new UnityRuntimeServices.MemberValueTypeChange(Explosion, "transform", explosionMarkTransform)
@@ -170,13 +180,13 @@ public class moveDaVinci : MonoBehaviour {
 		the_points = 6;
 		object pointsTransform = UnityRuntimeServices.GetProperty(goblin_dead, "transform");
 		object pointsPosition = UnityRuntimeServices.GetProperty(pointsTransform, "position");
-		RuntimeServices.SetProperty(pointsPosition, "material", the_points);
+		RuntimeServices.SetProperty(pointsPosition, "z", the_points);
 		UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {
 			new UnityRuntimeServices.MemberValueTypeChange(pointsTransform, "position", pointsPosition),
 			new UnityRuntimeServices.MemberValueTypeChange(goblin_dead, "transform", pointsTransform)
 		});
 		
-   		 main_gui.SendMessage("Add Score");
+   		 main_gui.SendMessage("Add_Score");
    		 main_gui.SendMessage("Goblin dies");
 		
 		Destroy(gameObject);

@@ -243,6 +243,19 @@ public class moveDragon : MonoBehaviour
         originalDamage = Dam;
     }
 
+    // the defenders' hits: the damage runs down and, when it is out, the orc dies
+    public virtual void TakeDamage ( int Dam  )
+    {
+        if (Died == 0)
+        {
+            SetDamage(theDamage - Dam);
+            if (IsDead() == 1)
+            {
+                gameObject.SendMessage("Dead");
+            }
+        }
+    }
+
     public virtual IEnumerator Burning ()
     {
         gameObject.renderer.enabled = false;
@@ -269,9 +282,9 @@ public class moveDragon : MonoBehaviour
         GameObject score = (GameObject)Object.Instantiate(MakeScore, new Vector3(0, 0, 0), Quaternion.identity);
         score.transform.position = transform.position;
         Vector3 scorePos = score.transform.position;
-        scorePos.x = 6;
+        scorePos.z = 6;
         score.transform.position = scorePos;
-        main_gui.SendMessage("moneyIncome");
+        main_gui.SendMessage("Add_Score");
         Object.Destroy(gameObject);
     }
 

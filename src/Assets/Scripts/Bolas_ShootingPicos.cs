@@ -96,7 +96,7 @@ public class Bolas_ShootingPicos : MonoBehaviour {
 				var shot1 = Instantiate(Shoot, new Vector3(0, 0, 0), Quaternion.identity) as GameObject;
 				shot1.transform.position = this.transform.position;
 				shot1.transform.position += new Vector3(0.5f, 0, 0);
-				shot1.transform.position += new Vector3(0, 1.0f, 0);
+				shot1.transform.position += new Vector3(0, 1.0f, -1);
 				
 				var shot2 = Instantiate(Shoot, new Vector3(0, 0, 0), Quaternion.identity) as GameObject;
 				shot2.transform.position = this.transform.position;

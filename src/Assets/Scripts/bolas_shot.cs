@@ -74,7 +74,7 @@ public class bolas_shot : MonoBehaviour {
 							impactObj.transform.eulerAngles = new Vector3(-90, impactObj.transform.eulerAngles.y, impactObj.transform.eulerAngles.z);
 							Orc.SendMessage("hit",1);
 							MainScene.SendMessage("dano_real");
-							Orc.SendMessage("Damage",HitDamage);
+							Orc.SendMessage("TakeDamage",HitDamage);
 							Destroy(this.gameObject);
 						}
 					}

@@ -66,7 +66,7 @@ public class Bomb : MonoBehaviour {
 					//check the distance
 					var Distancia = Orc.transform.position.x - this.transform.position.x;
 					if(Distancia < 3){
-						Orc.SendMessage("DamageExplode");
+						Orc.SendMessage("Burning");
 						//send message to main script
 						
 						//verify if already have sent a message
@@ -83,7 +83,7 @@ public class Bomb : MonoBehaviour {
 					//check the distance
 					var Distancia1 = this.transform.position.x - Orc.transform.position.x ;
 					if(Distancia1 < 3){
-						Orc.SendMessage("DamageExplode");
+						Orc.SendMessage("Burning");
 						//send message to main script
 						
 						//verify if already have sent a message

@@ -74,6 +74,20 @@ public partial class ingame_buttons : MonoBehaviour
 			Achievement_Message();
 		}
 		MakeGrr();
+		if (miniGame == 0 && Game_About_To_Be_Over == 0 && !menu_open)
+		{
+			Place_Unit();
+			bacamarte_cooldownY -= Tbacamarte_time * Time.deltaTime;
+			longbow_cooldownY -= Tlongbow_cooldown_time * Time.deltaTime;
+			knight_cooldownY -= Tknight_cooldown_time * Time.deltaTime;
+			bolas_cooldownY -= Tbolas_cooldown_time * Time.deltaTime;
+			archer_cooldownY -= Tarcher_cooldown * Time.deltaTime;
+			machado_cooldownY -= Tmachado_cooldown_time * Time.deltaTime;
+			bomb_cooldownY -= Tbomb_cooldownY_time * Time.deltaTime;
+			rock_cooldownY -= Trock_cooldownY * Time.deltaTime;
+			water_cooldownY -= Twater_cooldownY * Time.deltaTime;
+			torno_cooldownY -= Ttorno_cooldownY * Time.deltaTime;
+		}
 		renderCoins();
 		if (!menu_open && GUI.Button(new Rect(20, 0, 150, 90), menu_normal_Texture, ""))
 		{
@@ -231,5 +245,89 @@ public partial class ingame_buttons : MonoBehaviour
 				}
 			}
 		}
+	}
+
+	// placing a defender: a click on a HUD slot picks its troop (setbox's number) and its ghost follows the mouse
+	// over the grid; Update's confirming click (placing_unit 2) puts the troop's prefab on a free cell of that lane
+	public virtual void Place_Unit()
+	{
+		int[] boxes = { box1, box2, box3, box4, box5, box6 };
+		float[] slotX = { 205, 310, 417, 521, 625, 730 };
+		for (int i = 0; i < 6; i++)
+		{
+			if (GUI.Button(new Rect(slotX[i], -2, 92, 92), string.Empty, string.Empty) && boxes[i] != -1)
+			{
+				if (placing_unit == 1)
+				{
+					Cancel_Placement();
+				}
+				else if (Cooldown(boxes[i], 0) <= 0)
+				{
+					UnitType = boxes[i];
+					placing_unit = 1;
+				}
+			}
+		}
+		if (placing_unit < 1)
+		{
+			return;
+		}
+		GameObject[] prefabs = { null, humano_bacamarte, longbow, knight, gajo_das_bolas, arqueiro, machado, bomb, the_rock, waterFull, null,
+			humano_shotgun_bacamarte, humano_helmet_bacamarte, humano_shotgun_helmet_bacamarte, longbow_chainmail, longbow_chainmailfull,
+			knight_axe, knight_golden_axe, knight_golden_sword, knight_golden_hammer, gajo_das_bolas_horns, gajo_das_bolas_helmet, gajo_das_bolas_helmet_horns,
+			arqueiro_golden, arqueiro_golden_helmet, machado_shield, machado_hammer, machado_hammer_shield, machado_helmet_shield };
+		GameObject[] ghosts = { hand_obj, bacamarte_trans, longbow_trans, knight_trans, bolas_trans, arqueiro_trans, machado_trans, bomb_trans, rock_trans, water_trans, torno_trans,
+			bacamarte_shotgun_trans, bacamarte_helmet_trans, bacamarte_helmet_shotgun_trans, longbow_chainmail_trans, longbow_chainmailfull_trans,
+			knight_axe_trans, knight_golden_axe_trans, knight_golden_sword_trans, knight_golden_hammer_trans, bolas_horns_trans, bolas_helmet_trans, bolas_helmet_horns_trans,
+			arqueiro_golden_trans, arqueiro_golden_helmet_trans, machado_shield_trans, machado_hammer_trans, machado_hammer_shield_trans, machado_helmet_shield_trans };
+		float[] laneY = { 4.38f + offsetY, 1.61f + offsetY2, -1.19f + offsetY3, -4 + offsetY4, -6.8f + offsetY5 };
+		int lane = Math.Clamp((int)((Screen.height - Input.mousePosition.y - 130) / 128) + 1, 1, 5);
+		int column = Math.Clamp((int)(Input.mousePosition.x / 102.4f), 0, 9);
+		Vector3 cell = new Vector3(-12 + 2.2f * column, laneY[lane - 1], 60 - 10 * lane);
+		ghosts[UnitType].transform.position = cell;
+		if (placing_unit != 2)
+		{
+			return;
+		}
+		int[][] lanes = { ActiveHumans1, ActiveHumans2, ActiveHumans3, ActiveHumans4, ActiveHumans5 };
+		int family = UnitType <= 10 ? UnitType : UnitType <= 13 ? 1 : UnitType <= 15 ? 2 : UnitType <= 19 ? 3 : UnitType <= 22 ? 4 : UnitType <= 24 ? 5 : 6;
+		int cap = family == 5 ? currentArcherCap : family == 1 ? currentShotgunCap : family == 4 ? currentBolasCap : 1;
+		if (lanes[lane - 1][column] != 0 || cap <= 0 || prefabs[UnitType] == null)
+		{
+			Cancel_Placement();
+			placing_unit = -1;
+			return;
+		}
+		lanes[lane - 1][column] = 1;
+		currentArcherCap -= family == 5 ? 1 : 0;
+		currentShotgunCap -= family == 1 ? 1 : 0;
+		currentBolasCap -= family == 4 ? 1 : 0;
+		GameObject unit = (GameObject)Instantiate(prefabs[UnitType], cell, Quaternion.identity);
+		unit.SendMessage("Add_PositionX", column, SendMessageOptions.DontRequireReceiver);
+		unit.SendMessage("Add_PositionY", lane, SendMessageOptions.DontRequireReceiver);
+		unit.SendMessage("SetArray", lane, SendMessageOptions.DontRequireReceiver);
+		unit.SendMessage("SetPosition", column, SendMessageOptions.DontRequireReceiver);
+		Cooldown(UnitType, 1);
+		Add_Unit();
+		Reset_movingCursor();
+		placing_unit = -1;
+	}
+
+	// the troop family's cooldown: set to 1 on placing (start), then run down by its rate each frame; 0 is ready
+	public virtual float Cooldown(int troop, int start)
+	{
+		int family = troop <= 10 ? troop : troop <= 13 ? 1 : troop <= 15 ? 2 : troop <= 19 ? 3 : troop <= 22 ? 4 : troop <= 24 ? 5 : 6;
+		if (family == 1) { bacamarte_cooldownY = start == 1 ? 1 : bacamarte_cooldownY; return bacamarte_cooldownY; }
+		if (family == 2) { longbow_cooldownY = start == 1 ? 1 : longbow_cooldownY; return longbow_cooldownY; }
+		if (family == 3) { knight_cooldownY = start == 1 ? 1 : knight_cooldownY; return knight_cooldownY; }
+		if (family == 4) { bolas_cooldownY = start == 1 ? 1 : bolas_cooldownY; return bolas_cooldownY; }
+		if (family == 5) { archer_cooldownY = start == 1 ? 1 : archer_cooldownY; return archer_cooldownY; }
+		if (family == 6) { machado_cooldownY = start == 1 ? 1 : machado_cooldownY; return machado_cooldownY; }
+		if (family == 7) { bomb_cooldownY = start == 1 ? 1 : bomb_cooldownY; return bomb_cooldownY; }
+		if (family == 8) { rock_cooldownY = start == 1 ? 1 : rock_cooldownY; return rock_cooldownY; }
+		if (family == 9) { water_cooldownY = start == 1 ? 1 : water_cooldownY; return water_cooldownY; }
+		if (family == 10) { torno_cooldownY = start == 1 ? 1 : torno_cooldownY; return torno_cooldownY; }
+		hand_cooldownY = start == 1 ? 1 : hand_cooldownY;
+		return hand_cooldownY;
 	}
 }

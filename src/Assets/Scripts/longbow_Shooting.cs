@@ -49,7 +49,7 @@ public class longbow_Shooting : MonoBehaviour
 			conta_time = conta_time + 2 * Time.deltaTime;
 			if (System.Convert.ToBoolean(conta_time >= time_to_check))
 			{
-				skeletons = GameObject.FindGameObjectsWithTag("king_skel");
+				skeletons = GameObject.FindGameObjectsWithTag("Orc");
 				for (int i = 0; i < skeletons.Length; i = i + 1)
 				{
 					if (System.Convert.ToBoolean(skeletons[i].transform.position.z == transform.position.z))
@@ -75,9 +75,9 @@ public class longbow_Shooting : MonoBehaviour
 				shotPosition = shot.transform.position;
 				shotPosition.x = shotPosition.x + 1;
 				shotPosition.y = shotPosition.y - 0.7f;
-				shotPosition.z = shotPosition.z - 0.3f;
+				shotPosition.z = shotPosition.z - 1;
 				shot.transform.position = shotPosition;
-				UnityRuntimeServices.Invoke(shot, "Notice_alvo", new object[]{"posicao_alvo", alvo}, typeof(MonoBehaviour));
+				shot.SendMessage("GetTarget", alvo);
 			}
 		}
 	}

@@ -67,7 +67,7 @@ public class longbow_shot : MonoBehaviour
 			transform.eulerAngles = angles;
 			Arrowcounter = Arrowcounter + 0.5f * Time.deltaTime;
 		}
-		skeletons = GameObject.FindGameObjectsWithTag("king_skel");
+		skeletons = GameObject.FindGameObjectsWithTag("Orc");
 		for (int i = 0; i < skeletons.Length; i = i + 1)
 		{
 			if (System.Convert.ToBoolean(skeletons[i].transform.position.z == transform.position.z + 1))
@@ -82,7 +82,7 @@ public class longbow_shot : MonoBehaviour
 							knightCheck = skeletons[i].GetComponent(typeof(moveDaVinci));
 							if (knightCheck)
 							{
-								isKnight = System.Convert.ToInt32(UnityRuntimeServices.Invoke(skeletons[i].GetComponent(typeof(moveDaVinci)), "CheckKnight", new object[0], typeof(MonoBehaviour)));
+								isKnight = System.Convert.ToInt32(UnityRuntimeServices.Invoke(skeletons[i].GetComponent(typeof(moveDaVinci)), "IsDead", new object[0], typeof(MonoBehaviour)));
 							}
 							if (System.Convert.ToBoolean(isKnight == 0))
 							{

@@ -151,12 +151,22 @@ public class moveShieldOrc : UnityEngine.MonoBehaviour {
         this.originalDamage = Dam;
     }
 
+    // the defenders' hits: the damage runs down and, when it is out, the orc dies
+    public virtual void TakeDamage(int Dam) {
+        if (this.Died == 0) {
+            this.SetDamage(this.theDamage - Dam);
+            if (this.IsDead() == 1) {
+                this.gameObject.SendMessage("Dead");
+            }
+        }
+    }
+
     public virtual System.Collections.IEnumerator Burning() {
         this.gameObject.renderer.enabled = false;
         UnityEngine.Object burn = UnityEngine.Object.Instantiate(this.Heavy_Burn, new UnityEngine.Vector3(0, 0, 0), UnityEngine.Quaternion.identity);
         UnityEngine.Vector3 here = this.gameObject.transform.position;
         object burnTransform = UnityScript.Lang.UnityRuntimeServices.GetProperty(burn, "transform");
-        Boo.Lang.Runtime.RuntimeServices.SetProperty(burnTransform, "z", here);
+        Boo.Lang.Runtime.RuntimeServices.SetProperty(burnTransform, "position", here);
         UnityScript.Lang.UnityRuntimeServices.PropagateValueTypeChanges(new UnityScript.Lang.UnityRuntimeServices.ValueTypeChange[] {
                     new UnityScript.Lang.UnityRuntimeServices.MemberValueTypeChange(burn, "transform", burnTransform)});
         this.Died = 1;
@@ -178,18 +188,18 @@ public class moveShieldOrc : UnityEngine.MonoBehaviour {
         UnityEngine.Object score = UnityEngine.Object.Instantiate(this.MakeScore, new UnityEngine.Vector3(0, 0, 0), UnityEngine.Quaternion.identity);
         UnityEngine.Vector3 here = this.transform.position;
         object scoreTransform = UnityScript.Lang.UnityRuntimeServices.GetProperty(score, "transform");
-        Boo.Lang.Runtime.RuntimeServices.SetProperty(scoreTransform, "z", here);
+        Boo.Lang.Runtime.RuntimeServices.SetProperty(scoreTransform, "position", here);
         UnityScript.Lang.UnityRuntimeServices.PropagateValueTypeChanges(new UnityScript.Lang.UnityRuntimeServices.ValueTypeChange[] {
                     new UnityScript.Lang.UnityRuntimeServices.MemberValueTypeChange(score, "transform", scoreTransform)});
         int depth = 6;
         object depthTransform = UnityScript.Lang.UnityRuntimeServices.GetProperty(score, "transform");
-        object depthPosition = UnityScript.Lang.UnityRuntimeServices.GetProperty(depthTransform, "z");
-        Boo.Lang.Runtime.RuntimeServices.SetProperty(depthPosition, "Item2", depth);
+        object depthPosition = UnityScript.Lang.UnityRuntimeServices.GetProperty(depthTransform, "position");
+        Boo.Lang.Runtime.RuntimeServices.SetProperty(depthPosition, "z", depth);
         UnityScript.Lang.UnityRuntimeServices.PropagateValueTypeChanges(new UnityScript.Lang.UnityRuntimeServices.ValueTypeChange[] {
-                    new UnityScript.Lang.UnityRuntimeServices.MemberValueTypeChange(depthTransform, "z", depthPosition),
+                    new UnityScript.Lang.UnityRuntimeServices.MemberValueTypeChange(depthTransform, "position", depthPosition),
                             new UnityScript.Lang.UnityRuntimeServices.MemberValueTypeChange(score, "transform", depthTransform)});
         yield return new UnityEngine.WaitForSeconds(2f);
-        this.main_gui.SendMessage("AddScore");
+        this.main_gui.SendMessage("Add_Score");
         UnityEngine.Object.Destroy(this.gameObject);
     }
 }

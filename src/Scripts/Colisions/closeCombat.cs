@@ -72,7 +72,7 @@ public class colisions_closeCombat : MonoBehaviour
 			counter_sword += 1f * Time.deltaTime;
 			inside = 0;
 			GameObject[] array = null;
-			array = GameObject.FindGameObjectsWithTag("Unit");
+			array = GameObject.FindGameObjectsWithTag("Orc");
 			int num = 0;
 			GameObject[] array2 = array;
 			int length = array2.Length;
@@ -124,7 +124,7 @@ public class colisions_closeCombat : MonoBehaviour
 		else if (Give_Instructions == 0)
 		{
 			Give_Instructions = 1;
-			GameObject[] array3 = GameObject.FindGameObjectsWithTag("Unit");
+			GameObject[] array3 = GameObject.FindGameObjectsWithTag("Orc");
 			int num2 = 0;
 			GameObject[] array4 = array3;
 			int length2 = array4.Length;
@@ -154,8 +154,8 @@ public class colisions_closeCombat : MonoBehaviour
 	public virtual IEnumerator Dead()
 	{
 		Dead_meat = 1;
-		MainScene.SendMessage("Incremen_Kill", posX);
-		MainScene.SendMessage("Incremen_Kill2", posY);
+		MainScene.SendMessage("ClearArrayX", posX);
+		MainScene.SendMessage("ClearArrayY", posY);
 		yield return new WaitForSeconds(2);
 		UnityEngine.Object.Destroy(base.gameObject);
 	}

@@ -44,7 +44,7 @@ public class arqueiro_ShootingHeavy : MonoBehaviour
             if(conta_time >= (float) time_to_check)
             {
                 GameObject[] array = null;
-                array = GameObject.FindGameObjectsWithTag("Dragon");
+                array = GameObject.FindGameObjectsWithTag("Orc");
                 int num2 = 0;
                 GameObject[] array2 = array;
                 int num3 = array2.Length;
@@ -62,14 +62,14 @@ public class arqueiro_ShootingHeavy : MonoBehaviour
                                 object obj2 = array2[num2].GetComponent(typeof(moveArmorOrc));
                                 if(RuntimeServices.ToBool(obj2))
                                 {
-                                    num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveArmorOrc)), "isAlive", new object[0], typeof(MonoBehaviour)));
+                                    num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveArmorOrc)), "IsDead", new object[0], typeof(MonoBehaviour)));
                                 }
                                 if(!RuntimeServices.ToBool(obj2))
                                 {
                                     obj2 = array2[num2].GetComponent(typeof(moveDragon));
                                     if(RuntimeServices.ToBool(obj2))
                                     {
-                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveDragon)), "isAlive", new object[0], typeof(MonoBehaviour)));
+                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveDragon)), "IsDead", new object[0], typeof(MonoBehaviour)));
                                     }
                                 }
                                 if(!RuntimeServices.ToBool(obj2))
@@ -77,7 +77,7 @@ public class arqueiro_ShootingHeavy : MonoBehaviour
                                     obj2 = array2[num2].GetComponent(typeof(moveShieldOrc));
                                     if(RuntimeServices.ToBool(obj2))
                                     {
-                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveShieldOrc)), "isAlive", new object[0], typeof(MonoBehaviour)));
+                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveShieldOrc)), "IsDead", new object[0], typeof(MonoBehaviour)));
                                     }
                                 }
                                 if(!RuntimeServices.ToBool(obj2))
@@ -85,7 +85,7 @@ public class arqueiro_ShootingHeavy : MonoBehaviour
                                     obj2 = array2[num2].GetComponent(typeof(moveOgre));
                                     if(RuntimeServices.ToBool(obj2))
                                     {
-                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveOgre)), "isAlive", new object[0], typeof(MonoBehaviour)));
+                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveOgre)), "IsDead", new object[0], typeof(MonoBehaviour)));
                                     }
                                 }
                                 if(!RuntimeServices.ToBool(obj2))
@@ -93,7 +93,7 @@ public class arqueiro_ShootingHeavy : MonoBehaviour
                                     obj2 = array2[num2].GetComponent(typeof(moveArcher));
                                     if(RuntimeServices.ToBool(obj2))
                                     {
-                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveArcher)), "isAlive", new object[0], typeof(MonoBehaviour)));
+                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveArcher)), "IsDead", new object[0], typeof(MonoBehaviour)));
                                     }
                                 }
                                 if(!RuntimeServices.ToBool(obj2))
@@ -101,7 +101,7 @@ public class arqueiro_ShootingHeavy : MonoBehaviour
                                     obj2 = array2[num2].GetComponent(typeof(moveOrcSoldier));
                                     if(RuntimeServices.ToBool(obj2))
                                     {
-                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveOrcSoldier)), "isAlive", new object[0], typeof(MonoBehaviour)));
+                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveOrcSoldier)), "IsDead", new object[0], typeof(MonoBehaviour)));
                                     }
                                 }
                                 if(num4 == 0)
@@ -127,17 +127,17 @@ public class arqueiro_ShootingHeavy : MonoBehaviour
                 object obj5 = UnityRuntimeServices.GetProperty(obj4, "transform");
                 RuntimeServices.SetProperty(obj5, "position", position3);
                 UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj4, "transform", obj5)});
-                object num5 = RuntimeServices.InvokeBinaryOperator("Subtract", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(obj4, "transform"), "position"), "y"), 1);
+                object num5 = RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(obj4, "transform"), "position"), "y"), 1);
                 object obj8 = UnityRuntimeServices.GetProperty(obj4, "transform");
                 object obj9 = UnityRuntimeServices.GetProperty(obj8, "position");
                 RuntimeServices.SetProperty(obj9, "y", num5);
                 UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj8, "position", obj9), new UnityRuntimeServices.MemberValueTypeChange(obj4, "transform", obj8)});
-                object num6 = RuntimeServices.InvokeBinaryOperator("Add", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(obj4, "transform"), "position"), "z"), 0.7f);
+                object num6 = RuntimeServices.InvokeBinaryOperator("op_Addition", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(obj4, "transform"), "position"), "z"), -1f);
                 object obj10 = UnityRuntimeServices.GetProperty(obj4, "transform");
                 object obj11 = UnityRuntimeServices.GetProperty(obj10, "position");
                 RuntimeServices.SetProperty(obj11, "z", num6);
                 UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj10, "position", obj11), new UnityRuntimeServices.MemberValueTypeChange(obj4, "transform", obj10)});
-                object num7 = RuntimeServices.InvokeBinaryOperator("Add", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(obj4, "transform"), "position"), "x"), 0.3f);
+                object num7 = RuntimeServices.InvokeBinaryOperator("op_Addition", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(obj4, "transform"), "position"), "x"), 0.3f);
                 object obj12 = UnityRuntimeServices.GetProperty(obj4, "transform");
                 object obj13 = UnityRuntimeServices.GetProperty(obj12, "position");
                 RuntimeServices.SetProperty(obj13, "x", num7);

@@ -85,7 +85,7 @@ public class Bacamarte_Shooting : MonoBehaviour {
 							
 									IMPACT.transform.position=transform.position;
 							
-									IMPACT.transform.position=new Vector3(IMPACT.transform.position.x-1,IMPACT.transform.position.y,IMPACT.transform.position.z);
+									IMPACT.transform.position=new Vector3(IMPACT.transform.position.x-1,IMPACT.transform.position.y,IMPACT.transform.position.z-1);
 							
 									IMPACT.transform.position=new Vector3(IMPACT.transform.position.x,IMPACT.transform.position.y+0.3f,IMPACT.transform.position.z);
 									

@@ -79,7 +79,7 @@ public class arqueiro_shot : MonoBehaviour {
 							
 							MainScene.SendMessage("CountOrcs");
 							g.SendMessage("isHit",1);
-							g.SendMessage("DamageTaken",HitDamage);
+							g.SendMessage("TakeDamage",HitDamage);
 							Destroy(this.gameObject);
 						}
 						

@@ -79,8 +79,8 @@ public class arqueiro_shotHeavy : MonoBehaviour {
 							
 							MainScene.SendMessage("CountOrcs");
 							g.SendMessage("isHit",1);
-							g.SendMessage("DamageTaken",HitDamage);
-							g.SendMessage("DamageTaken_heavy",HitDamage);
+							g.SendMessage("TakeDamage",HitDamage);
+							g.SendMessage("TakeDamage",HitDamage);
 							Destroy(this.gameObject);
 						}
 						

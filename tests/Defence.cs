@@ -1,0 +1,93 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class Defence
+{
+	const string Units = "115,185", Upgrades = "115,265", Tools = "115,345", Cell = "560,200";
+
+	// level 33 (all unlocked): buys UNIT from TAB, starts the level and places it at lane 1, column 5 (x -1, z 50)
+	static ingame_buttons Placed(string tab, string unit, float placeAt = 2.5f)
+	{
+		Play.Log("resume_stage", "--prefs", Play.Prefs("ASASASASAASD int 33", "ASASASASAASD1 int 99999"), "--seconds", (placeAt + 0.5f).ToString(),
+			"--click", tab + "@0.3", "--click", unit + "@0.6", "--click", Shop.LetsPlay + "@1", "--click", Shop.Slot1 + $"@{placeAt - 0.5f}", "--click", $"{Cell}@{placeAt}");
+		Shop.Game.canSpawn = 0; // no waves: only the test's orcs walk
+		return Shop.Game;
+	}
+
+	static GameObject SoldierInLaneOne(ingame_buttons game)
+	{
+		game.Add_OrcSoldier(1);
+		return GameObject.FindGameObjectsWithTag("Orc").Last();
+	}
+
+	[Fact]
+	public void APlacedUnitTakesItsCellCapAndCooldownAndTheCellTakesNoSecond()
+	{
+		ingame_buttons game = Placed(Units, Shop.Archer);
+		Assert.Contains("spawns arqueiro(Clone) at (-1, 5.18, 50)", string.Join("\n", Host.events));
+		Assert.Equal(1, game.ActiveHumans1[5]);
+		Assert.Equal(4, game.currentArcherCap);
+		Assert.True(game.archer_cooldownY > 0.9f);
+		game.archer_cooldownY = 0;
+		Player.Advance(1, new() { (Host.clock + 0.1f, "click", Shop.Slot1), (Host.clock + 0.5f, "click", Cell) });
+		Assert.Single(GameObject.FindGameObjectsWithTag("Unit"), u => u.name == "arqueiro(Clone)");
+		Assert.Contains("sound error_audio on audio2", string.Join("\n", Host.events));
+		Assert.Equal(-1, game.placing_unit);
+	}
+
+	[Fact]
+	public void AnOrcShotDeadShowsItsScoreAndPaysThirty()
+	{
+		ingame_buttons game = Placed(Units, Shop.Archer);
+		int cash = game.TotalCash;
+		GameObject orc = SoldierInLaneOne(game);
+		Player.Advance(30);
+		Assert.True(orc == null);
+		Assert.Contains("spawns MakeScore(Clone)", string.Join("\n", Host.events));
+		Assert.Equal(cash + 30, game.TotalCash);
+	}
+
+	[Theory]
+	[InlineData(Units, "675,195")] // shotgun
+	[InlineData(Units, "775,195")] // bolas
+	[InlineData(Units, "575,195")] // longbow
+	[InlineData(Upgrades, "675,195")] // armoured archer, heavy shots
+	[InlineData(Units, "475,195")] // axe, close combat
+	public void EachShootingFamilyKillsAnOrcInItsLane(string tab, string unit)
+	{
+		ingame_buttons game = Placed(tab, unit);
+		GameObject orc = SoldierInLaneOne(game);
+		game.Add_OrcSoldier(2);
+		GameObject other = GameObject.FindGameObjectsWithTag("Orc").Last();
+		Player.Advance(35);
+		Assert.True(orc == null);
+		Assert.Equal(1000, other.GetComponent<moveOrcSoldier>().theDamage);
+	}
+
+	[Fact]
+	public void ABombBurnsTheOrcsCloseToItInItsLane()
+	{
+		Play.Log("resume_stage", "--prefs", Play.Prefs("ASASASASAASD int 33", "ASASASASAASD1 int 99999"), "--seconds", "2",
+			"--click", Tools + "@0.3", "--click", "675,195@0.6", "--click", Shop.LetsPlay + "@1");
+		ingame_buttons game = Shop.Game;
+		game.canSpawn = 0;
+		GameObject orc = SoldierInLaneOne(game);
+		game.Add_OrcSoldier(2);
+		GameObject other = GameObject.FindGameObjectsWithTag("Orc").Last();
+		while (orc.transform.position.x > 1) Player.Advance(0.1f);
+		Player.Advance(4, new() { (Host.clock + 0.1f, "click", Shop.Slot1), (Host.clock + 0.5f, "click", Cell) });
+		Assert.True(orc == null);
+		Assert.True(other != null);
+	}
+
+	[Fact]
+	public void TheRockIsWornDownByTheOrcInFrontOfIt()
+	{
+		ingame_buttons game = Placed(Tools, "375,195");
+		GameObject rock = GameObject.FindGameObjectsWithTag("Unit").Single(u => u.name == "the_rock(Clone)");
+		SoldierInLaneOne(game);
+		Player.Advance(30);
+		Assert.True(rock.GetComponent<colisions_rock>().Damage < 20000);
+	}
+}
