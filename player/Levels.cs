@@ -39,9 +39,12 @@ public static partial class Player
 	// the battle: one object with the battle and the shop, found by its tag; audio2; the orc prefabs with their movers
 	static void Battle()
 	{
-		GameObject battle = Make("ingame_buttons", typeof(ingame_buttons), typeof(SelectArmy), typeof(AudioSource));
+		GameObject battle = Make("ingame_buttons", typeof(ingame_buttons), typeof(SelectArmy), typeof(Mapa), typeof(AudioSource));
 		battle.tag = "Finish";
 		ingame_buttons game = battle.GetComponent<ingame_buttons>();
+		score = Asset("MakeScore", typeof(Renderer), typeof(move_score));
+		smoke = Asset("smoke", typeof(Renderer), typeof(ScaleUp));
+		smoke.GetComponent<ScaleUp>().nuvem = Asset("nuvem", typeof(Renderer), typeof(nuvem));
 		game.audio2 = Make("audio2", typeof(AudioSource), typeof(audioBackup));
 		game.orcSoldier = Orc("orcSoldier", typeof(moveOrcSoldier), 1000);
 		game.orcSoldierElite = Orc("orcSoldierElite", typeof(moveOrcSoldier), 1000);
@@ -58,6 +61,18 @@ public static partial class Player
 		game.OrcArcherElite = Orc("OrcArcherElite", typeof(moveArcher), 800);
 		game.OrcDaVinci = Orc("OrcDaVinci", typeof(moveDaVinci), 800);
 		game.OrcDaVinciElite = Orc("OrcDaVinciElite", typeof(moveDaVinci), 800);
+		// the map briefing: its orc, its knight and its drifting clouds
+		Mapa map = battle.GetComponent<Mapa>();
+		map.OrcWalk = Make("OrcWalk", typeof(Renderer));
+		map.Knight = Make("Knight", typeof(Renderer), typeof(knight_menu));
+		map.nuvem1 = Make("nuvem1", typeof(Renderer), typeof(move_nuvens));
+		map.nuvem2 = Make("nuvem2", typeof(Renderer), typeof(move_nuvens));
+		// scenery the code puts nowhere: honey, the mouse follower, the drop with its frames, wait
+		Make("mel", typeof(Renderer), typeof(mel));
+		Make("cube", typeof(Renderer), typeof(cube_follow)).GetComponent<cube_follow>().MainCamera = game.MainCamera = Make("MainCamera", typeof(Camera)).GetComponent<Camera>();
+		water drop = Make("water", typeof(Renderer), typeof(water)).GetComponent<water>();
+		for (int i = 1; i <= 6; i++) typeof(water).GetField("gota" + i).SetValue(drop, Make("gota" + i, typeof(Renderer)));
+		Make("wait", typeof(wait));
 		// the defenders, each with its script, and the shots they fire
 		GameObject arrow = Unit("arqueiro_shot", typeof(arqueiro_shot), "HitDamage", 500);
 		GameObject heavyArrow = Unit("arqueiro_shotHeavy", typeof(arqueiro_shotHeavy), "HitDamage", 500);
@@ -87,12 +102,18 @@ public static partial class Player
 		return unit;
 	}
 
-	// an orc prefab tagged "Orc", with its mover and its starting damage
+	// the orcs' score popup and burning smoke (ScaleUp, puffing nuvem clones), shared by every orc prefab
+	static GameObject score, smoke;
+
+	// an orc prefab tagged "Orc", with its mover, its starting damage, its score popup and its smoke
 	static GameObject Orc(string name, Type mover, int damage)
 	{
 		GameObject orc = Asset(name, mover, typeof(Renderer));
 		orc.tag = "Orc";
 		Component m = orc.GetComponent(mover);
+		mover.GetField("MakeScore").SetValue(m, score);
+		foreach (string burn in new[] { "Heavy_Burn", "Dragon_Burn" })
+			mover.GetField(burn)?.SetValue(m, smoke);
 		mover.GetField("theDamage").SetValue(m, damage);
 		mover.GetField("originalDamage").SetValue(m, damage);
 		return orc;

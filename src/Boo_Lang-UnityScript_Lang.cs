@@ -30,7 +30,7 @@ public class ScaleUp : MonoBehaviour {
 					nuvem_clone.transform.position = this.gameObject.transform.position;						
 					Transform cloneTransform = nuvem_clone.transform;						
 					Quaternion cloneRotation = cloneTransform.rotation;						
-					cloneRotation.y = Random.Range(0, 360);						
+					cloneRotation = Quaternion.Euler(cloneRotation.eulerAngles.x, Random.Range(0, 360), cloneRotation.eulerAngles.z);						
 					cloneTransform.rotation = cloneRotation;						
 					Vector3 clonePositionX = cloneTransform.position;						
 					clonePositionX.x = clonePositionX.x + (Random.Range(-3, 3));						

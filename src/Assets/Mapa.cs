@@ -176,7 +176,7 @@ public class Mapa : MonoBehaviour
 		{
 			Vector3 mouse = Input.mousePosition;
 			mouse.y = Screen.height - mouse.y;
-			if (new Rect(764f, 670f, 250f, 94f).Contains(mouse))
+			if (new Rect(774f, 670f, 250f, 94f).Contains(mouse))
 			{
 				if (gui_over == 0)
 				{

@@ -305,6 +305,7 @@ public partial class SelectArmy: MonoBehaviour
     	NoRender = 0;
         GAME_LEVEL = PlayerPrefs.GetInt("ASASASASAASD");
         PlayerCash = PlayerPrefs.GetInt("ASASASASAASD1");
+        SendMessage("SetLevel", GAME_LEVEL); // the map briefing plays for this level
 
         Debug.Log("NRO DE LEVEL");
         Debug.Log(GAME_LEVEL);
