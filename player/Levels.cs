@@ -61,6 +61,23 @@ public static partial class Player
 		game.OrcArcherElite = Orc("OrcArcherElite", typeof(moveArcher), 800);
 		game.OrcDaVinci = Orc("OrcDaVinci", typeof(moveDaVinci), 800);
 		game.OrcDaVinciElite = Orc("OrcDaVinciElite", typeof(moveDaVinci), 800);
+		// the minigames: anvils over the five holes, the moles they squash, the barrel and the orcs it must avoid
+		float[] holes = { 7.515f, 2.672f, -1.55f, -6.13f, -10.1f };
+		for (int i = 0; i < 5; i++)
+		{
+			GameObject anvil = Make("anvil" + (i + 1), typeof(Renderer), typeof(Collider));
+			anvil.transform.position = new Vector3(holes[i], 10.069f, 23.954f);
+			anvil.GetComponent<Collider>().isTrigger = true;
+			typeof(ingame_buttons).GetField("anvil" + (i + 1)).SetValue(game, anvil);
+		}
+		game.orc_wack_mole = Mole("orc_wack_mole", "Dragon");
+		game.knight_wack_mole = Mole("knight_wack_mole", "Troll");
+		game.ourBarrelGuy = Make("ourBarrelGuy", typeof(Renderer), typeof(Collider), typeof(myBarrel));
+		game.ourBarrelGuy.GetComponent<Collider>().isTrigger = true;
+		game.ourBarrelGuy.GetComponent<Collider>().size = new Vector3(2.61f, 3.76f, 20); // one step of the barrel
+		game.ourBarrelGuy.active = false;
+		foreach (string name in new[] { "orc_left1", "orc_left2", "orc_right1", "orc_right2" })
+			typeof(ingame_buttons).GetField(name).SetValue(game, Asset(name, typeof(Renderer), typeof(Collider)));
 		// the map briefing: its orc, its knight and its drifting clouds
 		Mapa map = battle.GetComponent<Mapa>();
 		map.OrcWalk = Make("OrcWalk", typeof(Renderer));
@@ -91,6 +108,15 @@ public static partial class Player
 			typeof(ingame_buttons).GetField(name).SetValue(game, Unit(name, typeof(colisions_closeCombat), "CloseCombat", 200, "myUnit", name.StartsWith("knight") ? 4 : 6));
 		game.bomb = Unit("bomb", typeof(Bomb));
 		game.the_rock = Unit("the_rock", typeof(colisions_rock), "Damage", 20000);
+	}
+
+	// a whack-a-mole prefab: squashed (anvil.cs, by its own tag) by an anvil that reaches it risen out of its hole
+	static GameObject Mole(string name, string tag)
+	{
+		GameObject mole = Asset(name, typeof(Renderer), typeof(Collider), typeof(anvil));
+		mole.tag = tag;
+		mole.GetComponent<Collider>().size = new Vector3(2, 14, 4);
+		return mole;
 	}
 
 	// a defender or shot prefab tagged "Unit" with its script and the values its prefab holds

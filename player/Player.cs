@@ -10,7 +10,7 @@ using UnityEngine;
 
 public static partial class Player
 {
-	static readonly Type[] Blanks = { typeof(Texture2D), typeof(Texture), typeof(AudioClip), typeof(Font), typeof(Material), typeof(MovieTexture), typeof(GameObject) };
+	static readonly Type[] Blanks = { typeof(Texture2D), typeof(Texture), typeof(AudioClip), typeof(Font), typeof(Material), typeof(MovieTexture), typeof(GameObject), typeof(Transform) };
 
 	public static int Main(string[] args)
 	{
@@ -123,6 +123,7 @@ public static partial class Player
 
 	static object NewBlank(Type type, string name)
 	{
+		if (type == typeof(Transform)) return Asset(name).transform;
 		if (type != typeof(GameObject)) return type == typeof(Texture) ? new Texture2D { name = name } : Activator.CreateInstance(type) is UnityEngine.Object o ? Named(o, name) : null;
 		GameObject go = Asset(name, typeof(Renderer), typeof(AudioSource), typeof(Animation));
 		return go;

@@ -625,7 +625,7 @@ public partial class ingame_buttons : MonoBehaviour
 				time_to_boing = 0;
 				if (show_seta == 1)
 				{
-					SendMessage("PlayButtonClick");
+					SendMessage("GUI_boing");
 				}
 			}
 		}
@@ -656,7 +656,7 @@ public partial class ingame_buttons : MonoBehaviour
 				time_to_boing = 0;
 				if (show_seta == 1)
 				{
-					SendMessage("PlayButtonClick");
+					SendMessage("GUI_boing");
 				}
 			}
 		}
@@ -685,7 +685,7 @@ public partial class ingame_buttons : MonoBehaviour
 				time_to_boing = 0;
 				if (show_seta == 1)
 				{
-					SendMessage("PlayButtonClick");
+					SendMessage("GUI_boing");
 				}
 			}
 		}
@@ -714,7 +714,7 @@ public partial class ingame_buttons : MonoBehaviour
 				time_to_boing = 0;
 				if (show_seta == 1)
 				{
-					SendMessage("PlayButtonClick");
+					SendMessage("GUI_boing");
 				}
 			}
 		}
@@ -743,7 +743,7 @@ public partial class ingame_buttons : MonoBehaviour
 				time_to_boing = 0;
 				if (show_seta == 1)
 				{
-					SendMessage("PlayButtonClick");
+					SendMessage("GUI_boing");
 				}
 			}
 		}
@@ -778,7 +778,7 @@ public partial class ingame_buttons : MonoBehaviour
 				time_to_boing = 0;
 				if (show_seta == 1)
 				{
-					SendMessage("PlayButtonClick");
+					SendMessage("GUI_boing");
 				}
 			}
 		}

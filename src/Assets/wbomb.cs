@@ -184,7 +184,7 @@ public partial class ingame_buttons : MonoBehaviour
       this.cogumelo10.active = true;
       this.cogumelo11.active = true;
       this.ourBarrelGuy.active = true;
-      this.ourBarrelGuy.SendMessage("runningmode");
+      this.ourBarrelGuy.SendMessage("ResetMe");
       position = this.ourBarrelGuy.transform.position;
       position.z = 8f;
       this.ourBarrelGuy.transform.position = position;

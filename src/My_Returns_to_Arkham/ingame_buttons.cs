@@ -236,6 +236,10 @@ public partial class ingame_buttons : MonoBehaviour
 
 	public virtual void Kill(GameObject objecto)
 	{
+		if (!objecto)
+		{
+			return;
+		}
 		object source = objecto.GetComponent(typeof(AudioSource));
 		RuntimeServices.SetProperty(source, c.cu(1381172491), 0);
 		UnityRuntimeServices.Invoke(source, c.cu(1381186029), new object[0], typeof(MonoBehaviour));

@@ -677,7 +677,7 @@ public partial class ingame_buttons : MonoBehaviour
                 this.time_to_boing = 0;
                 if (this.show_seta == 1)
                 {
-                    this.SendMessage("seta_large_play");
+                    this.SendMessage("GUI_boing");
                 }
             }
             if (this.show_seta == 1)
@@ -735,7 +735,7 @@ public partial class ingame_buttons : MonoBehaviour
                 this.time_to_boing = 0;
                 if (this.show_seta == 1)
                 {
-                    this.SendMessage("seta_large_play");
+                    this.SendMessage("GUI_boing");
                 }
             }
             if (this.show_seta == 1)

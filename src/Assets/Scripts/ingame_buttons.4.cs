@@ -117,7 +117,7 @@ public partial class ingame_buttons : MonoBehaviour {
 									orc1Y_Instanciated =0;
 									new_orc_line1Y=0;
 									waitTime_line1Y=3;
-									total_orc3Y = Random.Range(2,7);		
+									total_orc1Y = Random.Range(2,7);		
 									minigame3_line1Y = 0;
 								}
 								GameObject orc = Instantiate(orc_right2, new Vector3(0,0,0),Quaternion.identity) as GameObject;
@@ -153,7 +153,7 @@ public partial class ingame_buttons : MonoBehaviour {
 									orc2Y_Instanciated =0;			 
 									new_orc_line2Y=0;
 									 
-									total_orc3Y = Random.Range(2,4);
+									total_orc2Y = Random.Range(2,4);
 									waitTime_line2Y = Random.Range(3,5);	
 									minigame3_line2Y = 0;
 								}
@@ -264,7 +264,7 @@ public partial class ingame_buttons : MonoBehaviour {
 						}
 					}else{
 						minigame3_line5Y+=Time.deltaTime;
-						if(minigame3_line5Y > waitTime_line4Y){
+						if(minigame3_line5Y > waitTime_line5Y){
 							minigame3_line5Y=0;
 							new_orc_line5Y = 1;
 						}

@@ -58,6 +58,10 @@ public partial class ingame_buttons : MonoBehaviour
 				WellDone();
 			}
 		}
+		if (miniGame == 1)
+		{
+			Play_MiniGame();
+		}
 		if (play_the_tutorial == 1)
 		{
 			KnightMove2();
@@ -311,6 +315,44 @@ public partial class ingame_buttons : MonoBehaviour
 		Add_Unit();
 		Reset_movingCursor();
 		placing_unit = -1;
+	}
+
+	// a minigame: its briefing, its clock (whack and archery) or the barrel's keys, then its result
+	public virtual void Play_MiniGame()
+	{
+		if (info_mini_window == 0)
+		{
+			StartCoroutine(mini_Game_Type == 0 ? show_minigameObjectives1() : mini_Game_Type == 1 ? show_minigameObjectives2() : show_minigameObjectives());
+		}
+		else if (miniGame_really_over == 1)
+		{
+			StartCoroutine(show_well_done_minigame());
+		}
+		else if (mini_Game_Type == 2)
+		{
+			if (Input.GetKeyDown("up") || Input.GetKeyDown("space")) { ourBarrelGuy.SendMessage("MoveUp"); }
+			if (Input.GetKeyDown("down")) { ourBarrelGuy.SendMessage("MoveDown"); }
+			if (Input.GetKeyDown("left")) { ourBarrelGuy.SendMessage("MoveLeft"); }
+			if (Input.GetKeyDown("right")) { ourBarrelGuy.SendMessage("MoveRight"); }
+		}
+		else if (minigameTime > -1)
+		{
+			minigameTime -= Time.deltaTime;
+			if (minigameTime <= 0)
+			{
+				minigameTime = -1; // over: the result follows once
+				StartCoroutine(minigameOver());
+			}
+			GameObject[] anvils = { anvil1, anvil2, anvil3, anvil4, anvil5 };
+			for (int i = 0; i < 5; i++)
+			{
+				// a click over a hole drops its anvil
+				if (mini_Game_Type == 1 && Input.GetMouseButtonDown(0) && wackAnvil[i] == 0 && Math.Abs(Input.mousePosition.x - MainCamera.WorldToScreenPoint(anvils[i].transform.position).x) < 60)
+				{
+					wackAnvil[i] = 1;
+				}
+			}
+		}
 	}
 
 	// the troop family's cooldown: set to 1 on placing (start), then run down by its rate each frame; 0 is ready

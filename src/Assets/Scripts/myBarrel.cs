@@ -70,6 +70,11 @@ public class myBarrel : UnityEngine.MonoBehaviour {
         }
     }
 
+    // a hit by a crossing orc loses the minigame
+    public virtual void OnTriggerEnter(UnityEngine.Collider other) {
+        this.main_gui.SendMessage("Minigame3_Over");
+    }
+
     public virtual void ResetMe() {
         this.MoveX = 0;
         this.animType = 0;
@@ -98,7 +103,7 @@ public class myBarrel : UnityEngine.MonoBehaviour {
             this.theCamera.transform.position = UnityEngine.Vector3.MoveTowards(this.theCamera.transform.position, this.CamDestino2, 2 * UnityEngine.Time.deltaTime);
         }
         if (!(barrelY <= 25f)) {
-            this.main_gui.SendMessage("MakeNewWater");
+            this.main_gui.SendMessage("mini3_Won");
         }
         if (!(this.timer <= 0.2f)) {
             this.timer = 0;

@@ -24,7 +24,7 @@ public class anvil : MonoBehaviour
         object gameObject;
         if(base.gameObject.tag == "Dragon")
         {
-            main_gui.SendMessage("AddScore_Dragon");
+            main_gui.SendMessage("Orc_Smashed");
             gameObject = UnityObject.Instantiate(MakeScore, new Vector3(0f, 0f, 0f), Quaternion.identity);
             Vector3 position = base.gameObject.transform.position;
             object obj3 = UnityRuntimeServices.GetProperty(gameObject, "transform");
@@ -73,7 +73,7 @@ public class anvil : MonoBehaviour
             object obj18 = UnityRuntimeServices.GetProperty(obj17, "rotation");
             RuntimeServices.SetProperty(obj18, "x", num5);
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj17, "rotation", obj18), new UnityRuntimeServices.MemberValueTypeChange(obj13, "transform", obj17)});
-            main_gui.SendMessage("AddScore_Troll");
+            main_gui.SendMessage("Knight_Smashed");
         }
         UnityObject.Destroy(base.gameObject);
     }
