@@ -23,6 +23,7 @@ public static partial class Player
 	{
 		float seconds = 10;
 		string prefs = null;
+		int seed = 0;
 		var inputs = new List<(float at, string kind, string what)>();
 		for (int i = 1; i + 1 < args.Length; i += 2)
 		{
@@ -31,7 +32,7 @@ public static partial class Player
 			{
 				case "--seconds": seconds = Num(v); break;
 				case "--prefs": prefs = v; break;
-				case "--seed": UnityEngine.Random.source = new System.Random(int.Parse(v)); break;
+				case "--seed": seed = int.Parse(v); break;
 				case "--click": case "--move": case "--key":
 					int at = v.LastIndexOf('@');
 					inputs.Add((Num(v.Substring(at + 1)), args[i].Substring(2), v.Substring(0, at)));
@@ -40,6 +41,7 @@ public static partial class Player
 			}
 		}
 		Reset();
+		UnityEngine.Random.source = new System.Random(seed);
 		if (prefs != null && File.Exists(prefs)) LoadPrefs(prefs);
 		bool known = Load(args[0]);
 		known = known && Advance(seconds - Host.clock, inputs);

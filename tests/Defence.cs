@@ -90,4 +90,16 @@ public class Defence
 		Player.Advance(30);
 		Assert.True(rock.GetComponent<colisions_rock>().Damage < 20000);
 	}
+
+	[Fact]
+	public void AKilledDefenderFreesItsCell()
+	{
+		ingame_buttons game = Placed(Units, Shop.Knight);
+		GameObject knight = GameObject.FindGameObjectsWithTag("Unit").Single(u => u.name == "knight(Clone)");
+		Assert.Equal(1, game.ActiveHumans1[5]);
+		knight.SendMessage("Dead");
+		Player.Advance(2.5f);
+		Assert.Equal(0, game.ActiveHumans1[5]);
+		Assert.True(knight == null);
+	}
 }
