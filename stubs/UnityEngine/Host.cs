@@ -66,7 +66,7 @@ namespace UnityEngine
 		}
 
 		// an exception in a script is logged, as Unity does, and the frame goes on
-		static void Run(Action a, string where)
+		internal static void Run(Action a, string where)
 		{
 			try { a(); }
 			catch (Exception e) { Log($"{e.GetType().Name} in {where}: {e.Message}"); }

@@ -74,7 +74,7 @@ namespace UnityEngine
 				MethodInfo m = c.GetType().GetMethods(Host.Flags).FirstOrDefault(x => x.Name == methodName && x.GetParameters().Length <= 1);
 				if (m == null) continue;
 				received = true;
-				Host.Call(c, m, value);
+				Host.Run(() => Host.Call(c, m, value), $"{c.GetType().Name}.{methodName}");
 			}
 			if (!received && options == SendMessageOptions.RequireReceiver && Host.unreceived.Add((this, methodName))) Host.Log($"SendMessage {methodName} has no receiver! (on {name})");
 		}
