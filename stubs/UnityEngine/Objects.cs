@@ -42,15 +42,12 @@ namespace UnityEngine
 		internal List<Component> components = new List<Component>();
 
 		public GameObject(string name) { this.name = name; AddComponent(typeof(Transform)); Host.objects.Add(this); }
-		public GameObject() : this("New Game Object") { }
 
 		public Transform transform => (Transform)components[0];
 		public Renderer renderer => GetComponent<Renderer>();
 		public AudioSource audio => GetComponent<AudioSource>();
 		public Animation animation => GetComponent<Animation>();
 		public Rigidbody rigidbody => GetComponent<Rigidbody>();
-		public Camera camera => GetComponent<Camera>();
-		public Collider collider => GetComponent<Collider>();
 		public GameObject gameObject => this;
 
 		public Component AddComponent(Type type)
@@ -60,7 +57,6 @@ namespace UnityEngine
 			components.Add(c);
 			return c;
 		}
-		public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
 		public Component GetComponent(Type type) => components.FirstOrDefault(c => type.IsInstanceOfType(c) && !c.destroyed);
 		public T GetComponent<T>() where T : Component => (T)GetComponent(typeof(T));
 		public IEnumerable<Component> Components => components.ToArray();
@@ -82,7 +78,6 @@ namespace UnityEngine
 		static IEnumerable<GameObject> Live => Host.objects.Where(o => o.active && !o.destroyed && !o.asset).ToArray();
 		public static GameObject Find(string name) => Live.FirstOrDefault(o => o.name == name);
 		public static GameObject FindWithTag(string tag) => Live.FirstOrDefault(o => o.tag == tag);
-		public static GameObject FindGameObjectWithTag(string tag) => FindWithTag(tag);
 		public static GameObject[] FindGameObjectsWithTag(string tag) => Live.Where(o => o.tag == tag).ToArray();
 
 		internal GameObject Clone()
@@ -118,8 +113,6 @@ namespace UnityEngine
 		public AudioSource audio => gameObject.audio;
 		public Animation animation => gameObject.animation;
 		public Rigidbody rigidbody => gameObject.rigidbody;
-		public Camera camera => gameObject.camera;
-		public Collider collider => gameObject.collider;
 		public string tag { get => gameObject.tag; set => gameObject.tag = value; }
 		public bool active { get => gameObject.active; set => gameObject.active = value; }
 		public Component GetComponent(Type type) => gameObject.GetComponent(type);
@@ -159,7 +152,6 @@ namespace UnityEngine
 		public Coroutine StartCoroutine(IEnumerator routine) => Host.StartCoroutine(this, routine);
 		public Coroutine StartCoroutine_Auto(IEnumerator routine) => Host.StartCoroutine(this, routine);
 		public Coroutine StartCoroutine(string methodName) => StartCoroutine((IEnumerator)Host.Call(this, GetType().GetMethod(methodName, Host.Flags), null));
-		public static void print(object message) => Debug.Log(message);
 	}
 
 	public class Transform : Component

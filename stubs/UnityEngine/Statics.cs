@@ -30,9 +30,7 @@ namespace UnityEngine
 		public static void Label(Rect position, string text) => Record($"label \"{text}\"", position);
 		public static void DrawTexture(Rect position, Texture image) => Record($"texture {image?.name}", position);
 		public static bool Button(Rect position, string text, GUIStyle style) => Pressed($"button \"{text}\"", position);
-		public static bool Button(Rect position, string text) => Pressed($"button \"{text}\"", position);
 		public static bool Button(Rect position, Texture image, GUIStyle style) => Pressed($"button {image?.name}", position);
-		public static bool Button(Rect position, Texture image) => Pressed($"button {image?.name}", position);
 		static bool Pressed(string what, Rect r)
 		{
 			Record(what, r);
@@ -40,7 +38,7 @@ namespace UnityEngine
 		}
 	}
 
-	public enum EventType { MouseDown, MouseUp, Repaint, Layout, KeyDown }
+	public enum EventType { MouseDown, Repaint }
 
 	public class Event
 	{
@@ -87,11 +85,8 @@ namespace UnityEngine
 		}
 		public static int GetInt(string key, int defaultValue = 0) => Get(key, defaultValue);
 		public static float GetFloat(string key, float defaultValue = 0) => Get(key, defaultValue);
-		public static string GetString(string key, string defaultValue = "") => Get(key, defaultValue);
 		public static void SetInt(string key, int value) => Set(key, value);
 		public static void SetFloat(string key, float value) => Set(key, value);
-		public static void SetString(string key, string value) => Set(key, value);
-		public static bool HasKey(string key) => values.ContainsKey(key);
 	}
 
 	public static class Application
@@ -112,6 +107,5 @@ namespace UnityEngine
 		public static System.Random source = new System.Random(0);
 		public static int Range(int min, int max) => min >= max ? min : source.Next(min, max);
 		public static float Range(float min, float max) => min + source.Next(0, 1000001) / 1000000f * (max - min);
-		public static float value => (float)source.NextDouble();
 	}
 }

@@ -72,25 +72,17 @@ namespace Boo.Lang.Runtime
 			throw new InvalidCastException($"Cannot convert {value.GetType().Name} to {toType.Name}");
 		}
 
+		// numbers only, the one use the scripts make of it; an int stays an int, as in UnityScript
 		public static object InvokeBinaryOperator(string operatorName, object lhs, object rhs)
 		{
-			if (lhs is IConvertible && rhs is IConvertible && !(lhs is string) && !(rhs is string))
+			double a = Convert.ToDouble(lhs), b = Convert.ToDouble(rhs);
+			double r = operatorName switch
 			{
-				double a = Convert.ToDouble(lhs), b = Convert.ToDouble(rhs);
-				bool whole = lhs is int && rhs is int;
-				double r = operatorName switch
-				{
-					"op_Addition" => a + b,
-					"op_Subtraction" => a - b,
-					"op_Multiply" => a * b,
-					"op_Division" => a / b,
-					_ => throw new ArgumentException($"unknown operator {operatorName}")
-				};
-				return whole ? (object)(int)r : (float)r;
-			}
-			MethodInfo m = lhs.GetType().GetMethod(operatorName, new[] { lhs.GetType(), rhs.GetType() })
-				?? throw new MissingMethodException(lhs.GetType().Name, operatorName);
-			return m.Invoke(null, new[] { lhs, rhs });
+				"op_Addition" => a + b,
+				"op_Subtraction" => a - b,
+				_ => throw new ArgumentException($"unknown operator {operatorName}")
+			};
+			return lhs is int && rhs is int ? (object)(int)r : (float)r;
 		}
 
 		public static bool ToBool(object value) => value switch
