@@ -294,7 +294,7 @@ public partial class ingame_buttons : MonoBehaviour
 			return;
 		}
 		int[][] lanes = { ActiveHumans1, ActiveHumans2, ActiveHumans3, ActiveHumans4, ActiveHumans5 };
-		int family = UnitType <= 10 ? UnitType : UnitType <= 13 ? 1 : UnitType <= 15 ? 2 : UnitType <= 19 ? 3 : UnitType <= 22 ? 4 : UnitType <= 24 ? 5 : 6;
+		int family = Troop_Family(UnitType);
 		int cap = family == 5 ? currentArcherCap : family == 1 ? currentShotgunCap : family == 4 ? currentBolasCap : 1;
 		if (lanes[lane - 1][column] != 0 || cap <= 0 || prefabs[UnitType] == null)
 		{
@@ -355,10 +355,16 @@ public partial class ingame_buttons : MonoBehaviour
 		}
 	}
 
+	// a troop number's family: the base troops and tools are their own, upgrades join their base troop
+	public virtual int Troop_Family(int troop)
+	{
+		return troop <= 10 ? troop : troop <= 13 ? 1 : troop <= 15 ? 2 : troop <= 19 ? 3 : troop <= 22 ? 4 : troop <= 24 ? 5 : 6;
+	}
+
 	// the troop family's cooldown: set to 1 on placing (start), then run down by its rate each frame; 0 is ready
 	public virtual float Cooldown(int troop, int start)
 	{
-		int family = troop <= 10 ? troop : troop <= 13 ? 1 : troop <= 15 ? 2 : troop <= 19 ? 3 : troop <= 22 ? 4 : troop <= 24 ? 5 : 6;
+		int family = Troop_Family(troop);
 		if (family == 1) { bacamarte_cooldownY = start == 1 ? 1 : bacamarte_cooldownY; return bacamarte_cooldownY; }
 		if (family == 2) { longbow_cooldownY = start == 1 ? 1 : longbow_cooldownY; return longbow_cooldownY; }
 		if (family == 3) { knight_cooldownY = start == 1 ? 1 : knight_cooldownY; return knight_cooldownY; }
