@@ -126,12 +126,11 @@ public static partial class Player
 	static object NewBlank(Type type, string name)
 	{
 		if (type == typeof(Transform)) return Asset(name).transform;
-		if (type != typeof(GameObject)) return type == typeof(Texture) ? new Texture2D { name = name } : Activator.CreateInstance(type) is UnityEngine.Object o ? Named(o, name) : null;
-		GameObject go = Asset(name, typeof(Renderer), typeof(AudioSource), typeof(Animation));
-		return go;
+		if (type == typeof(GameObject)) return Asset(name, typeof(Renderer), typeof(AudioSource), typeof(Animation));
+		UnityEngine.Object blank = (UnityEngine.Object)Activator.CreateInstance(type == typeof(Texture) ? typeof(Texture2D) : type);
+		blank.name = name;
+		return blank;
 	}
-
-	static UnityEngine.Object Named(UnityEngine.Object o, string name) { o.name = name; return o; }
 
 	// a GameObject of the level, with components of the given types
 	public static GameObject Make(string name, params Type[] types)
