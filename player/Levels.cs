@@ -116,6 +116,7 @@ public static partial class Player
 		GameObject mole = Asset(name, typeof(Renderer), typeof(Collider), typeof(anvil));
 		mole.tag = tag;
 		mole.GetComponent<Collider>().size = new Vector3(2, 14, 4);
+		mole.GetComponent<anvil>().MakeScore = score;
 		return mole;
 	}
 

@@ -805,6 +805,7 @@ public partial class ingame_buttons : MonoBehaviour
 		if (gameover_done == 0)
 		{
 			gameover_done = 1;
+			GameOver = 1;
 			StartCoroutine_Auto(PlayOrcsWin());
 			Game_About_To_Be_Over = 1;
 			audio.Stop();

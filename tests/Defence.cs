@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -34,6 +35,15 @@ public class Defence
 		Assert.Single(GameObject.FindGameObjectsWithTag("Unit"), u => u.name == "arqueiro(Clone)");
 		Assert.Contains("sound error_audio on audio2", string.Join("\n", Host.events));
 		Assert.Equal(-1, game.placing_unit);
+	}
+
+	[Fact]
+	public void ThreeBoughtUnitsArePlacedOneAfterAnother()
+	{
+		string log = Play.Log("resume_stage", "--prefs", Play.Prefs("ASASASASAASD int 33", "ASASASASAASD1 int 99999"), "--seconds", "5",
+			"--click", Shop.Knight + "@0.2", "--click", Shop.Archer + "@0.3", "--click", "475,195@0.4", "--click", Shop.LetsPlay + "@0.6",
+			"--click", "251,40@2", "--click", "560,200@2.5", "--click", "356,40@3", "--click", "560,330@3.5", "--click", "463,40@4", "--click", "560,460@4.5");
+		Assert.Equal(new[] { "knight", "arqueiro", "machado" }, Regex.Matches(log, @"spawns (\w+)\(Clone\) at \(-1").Select(m => m.Groups[1].Value));
 	}
 
 	[Fact]
@@ -82,24 +92,36 @@ public class Defence
 	}
 
 	[Fact]
-	public void TheRockIsWornDownByTheOrcInFrontOfIt()
+	public void TheRockHoldsTheOrcInFrontOfItUntilWornOutThenFreesItsCellAndLetsItWalkOn()
 	{
 		ingame_buttons game = Placed(Tools, "375,195");
-		GameObject rock = GameObject.FindGameObjectsWithTag("Unit").Single(u => u.name == "the_rock(Clone)");
-		SoldierInLaneOne(game);
+		colisions_rock rock = GameObject.FindGameObjectsWithTag("Unit").Single(u => u.name == "the_rock(Clone)").GetComponent<colisions_rock>();
+		GameObject orc = SoldierInLaneOne(game);
 		Player.Advance(30);
-		Assert.True(rock.GetComponent<colisions_rock>().Damage < 20000);
+		float x = orc.transform.position.x;
+		Player.Advance(1);
+		Assert.Equal(x, orc.transform.position.x);
+		Assert.True(rock.Damage < 20000);
+		rock.Damage = 5;
+		Player.Advance(1);
+		Assert.Equal(0, game.ActiveHumans1[5]);
+		Assert.True(orc.transform.position.x < x);
 	}
 
 	[Fact]
-	public void AKilledDefenderFreesItsCell()
+	public void AKnightHoldsTheOrcInFrontOfItAndOnceKilledFreesItsCellAndLetsItWalkOn()
 	{
 		ingame_buttons game = Placed(Units, Shop.Knight);
 		GameObject knight = GameObject.FindGameObjectsWithTag("Unit").Single(u => u.name == "knight(Clone)");
-		Assert.Equal(1, game.ActiveHumans1[5]);
+		GameObject orc = SoldierInLaneOne(game);
+		while (orc.GetComponent<moveOrcSoldier>().stop == 0) Player.Advance(0.02f);
+		float x = orc.transform.position.x;
+		Player.Advance(0.2f);
+		Assert.Equal(x, orc.transform.position.x);
 		knight.SendMessage("Dead");
 		Player.Advance(2.5f);
 		Assert.Equal(0, game.ActiveHumans1[5]);
 		Assert.True(knight == null);
+		Assert.True(orc.transform.position.x < x);
 	}
 }

@@ -36,17 +36,20 @@ public class Minigames
 	public void AClickOverARisenMoleDropsItsAnvilWhichSquashesIt()
 	{
 		ingame_buttons game = Briefed(5);
-		while (game.wackDir[0] != 2) Player.Advance(0.02f);
-		GameObject mole = game.orcM[0];
-		int faction = game.wackFaction[0];
-		float time = game.minigameTime;
-		Player.Advance(1, new() { (Host.clock + 0.02f, "click", "752,300") });
-		Assert.True(mole == null);
-		Assert.Contains("sound anvil_impact plays", string.Join("\n", Host.events));
-		if (faction == 1) Assert.Equal(1, game.OrcDie);
-		else Assert.True(game.minigameTime < time - 5);
-		Player.Advance(2);
-		Assert.Equal(10.069f, game.anvil1.transform.position.y, 1); // back up for the next drop
+		foreach (int faction in new[] { 2, 1 }) // a knight costs time; an orc counts and its score popup rises
+		{
+			while (game.wackDir[0] != 2 || game.wackFaction[0] != faction) Player.Advance(0.02f);
+			GameObject mole = game.orcM[0];
+			float time = game.minigameTime;
+			Player.Advance(1, new() { (Host.clock + 0.02f, "click", "752,300") });
+			Assert.True(mole == null);
+			Assert.Contains("sound anvil_impact plays", string.Join("\n", Host.events));
+			if (faction == 1) Assert.Equal(1, game.OrcDie);
+			else Assert.True(game.minigameTime < time - 5);
+			Player.Advance(2);
+			Assert.Equal(10.069f, game.anvil1.transform.position.y, 1); // back up for the next drop
+		}
+		Assert.True(Host.objects.Single(o => o.name == "MakeScore(Clone)").transform.position.y > 23);
 	}
 
 	[Fact]

@@ -22,11 +22,13 @@ public class Waves
 	}
 
 	[Fact]
-	public void AnOrcThroughTheLastLinePlaysTheDefeatOnce()
+	public void AnOrcThroughTheLastLinePlaysTheDefeatOnceShowsItAndEndsTheWaves()
 	{
-		string log = Shop.Battle(20, 2000, "--seconds", "100", "--seed", "2", "--click", Shop.LetsPlay + "@1");
+		string log = Shop.Battle(20, 2000, "--seconds", "100", "--seed", "2", "--click", Shop.LetsPlay + "@1", "--click", "95,45@95", "--click", "690,697@97");
 		Assert.Single(Regex.Matches(log, "sound defeat_tune plays"));
-		Assert.Equal(1, Shop.Game.Game_About_To_Be_Over);
-		Assert.DoesNotContain("LoadLevel", log);
+		string after = log.Substring(log.IndexOf("sound defeat_tune plays"));
+		Assert.Contains("draws texture DEFEAT", after);
+		Assert.DoesNotContain("spawns", after);
+		Assert.Contains("LoadLevel Main Menu", after);
 	}
 }

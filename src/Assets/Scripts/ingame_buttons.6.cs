@@ -93,6 +93,10 @@ public partial class ingame_buttons : MonoBehaviour
 			torno_cooldownY -= Ttorno_cooldownY * Time.deltaTime;
 		}
 		renderCoins();
+		if (GameOver == 1)
+		{
+			GUI.DrawTexture(new Rect(256, 256, 512, 256), DEFEAT);
+		}
 		if (!menu_open && GUI.Button(new Rect(20, 0, 150, 90), menu_normal_Texture, ""))
 		{
 			GUI_click();
@@ -269,6 +273,7 @@ public partial class ingame_buttons : MonoBehaviour
 				{
 					UnitType = boxes[i];
 					placing_unit = 1;
+					clicked_button = 0;
 				}
 			}
 		}

@@ -81,7 +81,7 @@ public class colisions_closeCombat : MonoBehaviour
 				if (array2[num].transform.position.z == base.transform.position.z && array2[num].transform.position.x > base.transform.position.x && array2[num].transform.position.x < base.transform.position.x + 4f)
 				{
 					array2[num].SendMessage("setRed");
-					array2[num].SendMessage("clear");
+					array2[num].SendMessage("Stop");
 					gameObject.SendMessage("clear");
 					inside = 1;
 					if (fight == 1)
@@ -132,7 +132,7 @@ public class colisions_closeCombat : MonoBehaviour
 			{
 				if (array4[num2].transform.position.z == base.transform.position.z && array4[num2].transform.position.x > base.transform.position.x && array4[num2].transform.position.x < base.transform.position.x + 4f)
 				{
-					array4[num2].SendMessage("clear2");
+					array4[num2].SendMessage("Advance");
 					array4[num2].SendMessage("setBlue");
 					StartCoroutine_Auto(wait());
 				}

@@ -98,7 +98,7 @@ public class colisions_rock : MonoBehaviour
 			Vector3 explosionPosition = explosion.transform.position;
 			explosionPosition.z = 80;
 			explosion.transform.position = explosionPosition;
-			base.gameObject.SendMessage("clear3");
+			base.gameObject.SendMessage("Dead");
 		}
 	}
 
@@ -126,7 +126,7 @@ public class colisions_rock : MonoBehaviour
 			Vector3 explosionPosition = explosion.transform.position;
 			explosionPosition.z = 80;
 			explosion.transform.position = explosionPosition;
-			base.gameObject.SendMessage("clear3");
+			base.gameObject.SendMessage("Dead");
 		}
 	}
 
@@ -146,7 +146,7 @@ public class colisions_rock : MonoBehaviour
 				if (array2[num].transform.position.z == base.transform.position.z && array2[num].transform.position.x > base.transform.position.x && array2[num].transform.position.x < base.transform.position.x + 4f)
 				{
 					array2[num].SendMessage("setRed");
-					array2[num].SendMessage("clear");
+					array2[num].SendMessage("Stop");
 					gameObject.SendMessage("clear");
 					fight = 1;
 					TakeDamage();
@@ -165,7 +165,7 @@ public class colisions_rock : MonoBehaviour
 			{
 				if (array4[num2].transform.position.z == base.transform.position.z && array4[num2].transform.position.x > base.transform.position.x && array4[num2].transform.position.x < base.transform.position.x + 4f)
 				{
-					array4[num2].SendMessage("clear2");
+					array4[num2].SendMessage("Advance");
 					array4[num2].SendMessage("setBlue");
 					StartCoroutine_Auto(wait());
 				}
