@@ -47,6 +47,27 @@ public class Defence
 	}
 
 	[Fact]
+	public void EachFamilyFiresHitsAndStrikesWithItsSoundAndTheHeliLoopsWhileAFlyingOrcLives()
+	{
+		Play.Log("resume_stage", "--prefs", Play.Prefs("ASASASASAASD int 33", "ASASASASAASD1 int 99999"), "--seconds", "7", "--click", Shop.Knight + "@0.2", "--click", Shop.Archer + "@0.3",
+			"--click", "575,195@0.4", "--click", "675,195@0.5", "--click", "775,195@0.6", "--click", Tools + "@0.7", "--click", "675,195@0.8", "--click", Shop.LetsPlay + "@1",
+			"--click", "251,40@2", "--click", "560,200@2.5", "--click", "356,40@3", "--click", "560,330@3.5", "--click", "463,40@4", "--click", "560,460@4.5",
+			"--click", "567,40@5", "--click", "560,590@5.5", "--click", "671,40@6", "--click", "560,720@6.5", "--click", "776,40@6.6", "--click", "300,460@6.8");
+		ingame_buttons game = Shop.Game;
+		game.canSpawn = 0;
+		for (int lane = 1; lane <= 5; lane++) game.Add_OrcSoldier(lane);
+		game.Add_OrcDaVinci(1);
+		GameObject heli = GameObject.FindGameObjectsWithTag("Orc").Last();
+		Player.Advance(30);
+		string log = string.Join("\n", Host.events);
+		foreach (string sound in new[] { "sword", "arrow_Shoot_audio", "arrowHit", "Shotgun_audio", "bolas_Shoot_audio", "bolasHit", "Explosion", "heli plays on audio2 (loop)" })
+			Assert.Contains("sound " + sound, log);
+		Assert.True(game.audio2.audio.isPlaying);
+		heli.SendMessage("TakeDamage", 100000);
+		Assert.False(game.audio2.audio.isPlaying);
+	}
+
+	[Fact]
 	public void AnOrcShotDeadShowsItsScoreAndPaysThirty()
 	{
 		ingame_buttons game = Placed(Units, Shop.Archer);

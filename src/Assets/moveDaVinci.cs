@@ -149,7 +149,7 @@ public class moveDaVinci : MonoBehaviour {
 	public void Dead() {
 		
 		Died = 1;
-		main_gui.SendMessage("Explosoes Exist");
+		main_gui.SendMessage("heli_explode");
 		
 		float z = 0;
 		z = gameObject.transform.position.z + 1;
@@ -187,7 +187,7 @@ public class moveDaVinci : MonoBehaviour {
 		});
 		
    		 main_gui.SendMessage("Add_Score");
-   		 main_gui.SendMessage("Goblin dies");
+   		 main_gui.SendMessage("minus_fly");
 		
 		Destroy(gameObject);
 	}

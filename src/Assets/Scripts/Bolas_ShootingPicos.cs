@@ -85,7 +85,7 @@ public class Bolas_ShootingPicos : MonoBehaviour {
 						if(orc_script == 0){
 							can_shoot = 1;
 							this.gameObject.SendMessage("i_detected_orcs");
-							MainScene.SendMessage("Poop_Pico_shoot");
+							MainScene.SendMessage("Bolas_Shoot");
 						}
 					}
 				}

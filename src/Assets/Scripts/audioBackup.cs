@@ -19,6 +19,10 @@ public class audioBackup : MonoBehaviour {
 	public virtual void set_audio (AudioClip oclip) { PlayOne(oclip); }
 	public virtual void PlaySound (AudioClip oclip) { PlayOne(oclip); }
 	public virtual void Play (AudioClip oclip) { PlayOne(oclip); }
+	// and its loop: the flying orcs' heli, stopped with the last one or when the level hides
+	public virtual void PlayOrcHeli (AudioClip oclip) { PlayLoop(oclip); }
+	public virtual void audiomusic () { StopLoop(); }
+	public virtual void stopSoundsFunc () { StopLoop(); }
 
 	public virtual void StopLoop () {
 	audio.clip=null;

@@ -73,7 +73,7 @@ public class bolas_shot : MonoBehaviour {
 							impactObj.transform.position += new Vector3(0, 1, 0);
 							impactObj.transform.eulerAngles = new Vector3(-90, impactObj.transform.eulerAngles.y, impactObj.transform.eulerAngles.z);
 							Orc.SendMessage("hit",1);
-							MainScene.SendMessage("dano_real");
+							MainScene.SendMessage("Bolas_Hitting");
 							Orc.SendMessage("TakeDamage",HitDamage);
 							Destroy(this.gameObject);
 						}

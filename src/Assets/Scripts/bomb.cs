@@ -128,7 +128,7 @@ public class Bomb : MonoBehaviour {
 			
 			if(send_explosion == 0){
 				send_explosion=1;
-				MainScene.SendMessage("poop_bomb");
+				MainScene.SendMessage("BombExplodes");
 			}
 			
 		}else if(Timing >= 1 && Timing < 1.2f){

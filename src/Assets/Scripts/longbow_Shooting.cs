@@ -61,7 +61,7 @@ public class longbow_Shooting : MonoBehaviour
 								gameObject.SendMessage("Notice_shoot");
 								alvo = skeletons[i].transform.position;
 								hasTarget = 1;
-								MainScene.SendMessage("HasTarget");
+								MainScene.SendMessage("Arrow_Shoot");
 							}
 						}
 					}

@@ -94,7 +94,7 @@ public class longbow_shot : MonoBehaviour
 								impactAngles = impactEffect.transform.eulerAngles;
 								impactAngles.z = -90;
 								impactEffect.transform.eulerAngles = impactAngles;
-								MainScene.SendMessage("OneMoreArrow");
+								MainScene.SendMessage("Arrow_Hitting");
 								skeletons[i].SendMessage("AddDmg", 4);
 								skeletons[i].SendMessage("TakeDamage", HitDamage);
 								UnityEngine.Object.Destroy(gameObject);

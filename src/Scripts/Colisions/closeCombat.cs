@@ -97,15 +97,15 @@ public class colisions_closeCombat : MonoBehaviour
 								conta_som = 1;
 								if (myUnit == 4)
 								{
-									MainScene.SendMessage("Play_sword");
+									MainScene.SendMessage("Sword_Fight");
 								}
 								if (myUnit == 3)
 								{
-									MainScene.SendMessage("Play_Arrow");
+									MainScene.SendMessage("Punches_Fight");
 								}
 								if (myUnit == 6)
 								{
-									MainScene.SendMessage("Play_sword");
+									MainScene.SendMessage("Sword_Fight");
 								}
 								counter_sword = 0f;
 							}

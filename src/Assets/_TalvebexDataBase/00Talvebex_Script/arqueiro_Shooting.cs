@@ -108,7 +108,7 @@ public class arqueiro_Shooting : MonoBehaviour
                                 {
                                     base.gameObject.SendMessage("Shooting");
                                     num = 1;
-                                    MainScene.SendMessage("Impact_Sound");
+                                    MainScene.SendMessage("Arrow_Shoot");
                                 }
                             }
                         }

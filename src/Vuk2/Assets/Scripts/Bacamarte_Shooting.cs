@@ -91,7 +91,7 @@ public class Bacamarte_Shooting : MonoBehaviour {
 									
 									gameObject.SendMessage("NextShoot");
 									conta_time=0;
-									MainScene.SendMessage("CountOrcs_Defense");
+									MainScene.SendMessage("Shotgun");
 								}
 							}
 						}

@@ -77,7 +77,7 @@ public class arqueiro_shotHeavy : MonoBehaviour {
 							
 							IMPACT.transform.rotation=new Quaternion(IMPACT.transform.rotation.x,-90,IMPACT.transform.rotation.z,IMPACT.transform.rotation.w);
 							
-							MainScene.SendMessage("CountOrcs");
+							MainScene.SendMessage("Arrow_Hitting");
 							g.SendMessage("isHit",1);
 							g.SendMessage("TakeDamage",HitDamage);
 							g.SendMessage("TakeDamage",HitDamage);
