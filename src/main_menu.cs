@@ -489,7 +489,7 @@ public class main_menu : MonoBehaviour {
     public void OnGUI()
     {
 		
-		if(game_final_done == 1){
+		if(game_final_done == 1 && start_game==false && resume_game == false && exit_game==false && options_game==false && do_menu==false && credits_game==false && quick_game == false && endless_game == false){
 	        if (GUI.Button(new Rect(761, 293, 254, 93), "", ""))
             {
                 fakeAudio.audio.PlayOneShot(button_click);
@@ -963,11 +963,12 @@ public class main_menu : MonoBehaviour {
 				  GUI.DrawTexture(new Rect(646, 495, 80, 82), empty_checkbox);
 				if(Screen.fullScreen == true){GUI.DrawTexture(new Rect(638, 492, 93, 78), dagger_checkbox);}
        			if(GUI.Button(new Rect(639, 487, 93, 93), "", "")){
-       			Screen.fullScreen = !Screen.fullScreen;
-       			Screen.SetResolution(1024, 768, Screen.fullScreen);
+       			bool fullscreen_on = !Screen.fullScreen;
+       			Screen.fullScreen = fullscreen_on;
+       			Screen.SetResolution(1024, 768, fullscreen_on);
        			
        			int adsdfg = 0;
-       			if(Screen.fullScreen == true){
+       			if(fullscreen_on == true){
        			adsdfg = 1;
        			}else{
        			adsdfg = 0;

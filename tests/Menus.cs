@@ -49,11 +49,12 @@ public class Menus
 	[Fact]
 	public void OptionsSlidersAndFullscreenWriteTheirKeysAndBackCloses()
 	{
+		bool windowed = !Screen.fullScreen;
 		Play.Log("title_screen_slide", "--seconds", "5", "--click", "635,500@1", "--click", "620,260@2",
 			"--click", "620,400@2.5", "--click", "685,530@3", "--click", "500,690@4");
 		Assert.Equal(161f / 219, PlayerPrefs.GetFloat("Sound_Volume"), 3);
 		Assert.Equal(161f / 219, PlayerPrefs.GetFloat("Game_Volume"), 3);
-		Assert.Equal(1, PlayerPrefs.GetInt("FullscreenD"));
+		Assert.Equal((windowed, windowed ? 1 : 0), (Screen.fullScreen, PlayerPrefs.GetInt("FullscreenD")));
 		Assert.False(GameObject.Find("main_menu").GetComponent<main_menu>().options_game);
 	}
 
@@ -86,6 +87,9 @@ public class Menus
 		log = Play.Log("title_screen_slide", "--seconds", "5", "--prefs", save, "--click", "880,460@1");
 		Assert.Contains("LoadLevel Game_Final", log);
 		Assert.Equal((45, 8000), (PlayerPrefs.GetInt("ASASASASAASD"), PlayerPrefs.GetInt("ASASASASAASD1")));
+		log = Play.Log("title_screen_slide", "--seconds", "5", "--prefs", save, "--click", "635,500@1", "--click", "880,460@2", "--click", "880,340@3");
+		Assert.DoesNotContain("prefs Ending", log); // over the open options the hidden buttons take no click
+		Assert.False(GameObject.Find("main_menu").GetComponent<main_menu>().quick_game);
 	}
 
 	[Fact]

@@ -95,10 +95,11 @@ public partial class ingame_buttons : MonoBehaviour
 		if (GUI.Button(new Rect((float)422, (float)487, (float)93, (float)93), string.Empty, (GUIStyle)c.cu(1381212571)))
 		{
 			PlayClick();
-			Screen.fullScreen = !Screen.fullScreen;
-			Screen.SetResolution(1024, 768, Screen.fullScreen);
+			bool fullScreenOn = !Screen.fullScreen;
+			Screen.fullScreen = fullScreenOn;
+			Screen.SetResolution(1024, 768, fullScreenOn);
 			fullScreenSetting = 0;
-			if (Screen.fullScreen == trueFlag)
+			if (fullScreenOn == trueFlag)
 			{
 				fullScreenSetting = 1;
 			}

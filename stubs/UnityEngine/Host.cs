@@ -141,6 +141,7 @@ namespace UnityEngine
 				else if (o is Component k) k.gameObject.components.Remove(k);
 			}
 			destroys.Clear();
+			Screen.Apply();
 			foreach (GameObject o in spawned.Where(o => !o.destroyed)) Log($"spawns {o.name} at {o.transform.position}");
 			spawned.Clear();
 		}

@@ -63,8 +63,13 @@ namespace UnityEngine
 	public static class Screen
 	{
 		public static int width = 1024, height = 768;
-		public static bool showCursor = true, fullScreen;
-		public static void SetResolution(int width, int height, bool fullscreen) { Screen.width = width; Screen.height = height; fullScreen = fullscreen; }
+		public static bool showCursor = true;
+		// as in Unity, a new fullscreen mode takes effect at the end of the frame
+		static bool full;
+		internal static bool? pendingFull;
+		public static bool fullScreen { get => full; set => pendingFull = value; }
+		internal static void Apply() { if (pendingFull is bool f) full = f; pendingFull = null; }
+		public static void SetResolution(int width, int height, bool fullscreen) { Screen.width = width; Screen.height = height; pendingFull = fullscreen; }
 	}
 
 	public static class Time
