@@ -73,10 +73,61 @@ public class Defence
 		ingame_buttons game = Placed(Units, Shop.Archer);
 		int cash = game.TotalCash;
 		GameObject orc = SoldierInLaneOne(game);
+		while (orc.GetComponent<moveOrcSoldier>().Died == 0) Player.Advance(0.1f);
+		Assert.Equal(270, Host.objects.First(o => o.name == "impact(Clone)").transform.eulerAngles.y, 1); // the impact turned a quarter
+		Player.Advance(0.5f);
+		Assert.Equal(51, orc.transform.position.z); // the body has left the lane: no defender aims at it
 		Player.Advance(30);
 		Assert.True(orc == null);
 		Assert.Contains("spawns MakeScore(Clone)", string.Join("\n", Host.events));
 		Assert.Equal(cash + 30, game.TotalCash);
+	}
+
+	[Fact]
+	public void AVolleyIsOneShotHoweverManyTargetsStandInTheLane()
+	{
+		Play.Log("resume_stage", "--prefs", Play.Prefs("ASASASASAASD int 33", "ASASASASAASD1 int 99999"), "--seconds", "6",
+			"--click", Shop.Knight + "@0.2", "--click", "475,195@0.3", "--click", "675,195@0.4", "--click", "575,195@0.5", "--click", Shop.LetsPlay + "@0.6",
+			"--click", "251,40@2", "--click", "560,200@2.5", "--click", "356,40@3", "--click", "250,200@3.5", "--click", "463,40@4", "--click", "560,330@4.5",
+			"--click", "567,40@5", "--click", "560,460@5.5");
+		ingame_buttons game = Shop.Game;
+		game.canSpawn = 0;
+		game.Add_OrcArcher(1); // against the knight and the axe in lane 1
+		GameObject.FindGameObjectsWithTag("Orc").Last().GetComponent<moveArcher>().posX = 24;
+		for (int lane = 2; lane <= 3; lane++) // two orcs before the shotgun in lane 2 and the longbow in lane 3
+		{
+			game.Add_OrcSoldier(lane);
+			game.Add_OrcSoldier(lane);
+		}
+		Player.Advance(20);
+		string[] volleys = Host.events.Where(e => new[] { "spawns Shoot(Clone)", "spawns arqueiro_shot(Clone)", "sound Shotgun_audio", "sound arrow_Shoot_audio" }.Any(e.Contains)).ToArray();
+		Assert.Contains(volleys, e => e.Contains("Shoot(Clone)"));
+		Assert.Contains(volleys, e => e.Contains("arqueiro_shot(Clone)"));
+		Assert.Contains(volleys, e => e.Contains("arrow_Shoot_audio"));
+		Assert.Equal(volleys.Length, volleys.Distinct().Count()); // never two of one at one time
+	}
+
+	[Fact]
+	public void ALongbowArrowWhoseTargetIsGoneLandsAndIsRemoved()
+	{
+		ingame_buttons game = Placed(Units, "575,195");
+		GameObject orc = SoldierInLaneOne(game);
+		while (!Host.objects.Any(o => o.name == "longbow_shot(Clone)")) Player.Advance(0.1f);
+		Object.Destroy(orc);
+		Player.Advance(4);
+		Assert.DoesNotContain(Host.objects, o => o.name == "longbow_shot(Clone)");
+	}
+
+	[Fact]
+	public void AnOgreIsTintedLightOnceHitAndDarkBelowThreeThousand()
+	{
+		ingame_buttons game = Placed(Units, Shop.Archer);
+		game.AddOgre(1);
+		moveOgre ogre = GameObject.FindGameObjectsWithTag("Orc").Last().GetComponent<moveOgre>();
+		while (ogre.theDamage == 5000) Player.Advance(0.1f);
+		Assert.Equal(0.8f, ogre.renderer.material.color.g);
+		while (ogre.theDamage >= 3000) Player.Advance(0.1f);
+		Assert.Equal(0.6f, ogre.renderer.material.color.b);
 	}
 
 	[Theory]

@@ -49,7 +49,10 @@ public class Minigames
 			Player.Advance(2);
 			Assert.Equal(10.069f, game.anvil1.transform.position.y, 1); // back up for the next drop
 		}
-		Assert.True(Host.objects.Single(o => o.name == "MakeScore(Clone)").transform.position.y > 23);
+		Transform popup = Host.objects.Single(o => o.name == "MakeScore(Clone)").transform;
+		Assert.True(popup.position.y > 23);
+		Assert.Equal(1, popup.rotation.z, 3); // turned half round on z
+		Assert.Equal(-0.7071f, Host.objects.First(o => o.name == "Impact(Clone)").transform.rotation.x, 3); // a quarter on x
 	}
 
 	[Fact]

@@ -144,7 +144,8 @@ public class moveArcher : MonoBehaviour
 							Down = 1;
 							if (i > 0)
 							{
-								if (main_gui.waterBoolean3[i - 1] == 1)
+								int[] laneWater = lane == 10 ? main_gui.waterBoolean5 : lane == 20 ? main_gui.waterBoolean4 : lane == 30 ? main_gui.waterBoolean3 : lane == 40 ? main_gui.waterBoolean2 : main_gui.waterBoolean1;
+								if (laneWater[i - 1] == 1)
 								{
 									water_size = 3.4f;
 								}
@@ -242,6 +243,7 @@ public class moveArcher : MonoBehaviour
 						});
 						
 						MainScene.SendMessage(c.cu(1381185661));
+						break;
 					}
 				}
 			}

@@ -113,11 +113,13 @@ public class moveArmorOrc : UnityEngine.MonoBehaviour {
         transform.position = pos;
       }
     }
-    float z = 0;
-    z = OriginalZ;
-    UnityEngine.Vector3 current = transform.position;
-    current.z = z;
-    transform.position = current;
+    if ((Died == 0)) {
+      float z = 0;
+      z = OriginalZ;
+      UnityEngine.Vector3 current = transform.position;
+      current.z = z;
+      transform.position = current;
+    }
     if ((transform.position.x >= -13)) {
       return;
     }

@@ -132,10 +132,13 @@ public class moveDragon : MonoBehaviour
                 transform.position = walkPos;
             }
         }
-        float laneZ = OriginalZ;
-        Vector3 lanePos = transform.position;
-        lanePos.z = laneZ;
-        transform.position = lanePos;
+        if (Died == 0)
+        {
+            float laneZ = OriginalZ;
+            Vector3 lanePos = transform.position;
+            lanePos.z = laneZ;
+            transform.position = lanePos;
+        }
         if (!(transform.position.x >= -13))
         {
             game_over();

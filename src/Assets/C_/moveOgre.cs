@@ -129,10 +129,13 @@ public class moveOgre : MonoBehaviour
                 transform.position = walkPos;
             }
         }
-        float laneZ = OriginalZ;
-        Vector3 lanePos = transform.position;
-        lanePos.z = laneZ;
-        transform.position = lanePos;
+        if (Died == 0)
+        {
+            float laneZ = OriginalZ;
+            Vector3 lanePos = transform.position;
+            lanePos.z = laneZ;
+            transform.position = lanePos;
+        }
         if (!(transform.position.x >= -13))
         {
             game_over();
@@ -178,38 +181,38 @@ public class moveOgre : MonoBehaviour
             if (theDamage < 3000)
             {
                 Color greenTint = renderer.material.color;
-                greenTint.g = 0.8f;
-                renderer.material.color = greenTint;
-                Color blueTint = renderer.material.color;
-                blueTint.b = 0.8f;
-                renderer.material.color = blueTint;
-            }
-            else
-            {
-                Color greenTint = renderer.material.color;
                 greenTint.g = 0.6f;
                 renderer.material.color = greenTint;
                 Color blueTint = renderer.material.color;
                 blueTint.b = 0.6f;
                 renderer.material.color = blueTint;
             }
+            else
+            {
+                Color greenTint = renderer.material.color;
+                greenTint.g = 0.8f;
+                renderer.material.color = greenTint;
+                Color blueTint = renderer.material.color;
+                blueTint.b = 0.8f;
+                renderer.material.color = blueTint;
+            }
         }
         else if (theDamage < 3000)
-        {
-            Color greenTint = renderer.material.color;
-            greenTint.g = 0.8f;
-            renderer.material.color = greenTint;
-            Color blueTint = renderer.material.color;
-            blueTint.b = 0.8f;
-            renderer.material.color = blueTint;
-        }
-        else
         {
             Color greenTint = renderer.material.color;
             greenTint.g = 0.6f;
             renderer.material.color = greenTint;
             Color blueTint = renderer.material.color;
             blueTint.b = 0.6f;
+            renderer.material.color = blueTint;
+        }
+        else
+        {
+            Color greenTint = renderer.material.color;
+            greenTint.g = 0.8f;
+            renderer.material.color = greenTint;
+            Color blueTint = renderer.material.color;
+            blueTint.b = 0.8f;
             renderer.material.color = blueTint;
         }
     }

@@ -86,6 +86,7 @@ public class Bolas_ShootingPicos : MonoBehaviour {
 							can_shoot = 1;
 							this.gameObject.SendMessage("i_detected_orcs");
 							MainScene.SendMessage("Bolas_Shoot");
+							break;
 						}
 					}
 				}

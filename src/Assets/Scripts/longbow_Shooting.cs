@@ -62,6 +62,7 @@ public class longbow_Shooting : MonoBehaviour
 								alvo = skeletons[i].transform.position;
 								hasTarget = 1;
 								MainScene.SendMessage("Arrow_Shoot");
+								break;
 							}
 						}
 					}

@@ -66,6 +66,10 @@ public class longbow_shot : MonoBehaviour
 			angles.z = angles.z - 50.5f * Time.deltaTime;
 			transform.eulerAngles = angles;
 			Arrowcounter = Arrowcounter + 0.5f * Time.deltaTime;
+			if (System.Convert.ToBoolean(Arrowcounter > 1))
+			{
+				UnityEngine.Object.Destroy(gameObject);
+			}
 		}
 		skeletons = GameObject.FindGameObjectsWithTag("Orc");
 		for (int i = 0; i < skeletons.Length; i = i + 1)

@@ -98,9 +98,11 @@ public class moveShieldOrc : UnityEngine.MonoBehaviour {
                 this.transform.position = wadePos;
             }
         }
-        UnityEngine.Vector3 lanePos = this.transform.position;
-        lanePos.z = this.OriginalZ;
-        this.transform.position = lanePos;
+        if (this.Died == 0) {
+            UnityEngine.Vector3 lanePos = this.transform.position;
+            lanePos.z = this.OriginalZ;
+            this.transform.position = lanePos;
+        }
         if (!(this.transform.position.x >= -13)) {
             this.game_over();
             UnityEngine.Object.Destroy(this.gameObject);

@@ -37,9 +37,9 @@ public class anvil : MonoBehaviour
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj4, "position", obj5), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", obj4)});
             int num = 180;
             object obj6 = UnityRuntimeServices.GetProperty(gameObject, "transform");
-            object obj7 = UnityRuntimeServices.GetProperty(obj6, "rotation");
+            object obj7 = UnityRuntimeServices.GetProperty(obj6, "eulerAngles");
             RuntimeServices.SetProperty(obj7, "z", num);
-            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj6, "rotation", obj7), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", obj6)});
+            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj6, "eulerAngles", obj7), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", obj6)});
             obj = UnityObject.Instantiate(Impact, new Vector3(0f, 0f, 0f), Quaternion.identity);
             Vector3 position2 = base.gameObject.transform.position;
             object obj8 = UnityRuntimeServices.GetProperty(obj, "transform");
@@ -52,9 +52,9 @@ public class anvil : MonoBehaviour
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj9, "position", obj10), new UnityRuntimeServices.MemberValueTypeChange(obj, "transform", obj9)});
             int num3 = -90;
             object obj11 = UnityRuntimeServices.GetProperty(obj, "transform");
-            object obj12 = UnityRuntimeServices.GetProperty(obj11, "rotation");
+            object obj12 = UnityRuntimeServices.GetProperty(obj11, "eulerAngles");
             RuntimeServices.SetProperty(obj12, "x", num3);
-            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj11, "rotation", obj12), new UnityRuntimeServices.MemberValueTypeChange(obj, "transform", obj11)});
+            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj11, "eulerAngles", obj12), new UnityRuntimeServices.MemberValueTypeChange(obj, "transform", obj11)});
         }
         else if(base.gameObject.tag == "Troll")
         {
@@ -70,9 +70,9 @@ public class anvil : MonoBehaviour
             UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj15, "position", obj16), new UnityRuntimeServices.MemberValueTypeChange(obj13, "transform", obj15)});
             int num5 = -90;
             object obj17 = UnityRuntimeServices.GetProperty(obj13, "transform");
-            object obj18 = UnityRuntimeServices.GetProperty(obj17, "rotation");
+            object obj18 = UnityRuntimeServices.GetProperty(obj17, "eulerAngles");
             RuntimeServices.SetProperty(obj18, "x", num5);
-            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj17, "rotation", obj18), new UnityRuntimeServices.MemberValueTypeChange(obj13, "transform", obj17)});
+            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj17, "eulerAngles", obj18), new UnityRuntimeServices.MemberValueTypeChange(obj13, "transform", obj17)});
             main_gui.SendMessage("Knight_Smashed");
         }
         UnityObject.Destroy(base.gameObject);

@@ -109,6 +109,7 @@ public class arqueiro_ShootingHeavy : MonoBehaviour
                                     base.gameObject.SendMessage("Shooting");
                                     num = 1;
                                     MainScene.SendMessage("Arrow_Shoot");
+                                    break;
                                 }
                             }
                         }

@@ -92,6 +92,7 @@ public class Bacamarte_Shooting : MonoBehaviour {
 									gameObject.SendMessage("NextShoot");
 									conta_time=0;
 									MainScene.SendMessage("Shotgun");
+									break;
 								}
 							}
 						}

@@ -75,7 +75,7 @@ public class arqueiro_shot : MonoBehaviour {
 							
 							IMPACT.transform.position=new Vector3(IMPACT.transform.position.x-3,IMPACT.transform.position.y,IMPACT.transform.position.z);
 							
-							IMPACT.transform.rotation=new Quaternion(IMPACT.transform.rotation.x,-90,IMPACT.transform.rotation.z,IMPACT.transform.rotation.w);
+							IMPACT.transform.eulerAngles=new Vector3(IMPACT.transform.eulerAngles.x,-90,IMPACT.transform.eulerAngles.z);
 							
 							MainScene.SendMessage("Arrow_Hitting");
 							g.SendMessage("isHit",1);
