@@ -91,6 +91,8 @@ public static partial class Player
 		PlayerPrefs.values.Clear();
 		Input.mousePosition = new Vector3();
 		Screen.showCursor = true;
+		Screen.fullScreen = false; // a run starts windowed
+		Screen.Apply();
 		GUI.drawn.Clear();
 	}
 

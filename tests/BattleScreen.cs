@@ -44,10 +44,9 @@ public class BattleScreen
 	[Fact]
 	public void TheOptionsOverlayPausesSetsTheVolumeAndBackResumes()
 	{
-		bool windowed = !Screen.fullScreen;
 		Shop.Battle(4, 2000, "--seconds", "5", "--click", Shop.LetsPlay + "@1", "--click", Menu + "@2", "--click", "620,260@3", "--click", "460,530@3.5");
 		Assert.True(Shop.Game.menu_open);
-		Assert.Equal((windowed, windowed ? 1 : 0), (Screen.fullScreen, PlayerPrefs.GetInt("FullscreenD")));
+		Assert.Equal((true, 1), (Screen.fullScreen, PlayerPrefs.GetInt("FullscreenD")));
 		Assert.Equal(0.001f, Time.timeScale);
 		Assert.Equal(161f / 219, PlayerPrefs.GetFloat("Sound_Volume"), 3);
 		Assert.Equal(161f / 219, Shop.Game.audio2.audio.volume, 3);

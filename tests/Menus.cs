@@ -49,12 +49,11 @@ public class Menus
 	[Fact]
 	public void OptionsSlidersAndFullscreenWriteTheirKeysAndBackCloses()
 	{
-		bool windowed = !Screen.fullScreen;
 		Play.Log("title_screen_slide", "--seconds", "5", "--click", "635,500@1", "--click", "620,260@2",
 			"--click", "620,400@2.5", "--click", "685,530@3", "--click", "500,690@4");
 		Assert.Equal(161f / 219, PlayerPrefs.GetFloat("Sound_Volume"), 3);
 		Assert.Equal(161f / 219, PlayerPrefs.GetFloat("Game_Volume"), 3);
-		Assert.Equal((windowed, windowed ? 1 : 0), (Screen.fullScreen, PlayerPrefs.GetInt("FullscreenD")));
+		Assert.Equal((true, 1), (Screen.fullScreen, PlayerPrefs.GetInt("FullscreenD")));
 		Assert.False(GameObject.Find("main_menu").GetComponent<main_menu>().options_game);
 	}
 

@@ -66,9 +66,9 @@ namespace UnityEngine
 		public static bool showCursor = true;
 		// as in Unity, a new fullscreen mode takes effect at the end of the frame
 		static bool full;
-		internal static bool? pendingFull;
+		static bool? pendingFull;
 		public static bool fullScreen { get => full; set => pendingFull = value; }
-		internal static void Apply() { if (pendingFull is bool f) full = f; pendingFull = null; }
+		public static void Apply() { if (pendingFull is bool f) full = f; pendingFull = null; }
 		public static void SetResolution(int width, int height, bool fullscreen) { Screen.width = width; Screen.height = height; pendingFull = fullscreen; }
 	}
 
