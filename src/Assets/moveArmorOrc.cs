@@ -1,9 +1,7 @@
 [System.Serializable]
 public class moveArmorOrc : UnityEngine.MonoBehaviour {
   public virtual System.Collections.IEnumerator Start(){
-    float x = 0;
-    x = UnityEngine.Random.Range(0, 3);
-    yield return new UnityEngine.WaitForSeconds(x);
+    yield return new UnityEngine.WaitForSeconds(UnityEngine.Random.Range(0, 3));
     gameObject.SendMessage("Look Around");
     Died = 0;
     UnityEngine.GameObject gblocos10 = UnityEngine.GameObject.FindWithTag("Finish");
@@ -100,24 +98,18 @@ public class moveArmorOrc : UnityEngine.MonoBehaviour {
         }
       }
       if ((Down == 0)) {
-        float x = 0;
-        x = (transform.position.x - (0.5f * UnityEngine.Time.deltaTime));
         UnityEngine.Vector3 pos = transform.position;
-        pos.x = x;
+        pos.x = (transform.position.x - (0.5f * UnityEngine.Time.deltaTime));
         transform.position = pos;
       } else {
-        float x = 0;
-        x = (transform.position.x - (0.25f * UnityEngine.Time.deltaTime));
         UnityEngine.Vector3 pos = transform.position;
-        pos.x = x;
+        pos.x = (transform.position.x - (0.25f * UnityEngine.Time.deltaTime));
         transform.position = pos;
       }
     }
     if ((Died == 0)) {
-      float z = 0;
-      z = OriginalZ;
       UnityEngine.Vector3 current = transform.position;
-      current.z = z;
+      current.z = OriginalZ;
       transform.position = current;
     }
     if ((transform.position.x >= -13)) {
@@ -152,28 +144,20 @@ public class moveArmorOrc : UnityEngine.MonoBehaviour {
     theDamage = Dam;
     if ((originalDamage == 3600)) {
       if ((theDamage < 1000)) {
-        float g = 0;
-        g = 0.6f;
         UnityEngine.Color green = renderer.material.color;
-        green.g = g;
+        green.g = 0.6f;
         renderer.material.color = green;
-        float b = 0;
-        b = 0.6f;
         UnityEngine.Color blue = renderer.material.color;
-        blue.b = b;
+        blue.b = 0.6f;
         renderer.material.color = blue;
       }
     } else {
       if ((theDamage < 1000)) {
-        float g = 0;
-        g = 0.6f;
         UnityEngine.Color green = renderer.material.color;
-        green.g = g;
+        green.g = 0.6f;
         renderer.material.color = green;
-        float b = 0;
-        b = 0.6f;
         UnityEngine.Color blue = renderer.material.color;
-        blue.b = b;
+        blue.b = 0.6f;
         renderer.material.color = blue;
       }
     }
@@ -195,10 +179,8 @@ public class moveArmorOrc : UnityEngine.MonoBehaviour {
 
   public virtual System.Collections.IEnumerator Burning(){
     Died = 1;
-    float z = 0;
-    z = (gameObject.transform.position.z + 1);
     UnityEngine.Vector3 pos = gameObject.transform.position;
-    pos.z = z;
+    pos.z = (gameObject.transform.position.z + 1);
     gameObject.transform.position = pos;
     yield return new UnityEngine.WaitForSeconds(2);
     UnityEngine.Object.Destroy(gameObject);
@@ -206,10 +188,8 @@ public class moveArmorOrc : UnityEngine.MonoBehaviour {
 
   public virtual System.Collections.IEnumerator Dead(){
     Died = 1;
-    float z = 0;
-    z = (gameObject.transform.position.z + 1);
     UnityEngine.Vector3 pos = gameObject.transform.position;
-    pos.z = z;
+    pos.z = (gameObject.transform.position.z + 1);
     gameObject.transform.position = pos;
     object goblin_dead = UnityEngine.Object.Instantiate(MakeScore, new UnityEngine.Vector3(0, 0, 0), UnityEngine.Quaternion.identity);
     UnityEngine.Vector3 spawnPosition = transform.position;
@@ -218,8 +198,7 @@ public class moveArmorOrc : UnityEngine.MonoBehaviour {
     UnityScript.Lang.UnityRuntimeServices.PropagateValueTypeChanges(new UnityScript.Lang.UnityRuntimeServices.ValueTypeChange[] {
       new UnityScript.Lang.UnityRuntimeServices.MemberValueTypeChange(goblin_dead, "transform", deadTransform)
     });
-    int the_points = 0;
-    the_points = 6;
+    int the_points = 6;
     object pointsTransform = UnityScript.Lang.UnityRuntimeServices.GetProperty(goblin_dead, "transform");
     object pointsPosition = UnityScript.Lang.UnityRuntimeServices.GetProperty(pointsTransform, "position");
     Boo.Lang.Runtime.RuntimeServices.SetProperty(pointsPosition, "z", the_points);

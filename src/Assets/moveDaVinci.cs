@@ -32,9 +32,7 @@ public class moveDaVinci : MonoBehaviour {
    
     
     public IEnumerator Start() {
-    	float x = 0;
-		x = UnityEngine.Random.Range(0, 3);
-		yield return new WaitForSeconds(x);
+		yield return new WaitForSeconds(UnityEngine.Random.Range(0, 3));
 		gameObject.SendMessage("Look Around");
 		Died = 0;
 
@@ -43,31 +41,22 @@ public class moveDaVinci : MonoBehaviour {
     }
     
     public void Update() {
-    	int a = 0;
     	
 		TimePassed+=Time.deltaTime;
 		
 		if(stop==0 && Died == 0 && TimePassed >= 0.5f && main_gui) {
-			float x;
-			float y;
-			
-			y = OriginalY;
 			Vector3 position = gameObject.transform.position;
-			position.y = y;
+			position.y = OriginalY;
 			gameObject.transform.position = position;
 			
-			x = transform.position.x - 0.6f*Time.deltaTime;
 			Vector3 advanced = transform.position;
-			advanced.x = x;
+			advanced.x = transform.position.x - 0.6f*Time.deltaTime;
 			transform.position = advanced;
 			
 		}
 		
-		float z;
-		
-		z = OriginalZ;
 		Vector3 current = transform.position;
-		current.z = z;
+		current.z = OriginalZ;
 		transform.position = current;
 		
 		if(transform.position.x < -13) {
@@ -104,30 +93,22 @@ public class moveDaVinci : MonoBehaviour {
     	  	
 		if(originalDamage == 800) {
 			if(theDamage < 500) {
-				float r;
-				r = 0.6f;
 				Color greenColor = renderer.material.color;
-				greenColor.g = r;
+				greenColor.g = 0.6f;
 	 	 		renderer.material.color = greenColor;	
 	 	 		
-				float g;
-				g = 0.6f;
 				Color blueColor = renderer.material.color;
-				blueColor.b = g;
+				blueColor.b = 0.6f;
 	 	 		renderer.material.color = blueColor;	
 	 	 	}}
 	 	 else {
 	 	 		if(theDamage < 500) {
-				float r;
-				r = 0.6f;
 				Color greenColor = renderer.material.color;
-				greenColor.g = r;
+				greenColor.g = 0.6f;
 	 	 		renderer.material.color = greenColor;	
 	 	 		
-				float g;
-				g = 0.6f;
 				Color blueColor = renderer.material.color;
-				blueColor.b = g;
+				blueColor.b = 0.6f;
 	 	 		renderer.material.color = blueColor;	
 	 	 		}}
     }
@@ -151,10 +132,8 @@ public class moveDaVinci : MonoBehaviour {
 		Died = 1;
 		main_gui.SendMessage("heli_explode");
 		
-		float z = 0;
-		z = gameObject.transform.position.z + 1;
 		Vector3 lifted = gameObject.transform.position;
-		lifted.z = z;
+		lifted.z = gameObject.transform.position.z + 1;
 		gameObject.transform.position = lifted;
 		var Explosion = Instantiate(Explodiu, new Vector3(0, 0, 0), Quaternion.identity);
 		object explosionTransform = UnityRuntimeServices.GetProperty(Explosion, "transform");
@@ -176,8 +155,7 @@ public class moveDaVinci : MonoBehaviour {
 		UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {
 			new UnityRuntimeServices.MemberValueTypeChange(goblin_dead, "transform", deadTransform)
 		});
-		int the_points = 0;
-		the_points = 6;
+		int the_points = 6;
 		object pointsTransform = UnityRuntimeServices.GetProperty(goblin_dead, "transform");
 		object pointsPosition = UnityRuntimeServices.GetProperty(pointsTransform, "position");
 		RuntimeServices.SetProperty(pointsPosition, "z", the_points);

@@ -176,29 +176,23 @@ public class warRoom : MonoBehaviour
 			GUI.Label(new Rect(266 + 16, 406 + 26, 800, 60), "Increase your population in 50");
 			GUI.Label(new Rect(266 + 16, 426 + 26, 800, 60), "units to earn this achievement.");
 			GUI.Label(new Rect(266 + 16, 446 + 26, 800, 60), "Keep your climate clear.");
-			float p;
 			Color labelColor3 = GUI.color;
-			labelColor3.r = p = 1;
+			labelColor3.r = 1;
 			GUI.color = labelColor3;
-			float o;
 			Color labelColor2 = GUI.color;
-			labelColor2.g = o = 0;
+			labelColor2.g = 0;
 			GUI.color = labelColor2;
-			float n;
 			Color labelColor1 = GUI.color;
-			labelColor1.b = n = 0;
+			labelColor1.b = 0;
 			GUI.color = labelColor1;
-			float q;
 			Color labelColor4 = GUI.color;
-			labelColor4.r = q = 1;
+			labelColor4.r = 1;
 			GUI.color = labelColor4;
-			float r;
 			Color labelColor5 = GUI.color;
-			labelColor5.g = r = 1;
+			labelColor5.g = 1;
 			GUI.color = labelColor5;
-			float s;
 			Color labelColor6 = GUI.color;
-			labelColor6.b = s = 1;
+			labelColor6.b = 1;
 			GUI.color = labelColor6;
 		}
 		else
@@ -211,29 +205,23 @@ public class warRoom : MonoBehaviour
 				GUI.skin.font = font1;
 				GUI.Label(new Rect(276 + 16, 406 + 16, 800, 60), "Find out the honey consumption to get");
 				GUI.Label(new Rect(276 + 16, 426 + 16, 800, 60), "the achievement");
-				float t;
 				Color labelColor7 = GUI.color;
-				labelColor7.r = t = 1;
+				labelColor7.r = 1;
 				GUI.color = labelColor7;
-				float u;
 				Color labelColor8 = GUI.color;
-				labelColor8.g = u = 0;
+				labelColor8.g = 0;
 				GUI.color = labelColor8;
-				float v;
 				Color labelColor9 = GUI.color;
-				labelColor9.b = v = 0;
+				labelColor9.b = 0;
 				GUI.color = labelColor9;
-				float w;
 				Color labelColor10 = GUI.color;
-				labelColor10.r = w = 1;
+				labelColor10.r = 1;
 				GUI.color = labelColor10;
-				float x;
 				Color labelColor11 = GUI.color;
-				labelColor11.g = x = 1;
+				labelColor11.g = 1;
 				GUI.color = labelColor11;
-				float y;
 				Color labelColor12 = GUI.color;
-				labelColor12.b = y = 1;
+				labelColor12.b = 1;
 				GUI.color = labelColor12;
 			}
 			else
@@ -247,29 +235,23 @@ public class warRoom : MonoBehaviour
 					GUI.Label(new Rect(276 + 16, 406 + 16, 800, 60), "Kill 50 enemies with");
 					GUI.Label(new Rect(276 + 16, 426 + 16, 800, 60), "one catapultage");
 					GUI.Label(new Rect(276 + 16, 446 + 16, 800, 60), "to earn this achievement");
-					float z;
 					Color labelColor13 = GUI.color;
-					labelColor13.r = z = 1;
+					labelColor13.r = 1;
 					GUI.color = labelColor13;
-					float aa;
 					Color labelColor14 = GUI.color;
-					labelColor14.g = aa = 0;
+					labelColor14.g = 0;
 					GUI.color = labelColor14;
-					float ab;
 					Color labelColor15 = GUI.color;
-					labelColor15.b = ab = 0;
+					labelColor15.b = 0;
 					GUI.color = labelColor15;
-					float ac;
 					Color labelColor16 = GUI.color;
-					labelColor16.r = ac = 1;
+					labelColor16.r = 1;
 					GUI.color = labelColor16;
-					float ad;
 					Color labelColor17 = GUI.color;
-					labelColor17.g = ad = 1;
+					labelColor17.g = 1;
 					GUI.color = labelColor17;
-					float ae;
 					Color labelColor18 = GUI.color;
-					labelColor18.b = ae = 1;
+					labelColor18.b = 1;
 					GUI.color = labelColor18;
 				}
 				else
@@ -283,29 +265,23 @@ public class warRoom : MonoBehaviour
 						GUI.Label(new Rect(266 + 16, 416 + 16, 800, 60), "Kill 100 enemies with");
 						GUI.Label(new Rect(266 + 16, 436 + 16, 800, 60), "catapultage to earn");
 						GUI.Label(new Rect(266 + 16, 456 + 16, 800, 60), "this achievement.");
-						float af;
 						Color labelColor19 = GUI.color;
-						labelColor19.r = af = 1;
+						labelColor19.r = 1;
 						GUI.color = labelColor19;
-						float ag;
 						Color labelColor20 = GUI.color;
-						labelColor20.g = ag = 0;
+						labelColor20.g = 0;
 						GUI.color = labelColor20;
-						float ah;
 						Color labelColor21 = GUI.color;
-						labelColor21.b = ah = 0;
+						labelColor21.b = 0;
 						GUI.color = labelColor21;
-						float ai;
 						Color labelColor22 = GUI.color;
-						labelColor22.r = ai = 1;
+						labelColor22.r = 1;
 						GUI.color = labelColor22;
-						float aj;
 						Color labelColor23 = GUI.color;
-						labelColor23.g = aj = 1;
+						labelColor23.g = 1;
 						GUI.color = labelColor23;
-						float ak;
 						Color labelColor24 = GUI.color;
-						labelColor24.b = ak = 1;
+						labelColor24.b = 1;
 						GUI.color = labelColor24;
 					}
 					else
@@ -319,29 +295,23 @@ public class warRoom : MonoBehaviour
 							GUI.Label(new Rect(266 + 16, 420 + 16, 800, 60), "Kill 200 enemies with");
 							GUI.Label(new Rect(266 + 16, 440 + 16, 800, 60), "catapultage to earn");
 							GUI.Label(new Rect(266 + 16, 460 + 16, 800, 60), "this achievement.");
-							float al;
 							Color labelColor25 = GUI.color;
-							labelColor25.r = al = 1;
+							labelColor25.r = 1;
 							GUI.color = labelColor25;
-							float am;
 							Color labelColor26 = GUI.color;
-							labelColor26.g = am = 0;
+							labelColor26.g = 0;
 							GUI.color = labelColor26;
-							float an;
 							Color labelColor27 = GUI.color;
-							labelColor27.b = an = 0;
+							labelColor27.b = 0;
 							GUI.color = labelColor27;
-							float ao;
 							Color labelColor28 = GUI.color;
-							labelColor28.r = ao = 1;
+							labelColor28.r = 1;
 							GUI.color = labelColor28;
-							float ap;
 							Color labelColor29 = GUI.color;
-							labelColor29.g = ap = 1;
+							labelColor29.g = 1;
 							GUI.color = labelColor29;
-							float aq;
 							Color labelColor30 = GUI.color;
-							labelColor30.b = aq = 1;
+							labelColor30.b = 1;
 							GUI.color = labelColor30;
 						}
 						else
@@ -355,29 +325,23 @@ public class warRoom : MonoBehaviour
 								GUI.Label(new Rect(266 + 16, 432 + 4, 800, 60), "Kill 300 enemies with");
 								GUI.Label(new Rect(266 + 16, 452 + 4, 800, 60), "catapultage to earn");
 								GUI.Label(new Rect(266 + 16, 472 + 4, 800, 60), "this achievement.");
-								float ar;
 								Color labelColor31 = GUI.color;
-								labelColor31.r = ar = 1;
+								labelColor31.r = 1;
 								GUI.color = labelColor31;
-								float _as;
 								Color labelColor32 = GUI.color;
-								labelColor32.g = _as = 0;
+								labelColor32.g = 0;
 								GUI.color = labelColor32;
-								float at;
 								Color labelColor33 = GUI.color;
-								labelColor33.b = at = 0;
+								labelColor33.b = 0;
 								GUI.color = labelColor33;
-								float au;
 								Color labelColor34 = GUI.color;
-								labelColor34.r = au = 1;
+								labelColor34.r = 1;
 								GUI.color = labelColor34;
-								float av;
 								Color labelColor35 = GUI.color;
-								labelColor35.g = av = 1;
+								labelColor35.g = 1;
 								GUI.color = labelColor35;
-								float aw;
 								Color labelColor36 = GUI.color;
-								labelColor36.b = aw = 1;
+								labelColor36.b = 1;
 								GUI.color = labelColor36;
 							}
 							else
@@ -391,29 +355,23 @@ public class warRoom : MonoBehaviour
 									GUI.Label(new Rect(266 + 16, 432 + 4, 800, 60), "Kill 500 enemies with");
 									GUI.Label(new Rect(266 + 16, 452 + 4, 800, 60), "catapultage to earn");
 									GUI.Label(new Rect(266 + 16, 472 + 4, 800, 60), "this achievement.");
-									float ax;
 									Color labelColor37 = GUI.color;
-									labelColor37.r = ax = 1;
+									labelColor37.r = 1;
 									GUI.color = labelColor37;
-									float ay;
 									Color labelColor38 = GUI.color;
-									labelColor38.g = ay = 0;
+									labelColor38.g = 0;
 									GUI.color = labelColor38;
-									float az;
 									Color labelColor39 = GUI.color;
-									labelColor39.b = az = 0;
+									labelColor39.b = 0;
 									GUI.color = labelColor39;
-									float bb;
 									Color labelColor40 = GUI.color;
-									labelColor40.r = bb = 1;
+									labelColor40.r = 1;
 									GUI.color = labelColor40;
-									float bc;
 									Color labelColor41 = GUI.color;
-									labelColor41.g = bc = 1;
+									labelColor41.g = 1;
 									GUI.color = labelColor41;
-									float bd;
 									Color labelColor42 = GUI.color;
-									labelColor42.b = bd = 1;
+									labelColor42.b = 1;
 									GUI.color = labelColor42;
 								}
 								else
@@ -426,29 +384,23 @@ public class warRoom : MonoBehaviour
 										GUI.skin.font = font1;
 										GUI.Label(new Rect(266 + 16, 442 + 23, 800, 60), "Do not let your houses");
 										GUI.Label(new Rect(266 + 16, 462 + 23, 800, 60), "burn, 300 times.");
-										float be;
 										Color labelColor43 = GUI.color;
-										labelColor43.r = be = 1;
+										labelColor43.r = 1;
 										GUI.color = labelColor43;
-										float bf;
 										Color labelColor44 = GUI.color;
-										labelColor44.g = bf = 0;
+										labelColor44.g = 0;
 										GUI.color = labelColor44;
-										float bg;
 										Color labelColor45 = GUI.color;
-										labelColor45.b = bg = 0;
+										labelColor45.b = 0;
 										GUI.color = labelColor45;
-										float bh;
 										Color labelColor46 = GUI.color;
-										labelColor46.r = bh = 1;
+										labelColor46.r = 1;
 										GUI.color = labelColor46;
-										float bi;
 										Color labelColor47 = GUI.color;
-										labelColor47.g = bi = 1;
+										labelColor47.g = 1;
 										GUI.color = labelColor47;
-										float bj;
 										Color labelColor48 = GUI.color;
-										labelColor48.b = bj = 1;
+										labelColor48.b = 1;
 										GUI.color = labelColor48;
 									}
 									else
@@ -461,29 +413,23 @@ public class warRoom : MonoBehaviour
 											GUI.skin.font = font1;
 											GUI.Label(new Rect(266 + 16, 430 + 35, 800, 60), "Keep your climate frosty");
 											GUI.Label(new Rect(266 + 16, 450 + 35, 800, 60), "during 150 years.");
-											float bk;
 											Color labelColor49 = GUI.color;
-											labelColor49.r = bk = 1;
+											labelColor49.r = 1;
 											GUI.color = labelColor49;
-											float bl;
 											Color labelColor50 = GUI.color;
-											labelColor50.g = bl = 0;
+											labelColor50.g = 0;
 											GUI.color = labelColor50;
-											float bm;
 											Color labelColor51 = GUI.color;
-											labelColor51.b = bm = 0;
+											labelColor51.b = 0;
 											GUI.color = labelColor51;
-											float bn;
 											Color labelColor52 = GUI.color;
-											labelColor52.r = bn = 1;
+											labelColor52.r = 1;
 											GUI.color = labelColor52;
-											float bo;
 											Color labelColor53 = GUI.color;
-											labelColor53.g = bo = 1;
+											labelColor53.g = 1;
 											GUI.color = labelColor53;
-											float bp;
 											Color labelColor54 = GUI.color;
-											labelColor54.b = bp = 1;
+											labelColor54.b = 1;
 											GUI.color = labelColor54;
 										}
 										else
@@ -496,29 +442,23 @@ public class warRoom : MonoBehaviour
 												GUI.skin.font = font1;
 												GUI.Label(new Rect(266 + 16, 430 + 35, 800, 60), "Get all the troops located");
 												GUI.Label(new Rect(266 + 16, 450 + 35, 800, 60), "in Orctober's book");
-												float bq;
 												Color labelColor55 = GUI.color;
-												labelColor55.r = bq = 1;
+												labelColor55.r = 1;
 												GUI.color = labelColor55;
-												float br;
 												Color labelColor56 = GUI.color;
-												labelColor56.g = br = 0;
+												labelColor56.g = 0;
 												GUI.color = labelColor56;
-												float bs;
 												Color labelColor57 = GUI.color;
-												labelColor57.b = bs = 0;
+												labelColor57.b = 0;
 												GUI.color = labelColor57;
-												float bt;
 												Color labelColor58 = GUI.color;
-												labelColor58.r = bt = 1;
+												labelColor58.r = 1;
 												GUI.color = labelColor58;
-												float bu;
 												Color labelColor59 = GUI.color;
-												labelColor59.g = bu = 1;
+												labelColor59.g = 1;
 												GUI.color = labelColor59;
-												float bv;
 												Color labelColor60 = GUI.color;
-												labelColor60.b = bv = 1;
+												labelColor60.b = 1;
 												GUI.color = labelColor60;
 											}
 											else
@@ -531,29 +471,23 @@ public class warRoom : MonoBehaviour
 													GUI.skin.font = font1;
 													GUI.Label(new Rect(266 + 16, 430 + 35, 800, 60), "Kill 50 enemies with");
 													GUI.Label(new Rect(266 + 16, 450 + 35, 800, 60), "catapults.");
-													float bw;
 													Color labelColor61 = GUI.color;
-													labelColor61.r = bw = 1;
+													labelColor61.r = 1;
 													GUI.color = labelColor61;
-													float bx;
 													Color labelColor62 = GUI.color;
-													labelColor62.g = bx = 0;
+													labelColor62.g = 0;
 													GUI.color = labelColor62;
-													float by;
 													Color labelColor63 = GUI.color;
-													labelColor63.b = by = 0;
+													labelColor63.b = 0;
 													GUI.color = labelColor63;
-													float bz;
 													Color labelColor64 = GUI.color;
-													labelColor64.r = bz = 1;
+													labelColor64.r = 1;
 													GUI.color = labelColor64;
-													float ca;
 													Color labelColor65 = GUI.color;
-													labelColor65.g = ca = 1;
+													labelColor65.g = 1;
 													GUI.color = labelColor65;
-													float cb;
 													Color labelColor66 = GUI.color;
-													labelColor66.b = cb = 1;
+													labelColor66.b = 1;
 													GUI.color = labelColor66;
 												}
 												else
@@ -566,29 +500,23 @@ public class warRoom : MonoBehaviour
 														GUI.skin.font = font1;
 														GUI.Label(new Rect(266 + 16, 430 + 35, 800, 60), "Kill 300 enemies with");
 														GUI.Label(new Rect(266 + 16, 450 + 35, 800, 60), "catapults.");
-														float cc;
 														Color labelColor67 = GUI.color;
-														labelColor67.r = cc = 1;
+														labelColor67.r = 1;
 														GUI.color = labelColor67;
-														float cd;
 														Color labelColor68 = GUI.color;
-														labelColor68.g = cd = 0;
+														labelColor68.g = 0;
 														GUI.color = labelColor68;
-														float ce;
 														Color labelColor69 = GUI.color;
-														labelColor69.b = ce = 0;
+														labelColor69.b = 0;
 														GUI.color = labelColor69;
-														float cf;
 														Color labelColor70 = GUI.color;
-														labelColor70.r = cf = 1;
+														labelColor70.r = 1;
 														GUI.color = labelColor70;
-														float cg;
 														Color labelColor71 = GUI.color;
-														labelColor71.g = cg = 1;
+														labelColor71.g = 1;
 														GUI.color = labelColor71;
-														float ch;
 														Color labelColor72 = GUI.color;
-														labelColor72.b = ch = 1;
+														labelColor72.b = 1;
 														GUI.color = labelColor72;
 													}
 													else
@@ -601,29 +529,23 @@ public class warRoom : MonoBehaviour
 															GUI.skin.font = font1;
 															GUI.Label(new Rect(266 + 16, 430 + 35, 800, 60), "Kill 1000 enemies with");
 															GUI.Label(new Rect(266 + 16, 450 + 35, 800, 60), "catapults.");
-															float ci;
 															Color labelColor73 = GUI.color;
-															labelColor73.r = ci = 1;
+															labelColor73.r = 1;
 															GUI.color = labelColor73;
-															float cj;
 															Color labelColor74 = GUI.color;
-															labelColor74.g = cj = 0;
+															labelColor74.g = 0;
 															GUI.color = labelColor74;
-															float ck;
 															Color labelColor75 = GUI.color;
-															labelColor75.b = ck = 0;
+															labelColor75.b = 0;
 															GUI.color = labelColor75;
-															float cl;
 															Color labelColor76 = GUI.color;
-															labelColor76.r = cl = 1;
+															labelColor76.r = 1;
 															GUI.color = labelColor76;
-															float cm;
 															Color labelColor77 = GUI.color;
-															labelColor77.g = cm = 1;
+															labelColor77.g = 1;
 															GUI.color = labelColor77;
-															float cn;
 															Color labelColor78 = GUI.color;
-															labelColor78.b = cn = 1;
+															labelColor78.b = 1;
 															GUI.color = labelColor78;
 														}
 														else
@@ -636,29 +558,23 @@ public class warRoom : MonoBehaviour
 																GUI.skin.font = font1;
 																GUI.Label(new Rect(266 + 16, 430 + 35, 800, 60), "Kill enemies with orc");
 																GUI.Label(new Rect(266 + 16, 450 + 35, 800, 60), "tools 50600 times.");
-																float co;
 																Color labelColor79 = GUI.color;
-																labelColor79.r = co = 1;
+																labelColor79.r = 1;
 																GUI.color = labelColor79;
-																float cp;
 																Color labelColor80 = GUI.color;
-																labelColor80.g = cp = 0;
+																labelColor80.g = 0;
 																GUI.color = labelColor80;
-																float cq;
 																Color labelColor81 = GUI.color;
-																labelColor81.b = cq = 0;
+																labelColor81.b = 0;
 																GUI.color = labelColor81;
-																float cr;
 																Color labelColor82 = GUI.color;
-																labelColor82.r = cr = 1;
+																labelColor82.r = 1;
 																GUI.color = labelColor82;
-																float cs;
 																Color labelColor83 = GUI.color;
-																labelColor83.g = cs = 1;
+																labelColor83.g = 1;
 																GUI.color = labelColor83;
-																float ct;
 																Color labelColor84 = GUI.color;
-																labelColor84.b = ct = 1;
+																labelColor84.b = 1;
 																GUI.color = labelColor84;
 															}
 															else
@@ -671,29 +587,23 @@ public class warRoom : MonoBehaviour
 																	GUI.skin.font = font1;
 																	GUI.Label(new Rect(266 + 16, 430 + 35, 800, 60), "Kill 10 enemies with");
 																	GUI.Label(new Rect(266 + 16, 450 + 35, 800, 60), "orc tools");
-																	float cu;
 																	Color labelColor85 = GUI.color;
-																	labelColor85.r = cu = 1;
+																	labelColor85.r = 1;
 																	GUI.color = labelColor85;
-																	float cv;
 																	Color labelColor86 = GUI.color;
-																	labelColor86.g = cv = 0;
+																	labelColor86.g = 0;
 																	GUI.color = labelColor86;
-																	float cw;
 																	Color labelColor87 = GUI.color;
-																	labelColor87.b = cw = 0;
+																	labelColor87.b = 0;
 																	GUI.color = labelColor87;
-																	float cx;
 																	Color labelColor88 = GUI.color;
-																	labelColor88.r = cx = 1;
+																	labelColor88.r = 1;
 																	GUI.color = labelColor88;
-																	float cy;
 																	Color labelColor89 = GUI.color;
-																	labelColor89.g = cy = 1;
+																	labelColor89.g = 1;
 																	GUI.color = labelColor89;
-																	float cz;
 																	Color labelColor90 = GUI.color;
-																	labelColor90.b = cz = 1;
+																	labelColor90.b = 1;
 																	GUI.color = labelColor90;
 																}
 																else
@@ -706,29 +616,23 @@ public class warRoom : MonoBehaviour
 																		GUI.skin.font = font1;
 																		GUI.Label(new Rect(266 + 16, 430 + 35, 800, 60), "Kill enemies with human");
 																		GUI.Label(new Rect(266 + 16, 450 + 35, 800, 60), "tools 50600 times.");
-																		float da;
 																		Color labelColor91 = GUI.color;
-																		labelColor91.r = da = 1;
+																		labelColor91.r = 1;
 																		GUI.color = labelColor91;
-																		float db;
 																		Color labelColor92 = GUI.color;
-																		labelColor92.g = db = 0;
+																		labelColor92.g = 0;
 																		GUI.color = labelColor92;
-																		float dc;
 																		Color labelColor93 = GUI.color;
-																		labelColor93.b = dc = 0;
+																		labelColor93.b = 0;
 																		GUI.color = labelColor93;
-																		float dd;
 																		Color labelColor94 = GUI.color;
-																		labelColor94.r = dd = 1;
+																		labelColor94.r = 1;
 																		GUI.color = labelColor94;
-																		float de;
 																		Color labelColor95 = GUI.color;
-																		labelColor95.g = de = 1;
+																		labelColor95.g = 1;
 																		GUI.color = labelColor95;
-																		float df;
 																		Color labelColor96 = GUI.color;
-																		labelColor96.b = df = 1;
+																		labelColor96.b = 1;
 																		GUI.color = labelColor96;
 																	}
 																	else
@@ -741,29 +645,23 @@ public class warRoom : MonoBehaviour
 																			GUI.skin.font = font1;
 																			GUI.Label(new Rect(266 + 16, 430 + 35, 800, 60), "Kill all enemies with human tools.");
 																			GUI.Label(new Rect(266 + 16, 450 + 35, 800, 60), "");
-																			float dg;
 																			Color labelColor97 = GUI.color;
-																			labelColor97.r = dg = 1;
+																			labelColor97.r = 1;
 																			GUI.color = labelColor97;
-																			float dh;
 																			Color labelColor98 = GUI.color;
-																			labelColor98.g = dh = 0;
+																			labelColor98.g = 0;
 																			GUI.color = labelColor98;
-																			float di;
 																			Color labelColor99 = GUI.color;
-																			labelColor99.b = di = 0;
+																			labelColor99.b = 0;
 																			GUI.color = labelColor99;
-																			float dj;
 																			Color labelColor100 = GUI.color;
-																			labelColor100.r = dj = 1;
+																			labelColor100.r = 1;
 																			GUI.color = labelColor100;
-																			float dk;
 																			Color labelColor101 = GUI.color;
-																			labelColor101.g = dk = 1;
+																			labelColor101.g = 1;
 																			GUI.color = labelColor101;
-																			float dl;
 																			Color labelColor102 = GUI.color;
-																			labelColor102.b = dl = 1;
+																			labelColor102.b = 1;
 																			GUI.color = labelColor102;
 																		}
 																		else
@@ -776,29 +674,24 @@ public class warRoom : MonoBehaviour
 																				GUI.skin.font = font1;
 																				GUI.Label(new Rect(266 + 16, 430 + 35, 800, 60), "Kill all enemies with human tools.");
 																				GUI.Label(new Rect(266 + 16, 450 + 35, 800, 60), "");
-																				float dm;
 																				Color labelColor103 = GUI.color;
-																				labelColor103.r = dm = 1;
+																				labelColor103.r = 1;
 																				GUI.color = labelColor103;
-																				float dn;
 																				Color labelColor104 = GUI.color;
-																				labelColor104.g = dn = 0;
+																				labelColor104.g = 0;
 																				GUI.color = labelColor104;
 																				float @do;
 																				Color labelColor105 = GUI.color;
 																				labelColor105.b = @do = 0;
 																				GUI.color = labelColor105;
-																				float dp;
 																				Color labelColor106 = GUI.color;
-																				labelColor106.r = dp = 1;
+																				labelColor106.r = 1;
 																				GUI.color = labelColor106;
-																				float dq;
 																				Color labelColor107 = GUI.color;
-																				labelColor107.g = dq = 1;
+																				labelColor107.g = 1;
 																				GUI.color = labelColor107;
-																				float dr;
 																				Color labelColor108 = GUI.color;
-																				labelColor108.b = dr = 1;
+																				labelColor108.b = 1;
 																				GUI.color = labelColor108;
 																			}
 																			else
@@ -812,29 +705,23 @@ public class warRoom : MonoBehaviour
 																					GUI.Label(new Rect(276 + 16, 430 + 35, 800, 60), "Get a frosty day screenshot");
 																					GUI.Label(new Rect(276 + 16, 450 + 35, 800, 60), "picking the (Pro)Candid perk.");
 																					GUI.Label(new Rect(276 + 16, 470 + 35, 800, 60), "");
-																					float ds;
 																					Color labelColor109 = GUI.color;
-																					labelColor109.r = ds = 1;
+																					labelColor109.r = 1;
 																					GUI.color = labelColor109;
-																					float dt;
 																					Color labelColor110 = GUI.color;
-																					labelColor110.g = dt = 0;
+																					labelColor110.g = 0;
 																					GUI.color = labelColor110;
-																					float du;
 																					Color labelColor111 = GUI.color;
-																					labelColor111.b = du = 0;
+																					labelColor111.b = 0;
 																					GUI.color = labelColor111;
-																					float dv;
 																					Color labelColor112 = GUI.color;
-																					labelColor112.r = dv = 1;
+																					labelColor112.r = 1;
 																					GUI.color = labelColor112;
-																					float dw;
 																					Color labelColor113 = GUI.color;
-																					labelColor113.g = dw = 1;
+																					labelColor113.g = 1;
 																					GUI.color = labelColor113;
-																					float dx;
 																					Color labelColor114 = GUI.color;
-																					labelColor114.b = dx = 1;
+																					labelColor114.b = 1;
 																					GUI.color = labelColor114;
 																				}
 																			}
@@ -858,32 +745,26 @@ public class warRoom : MonoBehaviour
 	}
 	public virtual void setWhite()
 	{
-		float p;
 		Color labelColor3 = GUI.color;
-		labelColor3.r = p = 1;
+		labelColor3.r = 1;
 		GUI.color = labelColor3;
-		float o;
 		Color labelColor2 = GUI.color;
-		labelColor2.g = o = 1;
+		labelColor2.g = 1;
 		GUI.color = labelColor2;
-		float n;
 		Color labelColor1 = GUI.color;
-		labelColor1.b = n = 1;
+		labelColor1.b = 1;
 		GUI.color = labelColor1;
 	}
 	public virtual void setBlack()
 	{
-		float p;
 		Color labelColor3 = GUI.color;
-		labelColor3.r = p = 0.5f;
+		labelColor3.r = 0.5f;
 		GUI.color = labelColor3;
-		float o;
 		Color labelColor2 = GUI.color;
-		labelColor2.g = o = 0.5f;
+		labelColor2.g = 0.5f;
 		GUI.color = labelColor2;
-		float n;
 		Color labelColor1 = GUI.color;
-		labelColor1.b = n = 0.5f;
+		labelColor1.b = 0.5f;
 		GUI.color = labelColor1;
 	}
 	public virtual void Show_Achievements()
@@ -2209,17 +2090,14 @@ public class warRoom : MonoBehaviour
 				}
 			}
 		}
-		float p;
 		Color labelColor3 = GUI.color;
-		labelColor3.r = p = 1;
+		labelColor3.r = 1;
 		GUI.color = labelColor3;
-		float o;
 		Color labelColor2 = GUI.color;
-		labelColor2.g = o = 1;
+		labelColor2.g = 1;
 		GUI.color = labelColor2;
-		float n;
 		Color labelColor1 = GUI.color;
-		labelColor1.b = n = 1;
+		labelColor1.b = 1;
 		GUI.color = labelColor1;
 	}
 	public virtual void OrcsText()
@@ -2561,17 +2439,14 @@ public class warRoom : MonoBehaviour
 				}
 			}
 		}
-		float p;
 		Color labelColor329 = GUI.color;
-		labelColor329.r = p = 1;
+		labelColor329.r = 1;
 		GUI.color = labelColor329;
-		float o;
 		Color labelColor330 = GUI.color;
-		labelColor330.g = o = 1;
+		labelColor330.g = 1;
 		GUI.color = labelColor330;
-		float n;
 		Color labelColor327 = GUI.color;
-		labelColor327.b = n = 1;
+		labelColor327.b = 1;
 		GUI.color = labelColor327;
 	}
 	public virtual void Exit_Book()

@@ -447,8 +447,7 @@ public partial class SelectArmy: MonoBehaviour
 
    public virtual int check_count_2(int teste)
 {
-	int valor_retorno;
-	valor_retorno = 0;
+	int valor_retorno = 0;
 
 	  if(count_1 == teste)
         valor_retorno = 1;
@@ -466,8 +465,7 @@ public partial class SelectArmy: MonoBehaviour
 
    public virtual int check_count_3(int teste)
 {
-	int valor_retorno;
-	valor_retorno = 0;
+	int valor_retorno = 0;
 
 	  if(count_1 == teste)
         valor_retorno = 1;
@@ -485,8 +483,7 @@ public partial class SelectArmy: MonoBehaviour
 
    public virtual int check_count_4(int teste)
 {
-	int valor_retorno;
-	valor_retorno = 0;
+	int valor_retorno = 0;
 
 	  if(count_1 == teste)
         valor_retorno = 1;
@@ -504,8 +501,7 @@ public partial class SelectArmy: MonoBehaviour
 
    public virtual int check_count_5(int teste)
 {
-	int valor_retorno;
-	valor_retorno = 0;
+	int valor_retorno = 0;
 
 	  if(count_1 == teste)
         valor_retorno = 1;
@@ -523,8 +519,7 @@ public partial class SelectArmy: MonoBehaviour
 
    public virtual int check_count_6(int teste)
 {
-	int valor_retorno;
-	valor_retorno = 0;
+	int valor_retorno = 0;
 
 	  if(count_1 == teste)
         valor_retorno = 1;
@@ -669,8 +664,7 @@ public virtual void MakeMath()
 
 public virtual void Render_count1()
 {
-        float increase;
-        increase = 1.4f;
+        float increase = 1.4f;
 
         if( (count_1 == 1))
         {

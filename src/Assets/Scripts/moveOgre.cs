@@ -22,9 +22,7 @@ public class moveOgre : MonoBehaviour
 
     public virtual IEnumerator Start ()
     {
-        float randomTime = 0;
-        randomTime = Random.Range(0, 3);
-        yield return new WaitForSeconds(randomTime);
+        yield return new WaitForSeconds(Random.Range(0, 3));
         gameObject.SendMessage("animation_walk");
         Died = 0;
         GameObject gblocos10 = GameObject.FindWithTag("Finish");

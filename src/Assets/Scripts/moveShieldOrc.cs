@@ -22,9 +22,7 @@ public class moveShieldOrc : UnityEngine.MonoBehaviour {
     }
 
     public virtual System.Collections.IEnumerator Start() {
-        float delay = 0;
-        delay = UnityEngine.Random.Range(0, 3);
-        yield return new UnityEngine.WaitForSeconds(delay);
+        yield return new UnityEngine.WaitForSeconds(UnityEngine.Random.Range(0, 3));
         this.gameObject.SendMessage("PlaySoundBomb");
         this.Died = 0;
         UnityEngine.GameObject gblocos10 = UnityEngine.GameObject.FindWithTag("Finish");
