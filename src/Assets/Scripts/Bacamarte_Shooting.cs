@@ -50,33 +50,33 @@ public class Bacamarte_Shooting : MonoBehaviour {
 							{
 								int Can_Move=0;
 								if(entity.GetComponent<moveArmorOrc>())
-									Can_Move=(int)entity.GetComponent<moveArmorOrc>().IsDead();
+									Can_Move=entity.GetComponent<moveArmorOrc>().IsDead();
 									
 								if(!entity.GetComponent<moveArmorOrc>())
 								{
 									if(entity.GetComponent<moveDragon>())
-										Can_Move=(int)entity.GetComponent<moveDragon>().IsDead();
+										Can_Move=entity.GetComponent<moveDragon>().IsDead();
 								}
 
 								if(!entity.GetComponent<moveArmorOrc>() && !entity.GetComponent<moveDragon>())
 								{
 									if(entity.GetComponent<moveShieldOrc>())
-									   Can_Move=(int)entity.GetComponent<moveShieldOrc>().IsDead();
+									   Can_Move=entity.GetComponent<moveShieldOrc>().IsDead();
 								}
 								if(!entity.GetComponent<moveArmorOrc>() && !entity.GetComponent<moveDragon>() && !entity.GetComponent<moveShieldOrc>())
 								{
 									if(entity.GetComponent<moveOgre>())
-									    Can_Move=(int)entity.GetComponent<moveOgre>().IsDead();
+									    Can_Move=entity.GetComponent<moveOgre>().IsDead();
 								}
 								if(!entity.GetComponent<moveArmorOrc>() && !entity.GetComponent<moveDragon>() && !entity.GetComponent<moveShieldOrc>() && !entity.GetComponent<moveOgre>())
 								{
 									if(entity.GetComponent<moveArcher>())
-									  Can_Move=(int)entity.GetComponent<moveArcher>().IsDead();
+									  Can_Move=entity.GetComponent<moveArcher>().IsDead();
 								}
 								if(!entity.GetComponent<moveArmorOrc>() && !entity.GetComponent<moveDragon>() && !entity.GetComponent<moveShieldOrc>() && !entity.GetComponent<moveOgre>() && !entity.GetComponent<moveArcher>())
 								{
 									if(entity.GetComponent<moveOrcSoldier>())
-									   Can_Move=(int)entity.GetComponent<moveOrcSoldier>().IsDead();
+									   Can_Move=entity.GetComponent<moveOrcSoldier>().IsDead();
 								}
 								if(Can_Move==0)
 								{

@@ -576,7 +576,7 @@ public partial class SelectArmy : MonoBehaviour
 			PlayerCash = checked(PlayerCash + price_bolas_bicudas_helmet);
 			bolas_can_select = 0;
 		}
-		Debug.Log((object)ID);
+		Debug.Log(ID);
 		if (ID == 70)
 		{
 			PlayerCash = checked(PlayerCash + price_hand);

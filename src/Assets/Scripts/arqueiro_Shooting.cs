@@ -41,7 +41,7 @@ public class arqueiro_Shooting : MonoBehaviour
         {
             int num = 0;
             conta_time += 2f * Time.deltaTime;
-            if(conta_time >= (float) time_to_check)
+            if(conta_time >= time_to_check)
             {
                 GameObject[] array = null;
                 array = GameObject.FindGameObjectsWithTag("Orc");

@@ -38,33 +38,33 @@ public class arqueiro_shot : MonoBehaviour {
 						int CanMove=0;
 						
 						if(g.GetComponent<moveArmorOrc>())
-							CanMove=(int)g.GetComponent<moveArmorOrc>().IsDead();
+							CanMove=g.GetComponent<moveArmorOrc>().IsDead();
 									
 						if(!g.GetComponent<moveArmorOrc>())
 						{
 							if(g.GetComponent<moveDragon>())
-								CanMove=(int)g.GetComponent<moveDragon>().IsDead();
+								CanMove=g.GetComponent<moveDragon>().IsDead();
 						}
 
 						if(!g.GetComponent<moveArmorOrc>() && !g.GetComponent<moveDragon>())
 						{
 							if(g.GetComponent<moveShieldOrc>())
-							   CanMove=(int)g.GetComponent<moveShieldOrc>().IsDead();
+							   CanMove=g.GetComponent<moveShieldOrc>().IsDead();
 						}
 						if(!g.GetComponent<moveArmorOrc>() && !g.GetComponent<moveDragon>() && !g.GetComponent<moveShieldOrc>())
 						{
 							if(g.GetComponent<moveOgre>())
-								CanMove=(int)g.GetComponent<moveOgre>().IsDead();
+								CanMove=g.GetComponent<moveOgre>().IsDead();
 						}
 						if(!g.GetComponent<moveArmorOrc>() && !g.GetComponent<moveDragon>() && !g.GetComponent<moveShieldOrc>() && !g.GetComponent<moveOgre>())
 						{
 							if(g.GetComponent<moveArcher>())
-								CanMove=(int)g.GetComponent<moveArcher>().IsDead();
+								CanMove=g.GetComponent<moveArcher>().IsDead();
 						}
 						if(!g.GetComponent<moveArmorOrc>() && !g.GetComponent<moveDragon>() && !g.GetComponent<moveShieldOrc>() && !g.GetComponent<moveOgre>() && !g.GetComponent<moveArcher>())
 						{
 							if(g.GetComponent<moveOrcSoldier>())
-								CanMove=(int)g.GetComponent<moveOrcSoldier>().IsDead();
+								CanMove=g.GetComponent<moveOrcSoldier>().IsDead();
 						}
 						if(CanMove==0)
 						{

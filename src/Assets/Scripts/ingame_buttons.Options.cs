@@ -27,20 +27,20 @@ public partial class ingame_buttons : MonoBehaviour
 		Color fadeColor = GUI.color;
 		fadeColor.a = alpha;
 		GUI.color = fadeColor;
-		GUI.DrawTexture(new Rect((float)0, (float)0, (float)1024, (float)768), (Texture)myBlack);
+		GUI.DrawTexture(new Rect(0, 0, 1024, 768), myBlack);
 		float fullAlpha = 1f;
 		Color solidColor = GUI.color;
 		solidColor.a = fullAlpha;
 		GUI.color = solidColor;
-		GUI.DrawTexture(new Rect((float)154, (float)96, (float)716, (float)556), (Texture)options_window);
+		GUI.DrawTexture(new Rect(154, 96, 716, 556), options_window);
 		backHover = 0;
-		if (!(Input.mousePosition.x < (float)204))
+		if (!(Input.mousePosition.x < 204))
 		{
-			if (!(Input.mousePosition.x > (float)512))
+			if (!(Input.mousePosition.x > 512))
 			{
-				if (!(Input.mousePosition.y < (float)24))
+				if (!(Input.mousePosition.y < 24))
 				{
-					if (!(Input.mousePosition.y > (float)148))
+					if (!(Input.mousePosition.y > 148))
 					{
 						backHover = 1;
 					}
@@ -49,20 +49,20 @@ public partial class ingame_buttons : MonoBehaviour
 		}
 		if (backHover == 0)
 		{
-			GUI.DrawTexture(new Rect((float)204, (float)638, (float)308, (float)124), (Texture)button_back_normal);
+			GUI.DrawTexture(new Rect(204, 638, 308, 124), button_back_normal);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect((float)204, (float)638, (float)308, (float)124), (Texture)button_back_highlight);
+			GUI.DrawTexture(new Rect(204, 638, 308, 124), button_back_highlight);
 		}
 		mainMenuHover = 0;
-		if (!(Input.mousePosition.x < (float)535))
+		if (!(Input.mousePosition.x < 535))
 		{
-			if (!(Input.mousePosition.x > (float)843))
+			if (!(Input.mousePosition.x > 843))
 			{
-				if (!(Input.mousePosition.y < (float)24))
+				if (!(Input.mousePosition.y < 24))
 				{
-					if (!(Input.mousePosition.y > (float)148))
+					if (!(Input.mousePosition.y > 148))
 					{
 						mainMenuHover = 1;
 					}
@@ -71,28 +71,28 @@ public partial class ingame_buttons : MonoBehaviour
 		}
 		if (mainMenuHover == 0)
 		{
-			GUI.DrawTexture(new Rect((float)535, (float)638, (float)308, (float)124), (Texture)MainMenu_Normal);
+			GUI.DrawTexture(new Rect(535, 638, 308, 124), MainMenu_Normal);
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect((float)535, (float)638, (float)308, (float)124), (Texture)MainMenu_Glow);
+			GUI.DrawTexture(new Rect(535, 638, 308, 124), MainMenu_Glow);
 		}
 		color_Black();
-		GUI.Label(new Rect((float)262, (float)174, (float)800, (float)100), c.cu(1381214878));
-		GUI.Label(new Rect((float)262, (float)316, (float)800, (float)100), c.cu(1381214851));
+		GUI.Label(new Rect(262, 174, 800, 100), c.cu(1381214878));
+		GUI.Label(new Rect(262, 316, 800, 100), c.cu(1381214851));
 		GUI.skin.font = myFont2;
-		GUI.Label(new Rect((float)262, (float)499, (float)800, (float)100), c.cu(1381214896));
-		GUI.Label(new Rect((float)576, (float)499, (float)800, (float)100), c.cu(1381173116));
+		GUI.Label(new Rect(262, 499, 800, 100), c.cu(1381214896));
+		GUI.Label(new Rect(576, 499, 800, 100), c.cu(1381173116));
 		GUI.skin.font = font3;
 		color_White();
-		GUI.DrawTexture(new Rect((float)423, (float)259, (float)291, (float)35), (Texture)slider);
-		GUI.DrawTexture(new Rect((float)423, (float)405, (float)291, (float)35), (Texture)slider);
-		GUI.DrawTexture(new Rect((float)429, (float)495, (float)80, (float)82), (Texture)empty_checkbox);
+		GUI.DrawTexture(new Rect(423, 259, 291, 35), slider);
+		GUI.DrawTexture(new Rect(423, 405, 291, 35), slider);
+		GUI.DrawTexture(new Rect(429, 495, 80, 82), empty_checkbox);
 		if (Screen.fullScreen == trueFlag)
 		{
-			GUI.DrawTexture(new Rect((float)421, (float)492, (float)93, (float)78), (Texture)dagger_checkbox);
+			GUI.DrawTexture(new Rect(421, 492, 93, 78), dagger_checkbox);
 		}
-		if (GUI.Button(new Rect((float)422, (float)487, (float)93, (float)93), string.Empty, (GUIStyle)c.cu(1381212571)))
+		if (GUI.Button(new Rect(422, 487, 93, 93), string.Empty, (GUIStyle)c.cu(1381212571)))
 		{
 			PlayClick();
 			bool fullScreenOn = !Screen.fullScreen;
@@ -109,13 +109,13 @@ public partial class ingame_buttons : MonoBehaviour
 			}
 			PlayerPrefs.SetInt(c.cu(1381214886), fullScreenSetting);
 		}
-		GUI.DrawTexture(new Rect((float)663, (float)495, (float)80, (float)82), (Texture)empty_checkbox);
+		GUI.DrawTexture(new Rect(663, 495, 80, 82), empty_checkbox);
 		levelSetting = PlayerPrefs.GetInt(c.cu(1381173116));
 		if (levelSetting == 1)
 		{
-			GUI.DrawTexture(new Rect((float)655, (float)492, (float)93, (float)78), (Texture)dagger_checkbox);
+			GUI.DrawTexture(new Rect(655, 492, 93, 78), dagger_checkbox);
 		}
-		if (GUI.Button(new Rect((float)656, (float)487, (float)93, (float)93), string.Empty, (GUIStyle)c.cu(1381212571)))
+		if (GUI.Button(new Rect(656, 487, 93, 93), string.Empty, (GUIStyle)c.cu(1381212571)))
 		{
 			PlayClick();
 			storedLevelSetting = PlayerPrefs.GetInt(c.cu(1381173116));
@@ -130,8 +130,8 @@ public partial class ingame_buttons : MonoBehaviour
 			PlayerPrefs.SetInt(c.cu(1381173116), levelSetting);
 			Show_Level();
 		}
-		GUI.DrawTexture(new Rect(443 + volumeX, (float)224, (float)35, (float)90), (Texture)bar_to_slide);
-		GUI.DrawTexture(new Rect(443 + soundX, (float)370, (float)35, (float)90), (Texture)bar_to_slide);
+		GUI.DrawTexture(new Rect(443 + volumeX, 224, 35, 90), bar_to_slide);
+		GUI.DrawTexture(new Rect(443 + soundX, 370, 35, 90), bar_to_slide);
 		if (Input.GetButton(c.cu(1381213589)))
 		{
 			Vector3 volumeMouseLeft = Input.mousePosition;
@@ -141,13 +141,13 @@ public partial class ingame_buttons : MonoBehaviour
 				if (!(volumeMouseRight.x > 478 + volumeX + 60))
 				{
 					Vector3 volumeMouseBottom = Input.mousePosition;
-					if (!(volumeMouseBottom.y < (float)454))
+					if (!(volumeMouseBottom.y < 454))
 					{
 						Vector3 volumeMouseTop = Input.mousePosition;
-						if (!(volumeMouseTop.y > (float)544))
+						if (!(volumeMouseTop.y > 544))
 						{
 							volumeX = Input.mousePosition.x - 459;
-							if (!(volumeX >= (float)0))
+							if (!(volumeX >= 0))
 							{
 								volumeX = 0;
 							}
@@ -155,8 +155,8 @@ public partial class ingame_buttons : MonoBehaviour
 							{
 								volumeX = 219;
 							}
-							volume = (float)0;
-							volume = volumeX / (float)219;
+							volume = 0;
+							volume = volumeX / 219;
 							audio2.SendMessage(c.cu(1381172720), volume);
 							PlayerPrefs.SetFloat(c.cu(1381213381), volume);
 							PlayClick();
@@ -172,13 +172,13 @@ public partial class ingame_buttons : MonoBehaviour
 					if (!(soundMouseRight.x > 478 + soundX + 60))
 					{
 						Vector3 soundMouseBottom = Input.mousePosition;
-						if (!(soundMouseBottom.y < (float)308))
+						if (!(soundMouseBottom.y < 308))
 						{
 							Vector3 soundMouseTop = Input.mousePosition;
-							if (!(soundMouseTop.y > (float)398))
+							if (!(soundMouseTop.y > 398))
 							{
 								soundX = Input.mousePosition.x - 459;
-								if (!(soundX >= (float)0))
+								if (!(soundX >= 0))
 								{
 									soundX = 0;
 								}
@@ -186,8 +186,8 @@ public partial class ingame_buttons : MonoBehaviour
 								{
 									soundX = 219;
 								}
-								soundVolume = (float)0;
-								soundVolume = soundX / (float)219;
+								soundVolume = 0;
+								soundVolume = soundX / 219;
 								audio.volume = soundVolume;
 								PlayerPrefs.SetFloat(c.cu(1381213335), soundVolume);
 							}
@@ -196,16 +196,16 @@ public partial class ingame_buttons : MonoBehaviour
 				}
 			}
 		}
-		if (GUI.Button(new Rect((float)560, (float)656, (float)260, (float)82), string.Empty, (GUIStyle)c.cu(1381212571)))
+		if (GUI.Button(new Rect(560, 656, 260, 82), string.Empty, (GUIStyle)c.cu(1381212571)))
 		{
 			audio2.SendMessage(c.cu(1381187345), gui_mouse_click);
-			Time.timeScale = (float)1;
+			Time.timeScale = 1;
 			Application.LoadLevel(c.cu(1381214055));
 		}
-		if (GUI.Button(new Rect((float)225, (float)656, (float)260, (float)82), string.Empty, (GUIStyle)c.cu(1381212571)))
+		if (GUI.Button(new Rect(225, 656, 260, 82), string.Empty, (GUIStyle)c.cu(1381212571)))
 		{
 			menu_open = false;
-			Time.timeScale = (float)1;
+			Time.timeScale = 1;
 			audio2.SendMessage(c.cu(1381187345), gui_mouse_click);
 		}
 		render_cursor();
@@ -221,7 +221,7 @@ public partial class ingame_buttons : MonoBehaviour
 		for (int count = coinArray.Length; i < count; i = checked(i + 1))
 		{
 			screenPos = MainCamera.WorldToScreenPoint(coinArray[i].transform.position);
-			GUI.DrawTexture(new Rect(screenPos.x - 25, Screen.height - screenPos.y - 25, (float)50, (float)50), (Texture)coinTexture);
+			GUI.DrawTexture(new Rect(screenPos.x - 25, Screen.height - screenPos.y - 25, 50, 50), coinTexture);
 		}
 	}
 
