@@ -113,8 +113,8 @@ public class main_menu : MonoBehaviour {
     }
     public void updateMainMenu()
     {
-	int startasd = PlayerPrefs.GetInt("ASASASASAASD");
-		if(startasd > 1){
+	int savedLevel = PlayerPrefs.GetInt("ASASASASAASD");
+		if(savedLevel > 1){
 		can_resume = true;
 		}else{
 		can_resume = false;
@@ -136,12 +136,12 @@ public class main_menu : MonoBehaviour {
 	Dificuldade = PlayerPrefs.GetFloat("Dificulty");	
 	game_final_done = PlayerPrefs.GetInt("GameFinal");
 	if(PlayerPrefs.GetInt("QuestReturn") != -1){
-	int fasa = PlayerPrefs.GetInt("QuestReturn");
-	int gsd = PlayerPrefs.GetInt("Chapter_Time");
-	Debug.Log(fasa);
-	Debug.Log(gsd);
-	PlayerPrefs.SetInt("ASASASASAASD",fasa);
-	PlayerPrefs.SetInt("ASASASASAASD1",gsd);
+	int level = PlayerPrefs.GetInt("QuestReturn");
+	int cash = PlayerPrefs.GetInt("Chapter_Time");
+	Debug.Log(level);
+	Debug.Log(cash);
+	PlayerPrefs.SetInt("ASASASASAASD",level);
+	PlayerPrefs.SetInt("ASASASASAASD1",cash);
 	PlayerPrefs.SetInt("QuestReturn",-1);
 	}
 	cNivel = PlayerPrefs.GetInt("ASASASASAASD");
@@ -165,16 +165,16 @@ public class main_menu : MonoBehaviour {
 
 	game_final_done = PlayerPrefs.GetInt("GameFinal");
 	if(PlayerPrefs.GetInt("QuestReturn") != -1){
-	int fasa = PlayerPrefs.GetInt("QuestReturn");
-	int gsd = PlayerPrefs.GetInt("Chapter_Time");
-	Debug.Log(fasa);
-	Debug.Log(gsd);
-	PlayerPrefs.SetInt("ASASASASAASD",fasa);
-	PlayerPrefs.SetInt("ASASASASAASD1",gsd);
+	int level = PlayerPrefs.GetInt("QuestReturn");
+	int cash = PlayerPrefs.GetInt("Chapter_Time");
+	Debug.Log(level);
+	Debug.Log(cash);
+	PlayerPrefs.SetInt("ASASASASAASD",level);
+	PlayerPrefs.SetInt("ASASASASAASD1",cash);
 	PlayerPrefs.SetInt("QuestReturn",-1);
 	}
-		int startasd = PlayerPrefs.GetInt("ASASASASAASD");
-		if(startasd > 1){
+		int savedLevel = PlayerPrefs.GetInt("ASASASASAASD");
+		if(savedLevel > 1){
 		can_resume = true;
 		}else{
 		can_resume = false;
@@ -242,26 +242,26 @@ public class main_menu : MonoBehaviour {
 				GUI.skin.font = font1;
 
 				GUI.DrawTexture(new Rect(531,638,308,124), button_back_normal);
-				int cusadlist = 0;
+				int hover = 0;
 				if(Input.mousePosition.x >= 205 && Input.mousePosition.x <= 510 && Input.mousePosition.y >= 24 && Input.mousePosition.y <= 148)
 				{
-				cusadlist = 1;
+				hover = 1;
 				if (Input.GetButton("Fire1"))
             		{
             			fakeAudio.audio.PlayOneShot(button_click);
             			start_game = false;
             		}
 				}
-				if(cusadlist == 0){
+				if(hover == 0){
 				GUI.DrawTexture(new Rect(205,638,308,124), button_back_normal);
 				}else{
 				GUI.DrawTexture(new Rect(205,638,308,124), button_back_highlight);
 				}
-				cusadlist = 0;
+				hover = 0;
 				
 				if(Input.mousePosition.x >= 531 && Input.mousePosition.x <= 840 && Input.mousePosition.y >= 24 && Input.mousePosition.y <= 148)
 				{
-				cusadlist = 1;
+				hover = 1;
 				if (Input.GetButton("Fire1"))
             		{
             			fakeAudio.audio.PlayOneShot(button_click);
@@ -279,7 +279,7 @@ public class main_menu : MonoBehaviour {
 						PlayerPrefs.SetInt("QuestReturn",-1);
             		}
 				}
-				if(cusadlist == 0){
+				if(hover == 0){
 				GUI.DrawTexture(new Rect(531,638,308,124), continue_normal);
 				}else{
 				GUI.DrawTexture(new Rect(531,638,308,124), continue_high);
@@ -627,10 +627,10 @@ public class main_menu : MonoBehaviour {
 		
 		int oldnum = PlayerPrefs.GetInt("QuestReturn");
 		if (oldnum == -1){
-		int num = PlayerPrefs.GetInt("ASASASASAASD");
-		int num2 = PlayerPrefs.GetInt("ASASASASAASD1");
-		PlayerPrefs.SetInt("QuestReturn",num);
-		PlayerPrefs.SetInt("Chapter_Time",num2);
+		int level = PlayerPrefs.GetInt("ASASASASAASD");
+		int cash = PlayerPrefs.GetInt("ASASASASAASD1");
+		PlayerPrefs.SetInt("QuestReturn",level);
+		PlayerPrefs.SetInt("Chapter_Time",cash);
 		
 		}
         PlayerPrefs.SetInt("ASASASASAASD",45);
@@ -787,26 +787,26 @@ public class main_menu : MonoBehaviour {
             }
 
 			GUI.DrawTexture(new Rect(531,638,308,124), button_back_normal);
-				int cusadlist = 0;
+				int hover = 0;
 				if(Input.mousePosition.x >= 205 && Input.mousePosition.x <= 510 && Input.mousePosition.y >= 24 && Input.mousePosition.y <= 148)
 				{
-				cusadlist = 1;
+				hover = 1;
 				if (Input.GetButton("Fire1"))
             		{
             			fakeAudio.audio.PlayOneShot(button_click);
             			quick_game = false;
             		}
 				}
-				if(cusadlist == 0){
+				if(hover == 0){
 				GUI.DrawTexture(new Rect(205,638,308,124), button_back_normal);
 				}else{
 				GUI.DrawTexture(new Rect(205,638,308,124), button_back_highlight);
 				}
-				cusadlist = 0;
+				hover = 0;
 				
 				if(Input.mousePosition.x >= 531 && Input.mousePosition.x <= 840 && Input.mousePosition.y >= 24 && Input.mousePosition.y <= 148)
 				{
-				cusadlist = 1;
+				hover = 1;
 				if (Input.GetButton("Fire1"))
             		{
             			fakeAudio.audio.PlayOneShot(button_click);
@@ -815,10 +815,10 @@ public class main_menu : MonoBehaviour {
 						if(scenario_selected == 1){
 							int oldnum = PlayerPrefs.GetInt("QuestReturn");
 							if (oldnum == -1){
-							int num = PlayerPrefs.GetInt("ASASASASAASD");
-							int num2 = PlayerPrefs.GetInt("ASASASASAASD1");
-							PlayerPrefs.SetInt("QuestReturn",num);
-							PlayerPrefs.SetInt("Chapter_Time",num2);
+							int level = PlayerPrefs.GetInt("ASASASASAASD");
+							int cash = PlayerPrefs.GetInt("ASASASASAASD1");
+							PlayerPrefs.SetInt("QuestReturn",level);
+							PlayerPrefs.SetInt("Chapter_Time",cash);
 							
 							}
 							PlayerPrefs.SetInt("ASASASASAASD",1);
@@ -830,10 +830,10 @@ public class main_menu : MonoBehaviour {
 						{
 							int oldnum = PlayerPrefs.GetInt("QuestReturn");
 							if (oldnum == -1){
-							int num = PlayerPrefs.GetInt("ASASASASAASD");
-							int num2 = PlayerPrefs.GetInt("ASASASASAASD1");
-							PlayerPrefs.SetInt("QuestReturn",num);
-							PlayerPrefs.SetInt("Chapter_Time",num2);
+							int level = PlayerPrefs.GetInt("ASASASASAASD");
+							int cash = PlayerPrefs.GetInt("ASASASASAASD1");
+							PlayerPrefs.SetInt("QuestReturn",level);
+							PlayerPrefs.SetInt("Chapter_Time",cash);
 							
 							}
 							PlayerPrefs.SetInt("ASASASASAASD",7);
@@ -845,10 +845,10 @@ public class main_menu : MonoBehaviour {
 						{
 							int oldnum = PlayerPrefs.GetInt("QuestReturn");
 							if (oldnum == -1){
-							int num = PlayerPrefs.GetInt("ASASASASAASD");
-							int num2 = PlayerPrefs.GetInt("ASASASASAASD1");
-							PlayerPrefs.SetInt("QuestReturn",num);
-							PlayerPrefs.SetInt("Chapter_Time",num2);
+							int level = PlayerPrefs.GetInt("ASASASASAASD");
+							int cash = PlayerPrefs.GetInt("ASASASASAASD1");
+							PlayerPrefs.SetInt("QuestReturn",level);
+							PlayerPrefs.SetInt("Chapter_Time",cash);
 							
 							}
 							PlayerPrefs.SetInt("ASASASASAASD",13);
@@ -860,10 +860,10 @@ public class main_menu : MonoBehaviour {
 						{
 							int oldnum = PlayerPrefs.GetInt("QuestReturn");
 							if (oldnum == -1){
-							int num = PlayerPrefs.GetInt("ASASASASAASD");
-							int num2 = PlayerPrefs.GetInt("ASASASASAASD1");
-							PlayerPrefs.SetInt("QuestReturn",num);
-							PlayerPrefs.SetInt("Chapter_Time",num2);
+							int level = PlayerPrefs.GetInt("ASASASASAASD");
+							int cash = PlayerPrefs.GetInt("ASASASASAASD1");
+							PlayerPrefs.SetInt("QuestReturn",level);
+							PlayerPrefs.SetInt("Chapter_Time",cash);
 							
 							}
 							PlayerPrefs.SetInt("ASASASASAASD",19);
@@ -875,10 +875,10 @@ public class main_menu : MonoBehaviour {
 						{
 							int oldnum = PlayerPrefs.GetInt("QuestReturn");
 							if (oldnum == -1){
-							int num = PlayerPrefs.GetInt("ASASASASAASD");
-							int num2 = PlayerPrefs.GetInt("ASASASASAASD1");
-							PlayerPrefs.SetInt("QuestReturn",num);
-							PlayerPrefs.SetInt("Chapter_Time",num2);
+							int level = PlayerPrefs.GetInt("ASASASASAASD");
+							int cash = PlayerPrefs.GetInt("ASASASASAASD1");
+							PlayerPrefs.SetInt("QuestReturn",level);
+							PlayerPrefs.SetInt("Chapter_Time",cash);
 							
 							}
 							PlayerPrefs.SetInt("ASASASASAASD",25);
@@ -890,10 +890,10 @@ public class main_menu : MonoBehaviour {
 						{
 							int oldnum = PlayerPrefs.GetInt("QuestReturn");
 							if (oldnum == -1){
-							int num = PlayerPrefs.GetInt("ASASASASAASD");
-							int num2 = PlayerPrefs.GetInt("ASASASASAASD1");
-							PlayerPrefs.SetInt("QuestReturn",num);
-							PlayerPrefs.SetInt("Chapter_Time",num2);
+							int level = PlayerPrefs.GetInt("ASASASASAASD");
+							int cash = PlayerPrefs.GetInt("ASASASASAASD1");
+							PlayerPrefs.SetInt("QuestReturn",level);
+							PlayerPrefs.SetInt("Chapter_Time",cash);
 							
 							}
 							PlayerPrefs.SetInt("ASASASASAASD",30);
@@ -903,7 +903,7 @@ public class main_menu : MonoBehaviour {
 						}
             		}
 				}
-				if(cusadlist == 0){
+				if(hover == 0){
 				GUI.DrawTexture(new Rect(531,638,308,124), continue_normal);
 				}else{
 				GUI.DrawTexture(new Rect(531,638,308,124), continue_high);
@@ -930,12 +930,12 @@ public class main_menu : MonoBehaviour {
 			GUI.skin.font = font1;
 
 			GUI.DrawTexture(new Rect(354,638,308,124), button_back_normal);
-				  int cusadlist = 0;
+				  int hover = 0;
 				if(Input.mousePosition.x >= 354 && Input.mousePosition.x <= 662 && Input.mousePosition.y >= 24 && Input.mousePosition.y <= 148)
 				{
-				cusadlist = 1;
+				hover = 1;
 				}
-				if(cusadlist == 0){
+				if(hover == 0){
 				GUI.DrawTexture(new Rect(354,638,308,124), button_back_normal);
 				}else{
 				GUI.DrawTexture(new Rect(354,638,308,124), button_back_highlight);
@@ -1067,17 +1067,17 @@ if (GUI.Button(new Rect(379,656,260,82), "", ""))
     }
     public void Print_Credit(int x1, int y4, int yoriginal, string texto){
     					
-			int valorYYY = yoriginal - y4;
-			valorY = valorYYY;
-              if(valorYYY <= 571 && valorYYY >= 151)
+			int labelY = yoriginal - y4;
+			valorY = labelY;
+              if(labelY <= 571 && labelY >= 151)
               {
-	          if (valorYYY >= 570) { SetGuiAlpha(0); } else if (valorYYY >= 567 && valorYYY < 570) { SetGuiAlpha(0.1f); } else if (valorYYY >= 564 && valorYYY < 567) { SetGuiAlpha(0.2f); } else if (valorYYY >= 562 && valorYYY < 564) { SetGuiAlpha(0.3f); } else if (valorYYY >= 560 && valorYYY < 562) { SetGuiAlpha(0.4f); } else if (valorYYY >= 558 && valorYYY < 560) { SetGuiAlpha(0.5f); } else if (valorYYY >= 556 && valorYYY < 558) { SetGuiAlpha(0.6f); } else if (valorYYY >= 552 && valorYYY < 556) { SetGuiAlpha(0.7f); } else if (valorYYY >= 550 && valorYYY < 552) { SetGuiAlpha(0.8f); } else if (valorYYY >= 548 && valorYYY < 550) { SetGuiAlpha(0.9f); } else if (valorYYY >= 546 && valorYYY < 548) { SetGuiAlpha(1); }
+	          if (labelY >= 570) { SetGuiAlpha(0); } else if (labelY >= 567 && labelY < 570) { SetGuiAlpha(0.1f); } else if (labelY >= 564 && labelY < 567) { SetGuiAlpha(0.2f); } else if (labelY >= 562 && labelY < 564) { SetGuiAlpha(0.3f); } else if (labelY >= 560 && labelY < 562) { SetGuiAlpha(0.4f); } else if (labelY >= 558 && labelY < 560) { SetGuiAlpha(0.5f); } else if (labelY >= 556 && labelY < 558) { SetGuiAlpha(0.6f); } else if (labelY >= 552 && labelY < 556) { SetGuiAlpha(0.7f); } else if (labelY >= 550 && labelY < 552) { SetGuiAlpha(0.8f); } else if (labelY >= 548 && labelY < 550) { SetGuiAlpha(0.9f); } else if (labelY >= 546 && labelY < 548) { SetGuiAlpha(1); }
 
-	          if (valorYYY <= 161 && valorYYY > 160) { SetGuiAlpha(0.9f); } else if (valorYYY <= 160 && valorYYY > 159) { SetGuiAlpha(0.8f); } else if (valorYYY <= 159 && valorYYY > 158) { SetGuiAlpha(0.7f); } else if (valorYYY <= 158 && valorYYY > 157) { SetGuiAlpha(0.6f); } else if (valorYYY <= 157 && valorYYY > 156) { SetGuiAlpha(0.5f); } else if (valorYYY <= 156 && valorYYY > 155) { SetGuiAlpha(0.4f); } else if (valorYYY <= 155 && valorYYY > 154) { SetGuiAlpha(0.3f); } else if (valorYYY <= 154 && valorYYY > 153) { SetGuiAlpha(0.2f); } else if (valorYYY <= 153 && valorYYY > 152) { SetGuiAlpha(0.1f); } else if (valorYYY <= 152) { SetGuiAlpha(0); }
+	          if (labelY <= 161 && labelY > 160) { SetGuiAlpha(0.9f); } else if (labelY <= 160 && labelY > 159) { SetGuiAlpha(0.8f); } else if (labelY <= 159 && labelY > 158) { SetGuiAlpha(0.7f); } else if (labelY <= 158 && labelY > 157) { SetGuiAlpha(0.6f); } else if (labelY <= 157 && labelY > 156) { SetGuiAlpha(0.5f); } else if (labelY <= 156 && labelY > 155) { SetGuiAlpha(0.4f); } else if (labelY <= 155 && labelY > 154) { SetGuiAlpha(0.3f); } else if (labelY <= 154 && labelY > 153) { SetGuiAlpha(0.2f); } else if (labelY <= 153 && labelY > 152) { SetGuiAlpha(0.1f); } else if (labelY <= 152) { SetGuiAlpha(0); }
               
               if (GUI.color.a > 0)
               {
-                  GUI.Label(new Rect(x1, valorYYY, 800, 100), texto);
+                  GUI.Label(new Rect(x1, labelY, 800, 100), texto);
               }
               
               }
@@ -1170,12 +1170,12 @@ if (GUI.Button(new Rect(379,656,260,82), "", ""))
 			GUI.skin.font = font1;
 
 			GUI.DrawTexture(new Rect(354,638,308,124), button_back_normal);
-				int cusadlist = 0;
+				int hover = 0;
 				if(Input.mousePosition.x >= 354 && Input.mousePosition.x <= 662 && Input.mousePosition.y >= 24 && Input.mousePosition.y <= 148)
 				{
-				cusadlist = 1;
+				hover = 1;
 				}
-				if(cusadlist == 0){
+				if(hover == 0){
 				GUI.DrawTexture(new Rect(354,638,308,124), button_back_normal);
 				}else{
 				GUI.DrawTexture(new Rect(354,638,308,124), button_back_highlight);
@@ -1233,12 +1233,12 @@ if (GUI.Button(new Rect(379,656,260,82), "", ""))
 				PlayerPrefs.SetInt("QuestLevel",0);
 				int oldnum = PlayerPrefs.GetInt("QuestReturn");
 				if (oldnum != -1){
-				int num = PlayerPrefs.GetInt("QuestReturn");
-				int num2 = PlayerPrefs.GetInt("Chapter_Time");
-				Debug.Log(num);
-				Debug.Log(num2);
-				PlayerPrefs.SetInt("ASASASASAASD",num);
-				PlayerPrefs.SetInt("ASASASASAASD1",num2);
+				int level = PlayerPrefs.GetInt("QuestReturn");
+				int cash = PlayerPrefs.GetInt("Chapter_Time");
+				Debug.Log(level);
+				Debug.Log(cash);
+				PlayerPrefs.SetInt("ASASASASAASD",level);
+				PlayerPrefs.SetInt("ASASASASAASD1",cash);
 				PlayerPrefs.SetInt("QuestReturn",-1);
 				
 				}

@@ -4,8 +4,8 @@ public class moveArmorOrc : UnityEngine.MonoBehaviour {
     yield return new UnityEngine.WaitForSeconds(UnityEngine.Random.Range(0, 3));
     gameObject.SendMessage("Look Around");
     Died = 0;
-    UnityEngine.GameObject gblocos10 = UnityEngine.GameObject.FindWithTag("Finish");
-    main_gui = (ingame_buttons) gblocos10.GetComponent(typeof(ingame_buttons));
+    UnityEngine.GameObject battle = UnityEngine.GameObject.FindWithTag("Finish");
+    main_gui = (ingame_buttons) battle.GetComponent(typeof(ingame_buttons));
     }
 
   public int stop;

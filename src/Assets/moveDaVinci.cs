@@ -36,8 +36,8 @@ public class moveDaVinci : MonoBehaviour {
 		gameObject.SendMessage("Look Around");
 		Died = 0;
 
-		GameObject gblocos10 = GameObject.FindWithTag("Finish");
-		main_gui = gblocos10.GetComponent(typeof(ingame_buttons)) as ingame_buttons;	
+		GameObject battle = GameObject.FindWithTag("Finish");
+		main_gui = battle.GetComponent(typeof(ingame_buttons)) as ingame_buttons;	
     }
     
     public void Update() {

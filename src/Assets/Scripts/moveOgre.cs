@@ -25,8 +25,8 @@ public class moveOgre : MonoBehaviour
         yield return new WaitForSeconds(Random.Range(0, 3));
         gameObject.SendMessage("animation_walk");
         Died = 0;
-        GameObject gblocos10 = GameObject.FindWithTag("Finish");
-        main_gui = (ingame_buttons)((Object)gblocos10.GetComponent(typeof(ingame_buttons)));
+        GameObject battle = GameObject.FindWithTag("Finish");
+        main_gui = (ingame_buttons)battle.GetComponent(typeof(ingame_buttons));
     }
 
     public virtual void SetY ( float yy  )

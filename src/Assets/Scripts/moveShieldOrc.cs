@@ -25,8 +25,8 @@ public class moveShieldOrc : UnityEngine.MonoBehaviour {
         yield return new UnityEngine.WaitForSeconds(UnityEngine.Random.Range(0, 3));
         this.gameObject.SendMessage("PlaySoundBomb");
         this.Died = 0;
-        UnityEngine.GameObject gblocos10 = UnityEngine.GameObject.FindWithTag("Finish");
-        this.main_gui = ((ingame_buttons)(gblocos10.GetComponent(typeof(ingame_buttons))));
+        UnityEngine.GameObject battle = UnityEngine.GameObject.FindWithTag("Finish");
+        this.main_gui = (ingame_buttons)battle.GetComponent(typeof(ingame_buttons));
     }
 
     public virtual void SetY(float yy) {
