@@ -91,10 +91,9 @@ public class end : MonoBehaviour {
 				page = 1;
 			}
 			
-			float temp_01 = colorAlpha;
-			Color temp_02 = GUI.color;
-			temp_02.a = temp_01;
-			GUI.color = temp_02;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 
@@ -104,10 +103,9 @@ public class end : MonoBehaviour {
 		else if (page == 1)
 		{
 			//grey label
-			float temp_03 = 1;
-			Color temp_04 = GUI.color;
-			temp_04.a = temp_03;
-			GUI.color = temp_04;
+			Color opaque = GUI.color;
+			opaque.a = 1;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 
 			
@@ -123,20 +121,18 @@ public class end : MonoBehaviour {
 					page=2;
 				}
 			}
-			float temp_05 = colorAlpha;
-			Color temp_06 = GUI.color;
-			temp_06.a = temp_05;
-			GUI.color = temp_06;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			
 			GUI.Label(new Rect(191,723,900,60),c.cu(1381212522));
 		}
 		else if (page == 2)
 		{
 			//grey label
-			float temp_07 = 1;
-			Color temp_08 = GUI.color;
-			temp_08.a = temp_07;
-			GUI.color = temp_08;
+			Color opaque = GUI.color;
+			opaque.a = 1;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			
 			colorAlpha = colorAlpha - (0.3f*Time.deltaTime);
@@ -145,20 +141,18 @@ public class end : MonoBehaviour {
 				colorAlpha = 0;
 				page = 3;
 			}
-			float temp_09 = colorAlpha;
-			Color temp_10 = GUI.color;
-			temp_10.a = temp_09;
-			GUI.color = temp_10;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			
 			GUI.Label(new Rect(191,723,900,60),c.cu(1381212522));
 		}
 		else if (page == 3)
 		{
 			//grey label
-			float temp_11 = 1;
-			Color temp_12 = GUI.color;
-			temp_12.a = temp_11;
-			GUI.color = temp_12;
+			Color opaque = GUI.color;
+			opaque.a = 1;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			
 			//fade in black
@@ -173,10 +167,9 @@ public class end : MonoBehaviour {
 					page=4;
 				}
 			}
-			float temp_13 = colorAlpha;
-			Color temp_14 = GUI.color;
-			temp_14.a = temp_13;
-			GUI.color = temp_14;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			
 			GUI.Label(new Rect(191,723,900,60),c.cu(1381213875));
 			
@@ -186,10 +179,9 @@ public class end : MonoBehaviour {
 		else if (page == 4)
 		{
 			//grey label
-			float temp_15 = 1;
-			Color temp_16 = GUI.color;
-			temp_16.a = temp_15;
-			GUI.color = temp_16;
+			Color opaque = GUI.color;
+			opaque.a = 1;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			GUI.Label(new Rect(191,723,900,60),c.cu(1381213875));
 			
@@ -205,26 +197,23 @@ public class end : MonoBehaviour {
 					page=5;
 				}
 			}
-			float temp_17 = colorAlpha;
-			Color temp_18 = GUI.color;
-			temp_18.a = temp_17;
-			GUI.color = temp_18;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 
 		}
 		else if (page == 5)
 		{
-			float temp_19 = 0.5f;
-			Color temp_20 = GUI.color;
-			temp_20.a = temp_19;
-			GUI.color = temp_20;
+			Color half = GUI.color;
+			half.a = 0.5f;
+			GUI.color = half;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 
-			float temp_21 = 1f;
-			Color temp_22 = GUI.color;
-			temp_22.a = temp_21;
-			GUI.color = temp_22;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 
 			if (mugLeft < 525)
 			{
@@ -253,20 +242,18 @@ public class end : MonoBehaviour {
 			//grey label
 			colorAlpha2 = colorAlpha2 + (0.3f*Time.deltaTime);
 			if(colorAlpha2>1){colorAlpha2 = 1;}
-			float temp_02 = colorAlpha2;
-			Color temp_03 = GUI.color;
-			temp_03.a = temp_02;
-			GUI.color = temp_03;
+			Color greyLabel = GUI.color;
+			greyLabel.a = colorAlpha2;
+			GUI.color = greyLabel;
 			GUI.Label(new Rect(191,723,900,60),c.cu(1381213946));
 			
 			colorAlpha = colorAlpha - (0.3f*Time.deltaTime);
 			if(colorAlpha<0){colorAlpha = 0;}
 			if (colorAlpha > 0)
 			{
-				float temp_17 = colorAlpha;
-				Color temp_18 = GUI.color;
-				temp_18.a = temp_17;
-				GUI.color = temp_18;
+				Color faded = GUI.color;
+				faded.a = colorAlpha;
+				GUI.color = faded;
 				GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 			}
 			
@@ -285,16 +272,14 @@ public class end : MonoBehaviour {
 		}
 		else if (page == 6)
 		{
-			float temp_19 = 0.5f;
-			Color temp_20 = GUI.color;
-			temp_20.a = temp_19;
-			GUI.color = temp_20;
+			Color half = GUI.color;
+			half.a = 0.5f;
+			GUI.color = half;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 
-			float temp_21 = 1f;
-			Color temp_22 = GUI.color;
-			temp_22.a = temp_21;
-			GUI.color = temp_22;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(525,255,-560,266),mug_empty);
 			GUI.DrawTexture(new Rect(519,281,560,266),mug_empty);
 			
@@ -306,10 +291,9 @@ public class end : MonoBehaviour {
 			
 			//fade in black
 			colorAlpha = colorAlpha + (0.3f*Time.deltaTime);
-			float temp_17 = colorAlpha;
-			Color temp_18 = GUI.color;
-			temp_18.a = temp_17;
-			GUI.color = temp_18;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 			if(colorAlpha>=1)
 			{
@@ -322,10 +306,9 @@ public class end : MonoBehaviour {
 		{
 			
 			//grey label
-			float temp_21 = 1f;
-			Color temp_22 = GUI.color;
-			temp_22.a = temp_21;
-			GUI.color = temp_22;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			
 			//grey label
@@ -343,20 +326,18 @@ public class end : MonoBehaviour {
 					page=8;
 				}
 			}
-			float temp_17 = colorAlpha;
-			Color temp_18 = GUI.color;
-			temp_18.a = temp_17;
-			GUI.color = temp_18;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 		}
 		else if (page == 8)
 		{
 			
 			//grey label
-			float temp_19 = 1f;
-			Color temp_20 = GUI.color;
-			temp_20.a = temp_19;
-			GUI.color = temp_20;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			
 			GUI.Label(new Rect(317,723,900,60),c.cu(1381213759));
@@ -374,20 +355,18 @@ public class end : MonoBehaviour {
 					page=9;
 				}
 			}
-			float temp_17 = colorAlpha;
-			Color temp_18 = GUI.color;
-			temp_18.a = temp_17;
-			GUI.color = temp_18;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 		}		
 		else if (page == 9)
 		{
 			
 			//grey label
-			float temp_19 = 1f;
-			Color temp_20 = GUI.color;
-			temp_20.a = temp_19;
-			GUI.color = temp_20;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 	
 			GUI.Label(new Rect(337,723,900,60),c.cu(1381213790));
@@ -404,20 +383,18 @@ public class end : MonoBehaviour {
 					page=10;
 				}
 			}
-			float temp_17 = colorAlpha;
-			Color temp_18 = GUI.color;
-			temp_18.a = temp_17;
-			GUI.color = temp_18;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 		}
 		if (page == 10)
 		{
 			
 			//grey label
-			float temp_21 = 1f;
-			Color temp_22 = GUI.color;
-			temp_22.a = temp_21;
-			GUI.color = temp_22;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			
 			GUI.Label(new Rect(337,723,900,60),c.cu(1381213790));
@@ -435,20 +412,18 @@ public class end : MonoBehaviour {
 					page=11;
 				}
 			}
-			float temp_17 = colorAlpha;
-			Color temp_18 = GUI.color;
-			temp_18.a = temp_17;
-			GUI.color = temp_18;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 		}		
 		else if (page == 11)
 		{
 			
 			//grey label
-			float temp_23 = 1f;
-			Color temp_24 = GUI.color;
-			temp_24.a = temp_23;
-			GUI.color = temp_24;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			
 			GUI.Label(new Rect(337,723,900,60),c.cu(1381213822));
@@ -465,20 +440,18 @@ public class end : MonoBehaviour {
 					page=12;
 				}
 			}
-			float temp_21 = colorAlpha;
-			Color temp_22 = GUI.color;
-			temp_22.a = temp_21;
-			GUI.color = temp_22;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 		}
 		if (page == 12)
 		{
 			
 			//grey label
-			float temp_25 = 1f;
-			Color temp_26 = GUI.color;
-			temp_26.a = temp_25;
-			GUI.color = temp_26;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			
 			GUI.Label(new Rect(337,723,900,60),c.cu(1381213822));
@@ -496,20 +469,18 @@ public class end : MonoBehaviour {
 					page=13;
 				}
 			}
-			float temp_21 = colorAlpha;
-			Color temp_22 = GUI.color;
-			temp_22.a = temp_21;
-			GUI.color = temp_22;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 		}		
 		else if (page == 13)
 		{
 			
 			//grey label
-			float temp_27 = 1f;
-			Color temp_28 = GUI.color;
-			temp_28.a = temp_27;
-			GUI.color = temp_28;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			
 			GUI.Label(new Rect(364,723,900,60),c.cu(1381214104));
@@ -526,20 +497,18 @@ public class end : MonoBehaviour {
 					page=14;
 				}
 			}
-			float temp_21 = colorAlpha;
-			Color temp_22 = GUI.color;
-			temp_22.a = temp_21;
-			GUI.color = temp_22;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 		}
 		if (page == 14)
 		{
 			
 			//grey label
-			float temp_29 = 1f;
-			Color temp_30 = GUI.color;
-			temp_30.a = temp_29;
-			GUI.color = temp_30;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			
 			GUI.Label(new Rect(364,723,900,60),c.cu(1381214104));
@@ -557,20 +526,18 @@ public class end : MonoBehaviour {
 					page=15;
 				}
 			}
-			float temp_21 = colorAlpha;
-			Color temp_22 = GUI.color;
-			temp_22.a = temp_21;
-			GUI.color = temp_22;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 		}		
 		else if (page == 15)
 		{
 			
 			//grey label
-			float temp_25 = 1f;
-			Color temp_26 = GUI.color;
-			temp_26.a = temp_25;
-			GUI.color = temp_26;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			
 			GUI.Label(new Rect(349,723,900,60),c.cu(1381214084));
@@ -587,20 +554,18 @@ public class end : MonoBehaviour {
 					page=16;
 				}
 			}
-			float temp_21 = colorAlpha;
-			Color temp_22 = GUI.color;
-			temp_22.a = temp_21;
-			GUI.color = temp_22;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 		}
 		if (page == 16)
 		{
 			
 			//grey label
-			float temp_31 = 1f;
-			Color temp_32 = GUI.color;
-			temp_32.a = temp_31;
-			GUI.color = temp_32;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			
 			GUI.Label(new Rect(349,723,900,60),c.cu(1381214084));
@@ -618,20 +583,18 @@ public class end : MonoBehaviour {
 					page=17;
 				}
 			}
-			float temp_23 = colorAlpha;
-			Color temp_24 = GUI.color;
-			temp_24.a = temp_23;
-			GUI.color = temp_24;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 		}		
 		else if (page == 17)
 		{
 			
 			//grey label
-			float temp_33 = 1f;
-			Color temp_34 = GUI.color;
-			temp_34.a = temp_33;
-			GUI.color = temp_34;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			
 			GUI.Label(new Rect(349,723,900,60),c.cu(1381214117));
@@ -648,20 +611,18 @@ public class end : MonoBehaviour {
 					page=18;
 				}
 			}
-			float temp_21 = colorAlpha;
-			Color temp_22 = GUI.color;
-			temp_22.a = temp_21;
-			GUI.color = temp_22;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 		}
 		if (page == 18)
 		{
 			
 			//grey label
-			float temp_35 = 1f;
-			Color temp_36 = GUI.color;
-			temp_36.a = temp_35;
-			GUI.color = temp_36;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			
 			GUI.Label(new Rect(349,723,900,60),c.cu(1381214117));
@@ -679,10 +640,9 @@ public class end : MonoBehaviour {
 					page=19;
 				}
 			}
-			float temp_37 = colorAlpha;
-			Color temp_38 = GUI.color;
-			temp_38.a = temp_37;
-			GUI.color = temp_38;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 			
 			//next page
@@ -691,10 +651,9 @@ public class end : MonoBehaviour {
 		else if (page == 19)
 		{
 			//grey label
-			float temp_39 = 1f;
-			Color temp_40 = GUI.color;
-			temp_40.a = temp_39;
-			GUI.color = temp_40;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 			
 			
@@ -710,20 +669,18 @@ public class end : MonoBehaviour {
 					page=20;
 				}
 			}
-			float temp_41 = colorAlpha;
-			Color temp_42 = GUI.color;
-			temp_42.a = temp_41;
-			GUI.color = temp_42;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			
 			GUI.Label(new Rect(307,723,900,60),c.cu(1381214144));
 		}
 		else if (page == 20)
 		{
 			//grey label
-			float temp_43 = 1f;
-			Color temp_44 = GUI.color;
-			temp_44.a = temp_43;
-			GUI.color = temp_44;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 			
 			GUI.Label(new Rect(279,723,900,60),c.cu(1381213979));
@@ -740,20 +697,18 @@ public class end : MonoBehaviour {
 					page=21;
 				}
 			}
-			float temp_41 = colorAlpha;
-			Color temp_42 = GUI.color;
-			temp_42.a = temp_41;
-			GUI.color = temp_42;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 		}
 		else if (page == 21)
 		{
 			
 			//grey label
-			float temp_45 = 1f;
-			Color temp_46 = GUI.color;
-			temp_46.a = temp_45;
-			GUI.color = temp_46;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,719,1024,50),blackT);
 
 			if (axeX >= 281)
@@ -791,10 +746,9 @@ public class end : MonoBehaviour {
 		{
 
 
-			float temp_47 = 1f;
-			Color temp_48 = GUI.color;
-			temp_48.a = temp_47;
-			GUI.color = temp_48;
+			Color opaque = GUI.color;
+			opaque.a = 1f;
+			GUI.color = opaque;
 			GUI.DrawTexture(new Rect(0,0,1024,768),blackT);
 
 			//fade in black
@@ -809,10 +763,9 @@ public class end : MonoBehaviour {
 					page=23;
 				}
 			}
-			float temp_49 = colorAlpha;
-			Color temp_50 = GUI.color;
-			temp_50.a = temp_49;
-			GUI.color = temp_50;
+			Color faded = GUI.color;
+			faded.a = colorAlpha;
+			GUI.color = faded;
 		}
 		else if (page == 23)
 		{
