@@ -39,75 +39,73 @@ public class arqueiro_Shooting : MonoBehaviour
     {
         if(CanShoot == 1 && morto == 0)
         {
-            int num = 0;
+            int shot = 0;
             conta_time += 2f * Time.deltaTime;
             if(conta_time >= time_to_check)
             {
-                GameObject[] array = null;
-                array = GameObject.FindGameObjectsWithTag("Orc");
-                int num2 = 0;
-                GameObject[] array2 = array;
-                int num3 = array2.Length;
-                while(num2 < num3)
+                GameObject[] orcs = GameObject.FindGameObjectsWithTag("Orc");
+                int i = 0;
+                int count = orcs.Length;
+                while(i < count)
                 {
-                    Vector3 position = array2[num2].transform.position;
+                    Vector3 position = orcs[i].transform.position;
                     if(position.z == base.transform.position.z)
                     {
-                        Vector3 position2 = array2[num2].transform.position;
+                        Vector3 position2 = orcs[i].transform.position;
                         if(position2.x > base.transform.position.x)
                         {
-                            if(array2[num2].transform.position.x <= 10.5f)
+                            if(orcs[i].transform.position.x <= 10.5f)
                             {
-                                int num4 = 0;
-                                object obj2 = array2[num2].GetComponent(typeof(moveArmorOrc));
-                                if(RuntimeServices.ToBool(obj2))
+                                int dead = 0;
+                                object mover = orcs[i].GetComponent(typeof(moveArmorOrc));
+                                if(RuntimeServices.ToBool(mover))
                                 {
-                                    num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveArmorOrc)), "IsDead", new object[0], typeof(MonoBehaviour)));
+                                    dead = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(orcs[i].GetComponent(typeof(moveArmorOrc)), "IsDead", new object[0], typeof(MonoBehaviour)));
                                 }
-                                if(!RuntimeServices.ToBool(obj2))
+                                if(!RuntimeServices.ToBool(mover))
                                 {
-                                    obj2 = array2[num2].GetComponent(typeof(moveDragon));
-                                    if(RuntimeServices.ToBool(obj2))
+                                    mover = orcs[i].GetComponent(typeof(moveDragon));
+                                    if(RuntimeServices.ToBool(mover))
                                     {
-                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveDragon)), "IsDead", new object[0], typeof(MonoBehaviour)));
+                                        dead = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(orcs[i].GetComponent(typeof(moveDragon)), "IsDead", new object[0], typeof(MonoBehaviour)));
                                     }
                                 }
-                                if(!RuntimeServices.ToBool(obj2))
+                                if(!RuntimeServices.ToBool(mover))
                                 {
-                                    obj2 = array2[num2].GetComponent(typeof(moveShieldOrc));
-                                    if(RuntimeServices.ToBool(obj2))
+                                    mover = orcs[i].GetComponent(typeof(moveShieldOrc));
+                                    if(RuntimeServices.ToBool(mover))
                                     {
-                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveShieldOrc)), "IsDead", new object[0], typeof(MonoBehaviour)));
+                                        dead = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(orcs[i].GetComponent(typeof(moveShieldOrc)), "IsDead", new object[0], typeof(MonoBehaviour)));
                                     }
                                 }
-                                if(!RuntimeServices.ToBool(obj2))
+                                if(!RuntimeServices.ToBool(mover))
                                 {
-                                    obj2 = array2[num2].GetComponent(typeof(moveOgre));
-                                    if(RuntimeServices.ToBool(obj2))
+                                    mover = orcs[i].GetComponent(typeof(moveOgre));
+                                    if(RuntimeServices.ToBool(mover))
                                     {
-                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveOgre)), "IsDead", new object[0], typeof(MonoBehaviour)));
+                                        dead = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(orcs[i].GetComponent(typeof(moveOgre)), "IsDead", new object[0], typeof(MonoBehaviour)));
                                     }
                                 }
-                                if(!RuntimeServices.ToBool(obj2))
+                                if(!RuntimeServices.ToBool(mover))
                                 {
-                                    obj2 = array2[num2].GetComponent(typeof(moveArcher));
-                                    if(RuntimeServices.ToBool(obj2))
+                                    mover = orcs[i].GetComponent(typeof(moveArcher));
+                                    if(RuntimeServices.ToBool(mover))
                                     {
-                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveArcher)), "IsDead", new object[0], typeof(MonoBehaviour)));
+                                        dead = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(orcs[i].GetComponent(typeof(moveArcher)), "IsDead", new object[0], typeof(MonoBehaviour)));
                                     }
                                 }
-                                if(!RuntimeServices.ToBool(obj2))
+                                if(!RuntimeServices.ToBool(mover))
                                 {
-                                    obj2 = array2[num2].GetComponent(typeof(moveOrcSoldier));
-                                    if(RuntimeServices.ToBool(obj2))
+                                    mover = orcs[i].GetComponent(typeof(moveOrcSoldier));
+                                    if(RuntimeServices.ToBool(mover))
                                     {
-                                        num4 = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(array2[num2].GetComponent(typeof(moveOrcSoldier)), "IsDead", new object[0], typeof(MonoBehaviour)));
+                                        dead = RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(orcs[i].GetComponent(typeof(moveOrcSoldier)), "IsDead", new object[0], typeof(MonoBehaviour)));
                                     }
                                 }
-                                if(num4 == 0)
+                                if(dead == 0)
                                 {
                                     base.gameObject.SendMessage("Shooting");
-                                    num = 1;
+                                    shot = 1;
                                     MainScene.SendMessage("Arrow_Shoot");
                                     break;
                                 }
@@ -116,33 +114,33 @@ public class arqueiro_Shooting : MonoBehaviour
                     }
                     checked
                     {
-                        num2++;
+                        i++;
                     }
                 }
             }
-            if(num == 1)
+            if(shot == 1)
             {
                 conta_time = 0f;
-                object obj4 = UnityObject.Instantiate(Shoot, new Vector3(0f, 0f, 0f), Quaternion.identity);
-                Vector3 position3 = base.transform.position;
-                object obj5 = UnityRuntimeServices.GetProperty(obj4, "transform");
-                RuntimeServices.SetProperty(obj5, "position", position3);
-                UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj4, "transform", obj5)});
-                object num5 = RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(obj4, "transform"), "position"), "y"), 1);
-                object obj8 = UnityRuntimeServices.GetProperty(obj4, "transform");
-                object obj9 = UnityRuntimeServices.GetProperty(obj8, "position");
-                RuntimeServices.SetProperty(obj9, "y", num5);
-                UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj8, "position", obj9), new UnityRuntimeServices.MemberValueTypeChange(obj4, "transform", obj8)});
-                object num6 = RuntimeServices.InvokeBinaryOperator("op_Addition", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(obj4, "transform"), "position"), "z"), -1f);
-                object obj10 = UnityRuntimeServices.GetProperty(obj4, "transform");
-                object obj11 = UnityRuntimeServices.GetProperty(obj10, "position");
-                RuntimeServices.SetProperty(obj11, "z", num6);
-                UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj10, "position", obj11), new UnityRuntimeServices.MemberValueTypeChange(obj4, "transform", obj10)});
-                object num7 = RuntimeServices.InvokeBinaryOperator("op_Addition", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(obj4, "transform"), "position"), "x"), 0.3f);
-                object obj12 = UnityRuntimeServices.GetProperty(obj4, "transform");
-                object obj13 = UnityRuntimeServices.GetProperty(obj12, "position");
-                RuntimeServices.SetProperty(obj13, "x", num7);
-                UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(obj12, "position", obj13), new UnityRuntimeServices.MemberValueTypeChange(obj4, "transform", obj12)});
+                object arrow = UnityObject.Instantiate(Shoot, new Vector3(0f, 0f, 0f), Quaternion.identity);
+                Vector3 here = base.transform.position;
+                object arrowTransform = UnityRuntimeServices.GetProperty(arrow, "transform");
+                RuntimeServices.SetProperty(arrowTransform, "position", here);
+                UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(arrow, "transform", arrowTransform)});
+                object y = RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(arrow, "transform"), "position"), "y"), 1);
+                object lowerTransform = UnityRuntimeServices.GetProperty(arrow, "transform");
+                object lowerPosition = UnityRuntimeServices.GetProperty(lowerTransform, "position");
+                RuntimeServices.SetProperty(lowerPosition, "y", y);
+                UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(lowerTransform, "position", lowerPosition), new UnityRuntimeServices.MemberValueTypeChange(arrow, "transform", lowerTransform)});
+                object z = RuntimeServices.InvokeBinaryOperator("op_Addition", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(arrow, "transform"), "position"), "z"), -1f);
+                object nearerTransform = UnityRuntimeServices.GetProperty(arrow, "transform");
+                object nearerPosition = UnityRuntimeServices.GetProperty(nearerTransform, "position");
+                RuntimeServices.SetProperty(nearerPosition, "z", z);
+                UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(nearerTransform, "position", nearerPosition), new UnityRuntimeServices.MemberValueTypeChange(arrow, "transform", nearerTransform)});
+                object x = RuntimeServices.InvokeBinaryOperator("op_Addition", UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(arrow, "transform"), "position"), "x"), 0.3f);
+                object aheadTransform = UnityRuntimeServices.GetProperty(arrow, "transform");
+                object aheadPosition = UnityRuntimeServices.GetProperty(aheadTransform, "position");
+                RuntimeServices.SetProperty(aheadPosition, "x", x);
+                UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[]{new UnityRuntimeServices.MemberValueTypeChange(aheadTransform, "position", aheadPosition), new UnityRuntimeServices.MemberValueTypeChange(arrow, "transform", aheadTransform)});
             }
         }
     }

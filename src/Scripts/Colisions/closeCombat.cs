@@ -71,17 +71,15 @@ public class colisions_closeCombat : MonoBehaviour
 			conta_som = 0;
 			counter_sword += 1f * Time.deltaTime;
 			inside = 0;
-			GameObject[] array = null;
-			array = GameObject.FindGameObjectsWithTag("Orc");
-			int num = 0;
-			GameObject[] array2 = array;
-			int length = array2.Length;
-			while (num < length)
+			GameObject[] orcs = GameObject.FindGameObjectsWithTag("Orc");
+			int i = 0;
+			int length = orcs.Length;
+			while (i < length)
 			{
-				if (array2[num].transform.position.z == base.transform.position.z && array2[num].transform.position.x > base.transform.position.x && array2[num].transform.position.x < base.transform.position.x + 4f)
+				if (orcs[i].transform.position.z == base.transform.position.z && orcs[i].transform.position.x > base.transform.position.x && orcs[i].transform.position.x < base.transform.position.x + 4f)
 				{
-					array2[num].SendMessage("setRed");
-					array2[num].SendMessage("Stop");
+					orcs[i].SendMessage("setRed");
+					orcs[i].SendMessage("Stop");
 					gameObject.SendMessage("clear");
 					inside = 1;
 					if (fight == 1)
@@ -89,9 +87,9 @@ public class colisions_closeCombat : MonoBehaviour
 						inside = 1;
 						if (counter_sword > 0.3f)
 						{
-							array2[num].SendMessage("changeState", 1);
-							array2[num].SendMessage("TakeDamage", CloseCombat);
-							array2[num].SendMessage("Enemy", gameObject);
+							orcs[i].SendMessage("changeState", 1);
+							orcs[i].SendMessage("TakeDamage", CloseCombat);
+							orcs[i].SendMessage("Enemy", gameObject);
 							if (conta_som == 0)
 							{
 								conta_som = 1;
@@ -113,7 +111,7 @@ public class colisions_closeCombat : MonoBehaviour
 					}
 					fight = 1;
 				}
-				num++;
+				i++;
 			}
 			if (inside == 0)
 			{
@@ -124,19 +122,18 @@ public class colisions_closeCombat : MonoBehaviour
 		else if (Give_Instructions == 0)
 		{
 			Give_Instructions = 1;
-			GameObject[] array3 = GameObject.FindGameObjectsWithTag("Orc");
-			int num2 = 0;
-			GameObject[] array4 = array3;
-			int length2 = array4.Length;
-			while (num2 < length2)
+			GameObject[] orcs = GameObject.FindGameObjectsWithTag("Orc");
+			int i = 0;
+			int length = orcs.Length;
+			while (i < length)
 			{
-				if (array4[num2].transform.position.z == base.transform.position.z && array4[num2].transform.position.x > base.transform.position.x && array4[num2].transform.position.x < base.transform.position.x + 4f)
+				if (orcs[i].transform.position.z == base.transform.position.z && orcs[i].transform.position.x > base.transform.position.x && orcs[i].transform.position.x < base.transform.position.x + 4f)
 				{
-					array4[num2].SendMessage("Advance");
-					array4[num2].SendMessage("setBlue");
+					orcs[i].SendMessage("Advance");
+					orcs[i].SendMessage("setBlue");
 					StartCoroutine_Auto(wait());
 				}
-				num2++;
+				i++;
 			}
 		}
 	}

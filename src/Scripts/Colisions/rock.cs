@@ -136,40 +136,37 @@ public class colisions_rock : MonoBehaviour
 		{
 			conta_som = 0;
 			inside = 0;
-			GameObject[] array = null;
-			array = GameObject.FindGameObjectsWithTag("Orc");
-			int num = 0;
-			GameObject[] array2 = array;
-			int length = array2.Length;
-			while (num < length)
+			GameObject[] orcs = GameObject.FindGameObjectsWithTag("Orc");
+			int i = 0;
+			int length = orcs.Length;
+			while (i < length)
 			{
-				if (array2[num].transform.position.z == base.transform.position.z && array2[num].transform.position.x > base.transform.position.x && array2[num].transform.position.x < base.transform.position.x + 4f)
+				if (orcs[i].transform.position.z == base.transform.position.z && orcs[i].transform.position.x > base.transform.position.x && orcs[i].transform.position.x < base.transform.position.x + 4f)
 				{
-					array2[num].SendMessage("setRed");
-					array2[num].SendMessage("Stop");
+					orcs[i].SendMessage("setRed");
+					orcs[i].SendMessage("Stop");
 					gameObject.SendMessage("clear");
 					fight = 1;
 					TakeDamage();
 				}
-				num++;
+				i++;
 			}
 		}
 		else if (Give_Instructions == 0)
 		{
 			Give_Instructions = 1;
-			GameObject[] array3 = GameObject.FindGameObjectsWithTag("Orc");
-			int num2 = 0;
-			GameObject[] array4 = array3;
-			int length2 = array4.Length;
-			while (num2 < length2)
+			GameObject[] orcs = GameObject.FindGameObjectsWithTag("Orc");
+			int i = 0;
+			int length = orcs.Length;
+			while (i < length)
 			{
-				if (array4[num2].transform.position.z == base.transform.position.z && array4[num2].transform.position.x > base.transform.position.x && array4[num2].transform.position.x < base.transform.position.x + 4f)
+				if (orcs[i].transform.position.z == base.transform.position.z && orcs[i].transform.position.x > base.transform.position.x && orcs[i].transform.position.x < base.transform.position.x + 4f)
 				{
-					array4[num2].SendMessage("Advance");
-					array4[num2].SendMessage("setBlue");
+					orcs[i].SendMessage("Advance");
+					orcs[i].SendMessage("setBlue");
 					StartCoroutine_Auto(wait());
 				}
-				num2++;
+				i++;
 			}
 		}
 	}
