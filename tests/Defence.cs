@@ -42,7 +42,7 @@ public class Defence
 	{
 		string log = Play.Log("resume_stage", "--prefs", Play.Prefs("ASASASASAASD int 33", "ASASASASAASD1 int 99999"), "--seconds", "5",
 			"--click", Shop.Knight + "@0.2", "--click", Shop.Archer + "@0.3", "--click", "475,195@0.4", "--click", Shop.LetsPlay + "@0.6",
-			"--click", "251,40@2", "--click", "560,200@2.5", "--click", "356,40@3", "--click", "560,330@3.5", "--click", "463,40@4", "--click", "560,460@4.5");
+			"--click", "251,40@2", "--click", $"{Cell}@2.5", "--click", "356,40@3", "--click", "560,330@3.5", "--click", "463,40@4", "--click", "560,460@4.5");
 		Assert.Equal(new[] { "knight", "arqueiro", "machado" }, Regex.Matches(log, @"spawns (\w+)\(Clone\) at \(-1").Select(m => m.Groups[1].Value));
 	}
 
@@ -51,7 +51,7 @@ public class Defence
 	{
 		Play.Log("resume_stage", "--prefs", Play.Prefs("ASASASASAASD int 33", "ASASASASAASD1 int 99999"), "--seconds", "7", "--click", Shop.Knight + "@0.2", "--click", Shop.Archer + "@0.3",
 			"--click", "575,195@0.4", "--click", "675,195@0.5", "--click", "775,195@0.6", "--click", Tools + "@0.7", "--click", "675,195@0.8", "--click", Shop.LetsPlay + "@1",
-			"--click", "251,40@2", "--click", "560,200@2.5", "--click", "356,40@3", "--click", "560,330@3.5", "--click", "463,40@4", "--click", "560,460@4.5",
+			"--click", "251,40@2", "--click", $"{Cell}@2.5", "--click", "356,40@3", "--click", "560,330@3.5", "--click", "463,40@4", "--click", "560,460@4.5",
 			"--click", "567,40@5", "--click", "560,590@5.5", "--click", "671,40@6", "--click", "560,720@6.5", "--click", "776,40@6.6", "--click", "300,460@6.8");
 		ingame_buttons game = Shop.Game;
 		game.canSpawn = 0;
@@ -88,7 +88,7 @@ public class Defence
 	{
 		Play.Log("resume_stage", "--prefs", Play.Prefs("ASASASASAASD int 33", "ASASASASAASD1 int 99999"), "--seconds", "6",
 			"--click", Shop.Knight + "@0.2", "--click", "475,195@0.3", "--click", "675,195@0.4", "--click", "575,195@0.5", "--click", Shop.LetsPlay + "@0.6",
-			"--click", "251,40@2", "--click", "560,200@2.5", "--click", "356,40@3", "--click", "250,200@3.5", "--click", "463,40@4", "--click", "560,330@4.5",
+			"--click", "251,40@2", "--click", $"{Cell}@2.5", "--click", "356,40@3", "--click", "250,200@3.5", "--click", "463,40@4", "--click", "560,330@4.5",
 			"--click", "567,40@5", "--click", "560,460@5.5");
 		ingame_buttons game = Shop.Game;
 		game.canSpawn = 0;
@@ -186,7 +186,7 @@ public class Defence
 		ingame_buttons game = Placed(Units, Shop.Knight);
 		GameObject knight = GameObject.FindGameObjectsWithTag("Unit").Single(u => u.name == "knight(Clone)");
 		GameObject orc = SoldierInLaneOne(game);
-		while (orc.GetComponent<moveOrcSoldier>().stop == 0) Player.Advance(0.02f);
+		while (orc.GetComponent<moveOrcSoldier>().stop == 0) Player.Advance(Time.step);
 		float x = orc.transform.position.x;
 		Player.Advance(0.2f);
 		Assert.Equal(x, orc.transform.position.x);

@@ -38,10 +38,10 @@ public class Minigames
 		ingame_buttons game = Briefed(5);
 		foreach (int faction in new[] { 2, 1 }) // a knight costs time; an orc counts and its score popup rises
 		{
-			while (game.wackDir[0] != 2 || game.wackFaction[0] != faction) Player.Advance(0.02f);
+			while (game.wackDir[0] != 2 || game.wackFaction[0] != faction) Player.Advance(Time.step);
 			GameObject mole = game.orcM[0];
 			float time = game.minigameTime;
-			Player.Advance(1, new() { (Host.clock + 0.02f, "click", "752,300") });
+			Player.Advance(1, new() { (Host.clock + Time.step, "click", "752,300") });
 			Assert.True(mole == null);
 			Assert.Contains("sound anvil_impact plays", string.Join("\n", Host.events));
 			if (faction == 1) Assert.Equal(1, game.OrcDie);

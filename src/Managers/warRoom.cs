@@ -778,9 +778,9 @@ public class warRoom : MonoBehaviour
 			GUI.color = oldColor;
 			GUI.DrawTexture(new Rect(0, 0, 1024, 768), black_texture);
 			float newAlpha = 1f;
-			Color newColorr = GUI.color;
-			newColorr.a = newAlpha;
-			GUI.color = newColorr;
+			Color newColor = GUI.color;
+			newColor.a = newAlpha;
+			GUI.color = newColor;
 		}
 		GUI.DrawTexture(new Rect(44, 38, 917, 716), achievement_board);
 		int level = PlayerPrefs.GetInt("Population50");
@@ -972,9 +972,9 @@ public class warRoom : MonoBehaviour
 			GUI.DrawTexture(new Rect(0, 0, 1024, 768), black_texture);
 			setWhite();
 			float newAlpha = 1f;
-			Color newColorr = GUI.color;
-			newColorr.a = newAlpha;
-			GUI.color = newColorr;
+			Color newColor = GUI.color;
+			newColor.a = newAlpha;
+			GUI.color = newColor;
 			GUI.DrawTexture(new Rect(246, 190, 512, 381), SmallAchiev_Texture);
 			if (Achiev == 1)
 			{

@@ -3,13 +3,13 @@ using UnityEngine;
 public partial class ingame_buttons : MonoBehaviour {
 
 	public virtual void Add_HeavyOrc(int orcY){
-		int Temp = 0;
+		int chance = 0;
 		GameObject CLONE;
 		if (GAME_LEVEL <= 14) {
 			CLONE = Instantiate(HeavyOrc, new Vector3(0, 0, 0), Quaternion.identity) as GameObject;
 		} else {
-			Temp = Random.Range(0,100);
-			if(Temp < 50){
+			chance = Random.Range(0,100);
+			if(chance < 50){
 				CLONE = Instantiate(HeavyOrc, new Vector3(0, 0, 0), Quaternion.identity) as GameObject;
 			}else{
 				CLONE = Instantiate(HeavyOrcElite, new Vector3(0, 0, 0), Quaternion.identity) as GameObject;
@@ -47,7 +47,7 @@ public partial class ingame_buttons : MonoBehaviour {
 			CLONE.transform.position = scale;
 		}
 
-		if(Temp >= 50){
+		if(chance >= 50){
 			scale = CLONE.transform.position;
 			scale.y = scale.y + 0.1f;
 			CLONE.transform.position = scale;
@@ -58,12 +58,12 @@ public partial class ingame_buttons : MonoBehaviour {
 	}
 
 	public virtual void AddOgre(int orcY) {
-		int Temp = Random.Range(0,100);
+		int chance = Random.Range(0,100);
 		GameObject CLONE;
 		if (GAME_LEVEL <= 16) {
 			CLONE = Instantiate(Ogre, new Vector3(0, 0, 0), Quaternion.identity) as GameObject;
 		}else{
-			if(Temp < 50){
+			if(chance < 50){
 				CLONE = Instantiate(Ogre, new Vector3(0, 0, 0), Quaternion.identity) as GameObject;
 			}else{
 				CLONE = Instantiate(OgreBlack, new Vector3(0, 0, 0), Quaternion.identity) as GameObject;
