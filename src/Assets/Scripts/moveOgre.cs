@@ -43,7 +43,7 @@ public class moveOgre : MonoBehaviour
     {
         int check_water = 0;
         TimePassed += Time.deltaTime;
-        if (stop == 0 && Died == 0 && !(TimePassed < 0.5f) && ((Object)main_gui))
+        if (stop == 0 && Died == 0 && !(TimePassed < 0.5f) && main_gui)
         {
             if (main_gui.WaterPlaced == 1)
             {
