@@ -8,102 +8,102 @@ public partial class ingame_buttons : MonoBehaviour
     {
         int roll = UnityEngine.Random.Range(0, 100);
 
-        GameObject gameObject;
+        GameObject orc;
         if (this.GAME_LEVEL <= 12)
         {
-            gameObject = (GameObject)GameObject.Instantiate(this.OrcArcher, new Vector3(0f, 0f, 0f), Quaternion.identity);
+            orc = (GameObject)GameObject.Instantiate(this.OrcArcher, new Vector3(0f, 0f, 0f), Quaternion.identity);
         }
         else if (roll < 50)
         {
-            gameObject = (GameObject)GameObject.Instantiate(this.OrcArcher, new Vector3(0f, 0f, 0f), Quaternion.identity);
+            orc = (GameObject)GameObject.Instantiate(this.OrcArcher, new Vector3(0f, 0f, 0f), Quaternion.identity);
         }
         else
         {
-            gameObject = (GameObject)GameObject.Instantiate(this.OrcArcherElite, new Vector3(0f, 0f, 0f), Quaternion.identity);
+            orc = (GameObject)GameObject.Instantiate(this.OrcArcherElite, new Vector3(0f, 0f, 0f), Quaternion.identity);
         }
 
         {
-            int healthinfo = 25;
-            object ObjectThis = gameObject.transform;
+            int startX = 25;
+            object ObjectThis = orc.transform;
             object ObjectProp = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp, "x", healthinfo);
-            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis, "localPosition", ObjectProp), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis)});
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp, "x", startX);
+            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis, "localPosition", ObjectProp), new UnityRuntimeServices.MemberValueTypeChange(orc, "transform", ObjectThis)});
         }
 
         if (orcY == 1)
         {
-            int healthinfo2 = 50;
-            object ObjectThis2 = gameObject.transform;
+            int laneZ = 50;
+            object ObjectThis2 = orc.transform;
             object ObjectProp2 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis2, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp2, "z", healthinfo2);
-            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis2, "localPosition", ObjectProp2), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis2)});
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp2, "z", laneZ);
+            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis2, "localPosition", ObjectProp2), new UnityRuntimeServices.MemberValueTypeChange(orc, "transform", ObjectThis2)});
 
-            float healthinfo3 = 4.28f + this.offsetY;
-            object ObjectThis3 = gameObject.transform;
+            float laneY = 4.28f + this.offsetY;
+            object ObjectThis3 = orc.transform;
             object ObjectProp3 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis3, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp3, "y", healthinfo3);
-            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis3, "localPosition", ObjectProp3), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis3)});
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp3, "y", laneY);
+            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis3, "localPosition", ObjectProp3), new UnityRuntimeServices.MemberValueTypeChange(orc, "transform", ObjectThis3)});
         }
         else if (orcY == 2)
         {
-            int healthinfo4 = 40;
-            object ObjectThis4 = gameObject.transform;
+            int laneZ = 40;
+            object ObjectThis4 = orc.transform;
             object ObjectProp4 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis4, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp4, "z", healthinfo4);
-            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis4, "localPosition", ObjectProp4), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis4)});
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp4, "z", laneZ);
+            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis4, "localPosition", ObjectProp4), new UnityRuntimeServices.MemberValueTypeChange(orc, "transform", ObjectThis4)});
 
-            float healthinfo5 = 1.48f + this.offsetY2;
-            object ObjectThis5 = gameObject.transform;
+            float laneY = 1.48f + this.offsetY2;
+            object ObjectThis5 = orc.transform;
             object ObjectProp5 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis5, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp5, "y", healthinfo5);
-            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis5, "localPosition", ObjectProp5), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis5)});
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp5, "y", laneY);
+            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis5, "localPosition", ObjectProp5), new UnityRuntimeServices.MemberValueTypeChange(orc, "transform", ObjectThis5)});
         }
         else if (orcY == 3)
         {
-            int healthinfo6 = 30;
-            object ObjectThis6 = gameObject.transform;
+            int laneZ = 30;
+            object ObjectThis6 = orc.transform;
             object ObjectProp6 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis6, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp6, "z", healthinfo6);
-            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis6, "localPosition", ObjectProp6), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis6)});
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp6, "z", laneZ);
+            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis6, "localPosition", ObjectProp6), new UnityRuntimeServices.MemberValueTypeChange(orc, "transform", ObjectThis6)});
 
-            float healthinfo7 = -1.31f + this.offsetY3;
-            object ObjectThis7 = gameObject.transform;
+            float laneY = -1.31f + this.offsetY3;
+            object ObjectThis7 = orc.transform;
             object ObjectProp7 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis7, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp7, "y", healthinfo7);
-            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis7, "localPosition", ObjectProp7), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis7)});
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp7, "y", laneY);
+            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis7, "localPosition", ObjectProp7), new UnityRuntimeServices.MemberValueTypeChange(orc, "transform", ObjectThis7)});
         }
         else if (orcY == 4)
         {
-            int healthinfo8 = 20;
-            object ObjectThis8 = gameObject.transform;
+            int laneZ = 20;
+            object ObjectThis8 = orc.transform;
             object ObjectProp8 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis8, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp8, "z", healthinfo8);
-            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis8, "localPosition", ObjectProp8), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis8)});
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp8, "z", laneZ);
+            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis8, "localPosition", ObjectProp8), new UnityRuntimeServices.MemberValueTypeChange(orc, "transform", ObjectThis8)});
 
-            float healthinfo9 = -4.08f + this.offsetY4;
-            object ObjectThis9 = gameObject.transform;
+            float laneY = -4.08f + this.offsetY4;
+            object ObjectThis9 = orc.transform;
             object ObjectProp9 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis9, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp9, "y", healthinfo9);
-            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis9, "localPosition", ObjectProp9), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis9)});
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp9, "y", laneY);
+            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis9, "localPosition", ObjectProp9), new UnityRuntimeServices.MemberValueTypeChange(orc, "transform", ObjectThis9)});
         }
         else if (orcY == 5)
         {
-            int healthinfo10 = 10;
-            object ObjectThis10 = gameObject.transform;
+            int laneZ = 10;
+            object ObjectThis10 = orc.transform;
             object ObjectProp10 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis10, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp10, "z", healthinfo10);
-            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis10, "localPosition", ObjectProp10), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis10)});
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp10, "z", laneZ);
+            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis10, "localPosition", ObjectProp10), new UnityRuntimeServices.MemberValueTypeChange(orc, "transform", ObjectThis10)});
 
-            float healthinfo11 = -6.88f + this.offsetY5;
-            object ObjectThis11 = gameObject.transform;
+            float laneY = -6.88f + this.offsetY5;
+            object ObjectThis11 = orc.transform;
             object ObjectProp11 = Boo.Lang.Runtime.RuntimeServices.GetProperty(ObjectThis11, "localPosition");
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp11, "y", healthinfo11);
-            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis11, "localPosition", ObjectProp11), new UnityRuntimeServices.MemberValueTypeChange(gameObject, "transform", ObjectThis11)});
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ObjectProp11, "y", laneY);
+            UnityRuntimeServices.PropagateValueTypeChanges(new UnityRuntimeServices.ValueTypeChange[] {new UnityRuntimeServices.MemberValueTypeChange(ObjectThis11, "localPosition", ObjectProp11), new UnityRuntimeServices.MemberValueTypeChange(orc, "transform", ObjectThis11)});
         }
 
-        gameObject.SendMessage("SetY", Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(gameObject, "transform"), "localPosition"), "y"));
+        orc.SendMessage("SetY", Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(orc, "transform"), "localPosition"), "y"));
 
-        gameObject.SendMessage("SetZ", Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(gameObject, "transform"), "localPosition"), "z"));
+        orc.SendMessage("SetZ", Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(Boo.Lang.Runtime.RuntimeServices.GetProperty(orc, "transform"), "localPosition"), "z"));
     }
 
     public virtual void Spawn_Orcs()
