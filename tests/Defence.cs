@@ -10,7 +10,7 @@ public class Defence
 	// level 33 (all unlocked): buys UNIT from TAB, starts the level and places it at lane 1, column 5 (x -1, z 50)
 	static ingame_buttons Placed(string tab, string unit, float placeAt = 2.5f)
 	{
-		Play.Log("resume_stage", "--prefs", Play.Prefs("ASASASASAASD int 33", "ASASASASAASD1 int 99999"), "--seconds", (placeAt + 0.5f).ToString(),
+		Shop.Battle(33, 99999, "--seconds", (placeAt + 0.5f).ToString(),
 			"--click", tab + "@0.3", "--click", unit + "@0.6", "--click", Shop.LetsPlay + "@1", "--click", Shop.Slot1 + $"@{placeAt - 0.5f}", "--click", $"{Cell}@{placeAt}");
 		Shop.Game.canSpawn = 0; // no waves: only the test's orcs walk
 		return Shop.Game;
@@ -40,7 +40,7 @@ public class Defence
 	[Fact]
 	public void ThreeBoughtUnitsArePlacedOneAfterAnother()
 	{
-		string log = Play.Log("resume_stage", "--prefs", Play.Prefs("ASASASASAASD int 33", "ASASASASAASD1 int 99999"), "--seconds", "5",
+		string log = Shop.Battle(33, 99999, "--seconds", "5",
 			"--click", Shop.Knight + "@0.2", "--click", Shop.Archer + "@0.3", "--click", "475,195@0.4", "--click", Shop.LetsPlay + "@0.6",
 			"--click", "251,40@2", "--click", $"{Cell}@2.5", "--click", "356,40@3", "--click", "560,330@3.5", "--click", "463,40@4", "--click", "560,460@4.5");
 		Assert.Equal(new[] { "knight", "arqueiro", "machado" }, Regex.Matches(log, @"spawns (\w+)\(Clone\) at \(-1").Select(m => m.Groups[1].Value));
@@ -49,7 +49,7 @@ public class Defence
 	[Fact]
 	public void EachFamilyFiresHitsAndStrikesWithItsSoundAndTheHeliLoopsWhileAFlyingOrcLives()
 	{
-		Play.Log("resume_stage", "--prefs", Play.Prefs("ASASASASAASD int 33", "ASASASASAASD1 int 99999"), "--seconds", "7", "--click", Shop.Knight + "@0.2", "--click", Shop.Archer + "@0.3",
+		Shop.Battle(33, 99999, "--seconds", "7", "--click", Shop.Knight + "@0.2", "--click", Shop.Archer + "@0.3",
 			"--click", "575,195@0.4", "--click", "675,195@0.5", "--click", "775,195@0.6", "--click", Tools + "@0.7", "--click", "675,195@0.8", "--click", Shop.LetsPlay + "@1",
 			"--click", "251,40@2", "--click", $"{Cell}@2.5", "--click", "356,40@3", "--click", "560,330@3.5", "--click", "463,40@4", "--click", "560,460@4.5",
 			"--click", "567,40@5", "--click", "560,590@5.5", "--click", "671,40@6", "--click", "560,720@6.5", "--click", "776,40@6.6", "--click", "300,460@6.8");
@@ -86,7 +86,7 @@ public class Defence
 	[Fact]
 	public void AVolleyIsOneShotHoweverManyTargetsStandInTheLane()
 	{
-		Play.Log("resume_stage", "--prefs", Play.Prefs("ASASASASAASD int 33", "ASASASASAASD1 int 99999"), "--seconds", "6",
+		Shop.Battle(33, 99999, "--seconds", "6",
 			"--click", Shop.Knight + "@0.2", "--click", "475,195@0.3", "--click", "675,195@0.4", "--click", "575,195@0.5", "--click", Shop.LetsPlay + "@0.6",
 			"--click", "251,40@2", "--click", $"{Cell}@2.5", "--click", "356,40@3", "--click", "250,200@3.5", "--click", "463,40@4", "--click", "560,330@4.5",
 			"--click", "567,40@5", "--click", "560,460@5.5");
@@ -150,7 +150,7 @@ public class Defence
 	[Fact]
 	public void ABombBurnsTheOrcsCloseToItInItsLane()
 	{
-		Play.Log("resume_stage", "--prefs", Play.Prefs("ASASASASAASD int 33", "ASASASASAASD1 int 99999"), "--seconds", "2",
+		Shop.Battle(33, 99999, "--seconds", "2",
 			"--click", Tools + "@0.3", "--click", "675,195@0.6", "--click", Shop.LetsPlay + "@1");
 		ingame_buttons game = Shop.Game;
 		game.canSpawn = 0;
