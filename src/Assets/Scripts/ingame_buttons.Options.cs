@@ -155,7 +155,6 @@ public partial class ingame_buttons : MonoBehaviour
 							{
 								volumeX = 219;
 							}
-							volume = 0;
 							volume = volumeX / 219;
 							audio2.SendMessage(c.cu(1381172720), volume);
 							PlayerPrefs.SetFloat(c.cu(1381213381), volume);
@@ -186,7 +185,6 @@ public partial class ingame_buttons : MonoBehaviour
 								{
 									soundX = 219;
 								}
-								soundVolume = 0;
 								soundVolume = soundX / 219;
 								audio.volume = soundVolume;
 								PlayerPrefs.SetFloat(c.cu(1381213335), soundVolume);
