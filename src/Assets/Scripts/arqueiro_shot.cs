@@ -81,6 +81,7 @@ public class arqueiro_shot : MonoBehaviour {
 							g.SendMessage("isHit",1);
 							g.SendMessage("TakeDamage",HitDamage);
 							Destroy(this.gameObject);
+							break;
 						}
 						
 					}

@@ -82,6 +82,7 @@ public class arqueiro_shotHeavy : MonoBehaviour {
 							g.SendMessage("TakeDamage",HitDamage);
 							g.SendMessage("TakeDamage",HitDamage);
 							Destroy(this.gameObject);
+							break;
 						}
 						
 					}

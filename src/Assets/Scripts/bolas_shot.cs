@@ -76,6 +76,7 @@ public class bolas_shot : MonoBehaviour {
 							MainScene.SendMessage("Bolas_Hitting");
 							Orc.SendMessage("TakeDamage",HitDamage);
 							Destroy(this.gameObject);
+							break;
 						}
 					}
 				}
