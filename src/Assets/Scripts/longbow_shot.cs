@@ -28,6 +28,7 @@ public class longbow_shot : MonoBehaviour
 	
 	public virtual void GetTarget(Vector3 ttarget)
 	{
+		start_pos = transform.position;
 		target_pos = ttarget;
 		middle_pos.x = (target_pos.x + start_pos.x) / 2;
 		middle_pos.y = start_pos.y + 5;
@@ -102,6 +103,7 @@ public class longbow_shot : MonoBehaviour
 								skeletons[i].SendMessage("AddDmg", 4);
 								skeletons[i].SendMessage("TakeDamage", HitDamage);
 								UnityEngine.Object.Destroy(gameObject);
+								break;
 							}
 						}
 					}
