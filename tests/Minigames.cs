@@ -77,6 +77,6 @@ public class Minigames
 		Player.Advance(3);
 		Player.Advance(1, new() { (Host.clock + 0.1f, "click", "600,600") });
 		Assert.Equal(6, PlayerPrefs.GetInt("ASASASASAASD"));
-		Assert.Contains("LoadLevel RPG_tuto_2", string.Join("\n", Host.events));
+		Assert.Contains("LoadLevel RPG_intro_4", string.Join("\n", Host.events));
 	}
 }

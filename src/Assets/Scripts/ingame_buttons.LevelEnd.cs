@@ -533,7 +533,11 @@ public partial class ingame_buttons : MonoBehaviour
             PlayerPrefs.SetInt("ASASASASAASD1", this.TotalCash);
             this.GameWindow = 1;
             musicSelected = PlayerPrefs.GetInt("music_selected");
-            if (musicSelected == 1)
+            if (this.GAME_LEVEL == 6)
+            {
+                Application.LoadLevel("RPG_intro_4");
+            }
+            else if (musicSelected == 1)
             {
                 int musicOn = PlayerPrefs.GetInt("GET_musicOn");
                 if (musicOn == 0)
