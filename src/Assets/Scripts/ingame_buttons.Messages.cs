@@ -421,7 +421,7 @@ public partial class ingame_buttons : UnityEngine.MonoBehaviour
 			normal.z = 10;
 			normal.y = -6.56f + offsetY5;
 		}
-		if (ParachuteRand >= 50)
+		if (GAME_LEVEL != 4 && ParachuteRand >= 50)
 			normal.y -= 0.1f;
 			
 		instance_ArmoredOrc.transform.position = normal;

@@ -194,7 +194,7 @@ public partial class ingame_buttons : MonoBehaviour
 								{
 									self.minigame_music_started = 1;
 									self.audio.Stop();
-									self.audio.clip = self.victory_tune;
+									self.audio.clip = self.defeat_tune;
 									self.audio.loop = false;
 									self.audio.Play();
 								}

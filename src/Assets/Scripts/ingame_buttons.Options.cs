@@ -227,6 +227,7 @@ public partial class ingame_buttons : MonoBehaviour
 	{
 		GameObject audioObject = new GameObject(c.cu(1381172704));
 		AudioSource source = (AudioSource)audioObject.AddComponent(typeof(AudioSource));
+		audioObject.transform.position = position;
 		source.clip = clip;
 		source.volume = volume;
 		source.Play();
