@@ -88,6 +88,7 @@ public class moveArcher : MonoBehaviour
 			if (main_gui.WaterPlaced == 1)
 			{
 				int inWater = 0;
+				Down = 0;
 				for (int i = 0; i < 10; i++)
 				{
 					if (inWater != 0)

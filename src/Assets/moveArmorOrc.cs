@@ -36,6 +36,7 @@ public class moveArmorOrc : UnityEngine.MonoBehaviour {
     if (((((stop == 0) && (Died == 0)) && (TimePassed >= 0.5f)) && main_gui)) {
       if ((main_gui.WaterPlaced == 1)) {
         int found = 0;
+        Down = 0;
         float x1 = 0;
         float z1 = 0;
         int t = 0;

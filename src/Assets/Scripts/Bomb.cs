@@ -154,6 +154,11 @@ public class Bomb : MonoBehaviour {
 			bomb10.renderer.enabled = true;
 			bomb1.renderer.enabled = false;
 			
+			if(send_explosion != 2){
+				SearchOrcs();
+				send_explosion = 2;
+			}
+			
 			//fadeout
 			bomb10.renderer.material.color -= new Color(0, 0, 0, 4*Time.deltaTime);
 			

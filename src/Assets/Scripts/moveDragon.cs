@@ -51,6 +51,7 @@ public class moveDragon : MonoBehaviour
             if (main_gui.WaterPlaced == 1)
             {
                 int found_water = 0;
+                Down = 0;
                 float waterFoundx = 0;
                 float waterFoundy = 0;
                     int i = 0;

@@ -48,6 +48,7 @@ public class moveOgre : MonoBehaviour
             if (main_gui.WaterPlaced == 1)
             {
                 int found_water = 0;
+                Down = 0;
                 float waterFoundx = 0;
                 float waterFoundy = 0;
                     int i = 0;

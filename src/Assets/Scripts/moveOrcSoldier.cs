@@ -41,6 +41,7 @@ public class moveOrcSoldier : UnityEngine.MonoBehaviour {
         if (this.stop == 0 && this.Died == 0 && !(this.TimePassed < 0.5f) && this.main_gui != null) {
             if (this.main_gui.WaterPlaced == 1) {
                 int inWater = 0;
+                this.Down = 0;
                 for (int i = 0; i < 10; i++) {
                     if (inWater == 0) {
                         int hasTile = 0;
