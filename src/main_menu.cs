@@ -526,7 +526,7 @@ public class main_menu : MonoBehaviour {
         
         }
         //The credits Button;
-        if (credits_game==false && start_game==false && resume_game == false && options_game==false && do_menu==false && credits_game==false && quick_game == false && endless_game == false)
+        if (exit_game==false && start_game==false && resume_game == false && options_game==false && do_menu==false && credits_game==false && quick_game == false && endless_game == false)
         {
             if (GUI.Button(new Rect(410, 310, 70, 70), "", ""))
             {
