@@ -22,6 +22,7 @@ public class video : MonoBehaviour {
 			if(Intro_movie.isPlaying==Doit){
 			GUI.DrawTexture(new Rect(0,0,Screen.width,Screen.height),Intro_movie);
 			}else{
+				pass_it=true;
 				PlayerPrefs.SetInt(c.cu(1381214065), 1);		
 				PlayerPrefs.SetInt(c.cu(1381214056),400);
 				Application.LoadLevel(c.cu(1381214384));
