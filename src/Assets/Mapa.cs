@@ -107,7 +107,10 @@ public class Mapa : MonoBehaviour
 		
 		if (Nivel == 1)
 		{
-			contador += Time.deltaTime;
+			if (Event.current.type == EventType.Repaint)
+			{
+				contador += Time.deltaTime;
+			}
 			if (contador >= 19f)
 			{
 				if (FSM != 5)

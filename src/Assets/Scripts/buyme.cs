@@ -27,7 +27,9 @@ public class buyme : MonoBehaviour {
 	public void OnGUI () {
 		GUI.DrawTexture (new Rect(0, 0, 1024, 768), buy_me_fullscreen);
 		
-		buyTime += Time.deltaTime;
+		if(Event.current.type == EventType.Repaint){
+			buyTime += Time.deltaTime;
+		}
 		if(buyTime >= 2){
 			buyTime =0;
 			if(b2show == 1){
@@ -64,7 +66,9 @@ public class buyme : MonoBehaviour {
 		
 		//boing
 		
-		boingTime += Time.deltaTime;
+		if(Event.current.type == EventType.Repaint){
+			boingTime += Time.deltaTime;
+		}
 		if(boingTime >= 0.9f){
 			boingTime =0;
 			if(bshow == 1){

@@ -44,6 +44,10 @@ public class end : MonoBehaviour {
 
 	void OnGUI()
 	{
+		if (Event.current.type != EventType.Repaint)
+		{
+			return;
+		}
 		if (page == 7 || page == 8)
 		{
 			GUI.DrawTexture(new Rect(0,0,1024,768),scene1);

@@ -20,6 +20,10 @@ public class logos : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		Color color;
+		if (Event.current.type != EventType.Repaint)
+		{
+			return;
+		}
 		if (System.Convert.ToBoolean(wave == 0))
 		{
 			img_alpha = img_alpha + 0.2f * Time.deltaTime;
