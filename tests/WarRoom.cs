@@ -39,7 +39,8 @@ public class WarRoom
 	[Fact]
 	public void TheEncyclopediaTurnsPagesAndShowsThatPagesOrc()
 	{
-		string log = AtLevel(3, "--seconds", "5", "--click", "850,700@1", "--click", "856,625@2", "--click", "856,625@3", "--click", "200,625@4");
+		// the saved level 4 unlocks pages 2 and 3
+		string log = AtLevel(4, "--seconds", "5", "--click", "850,700@1", "--click", "856,625@2", "--click", "856,625@3", "--click", "200,625@4");
 		Assert.Contains("draws label \"Warlord Orc\"", log);
 		Assert.Equal(2, Room.numPage);
 		Assert.True(Room.orc_soldier2.active);

@@ -934,7 +934,7 @@ public class warRoom : MonoBehaviour
 		{
 			setBlack();
 		}
-		GUI.DrawTexture(new Rect(384, 547, 104, 163), Orcs_with_tools_gold);
+		GUI.DrawTexture(new Rect(384, 547, 104, 163), Orcs_with_tools_silver);
 		if (Tools >= 150)
 		{
 			setWhite();
@@ -943,7 +943,7 @@ public class warRoom : MonoBehaviour
 		{
 			setBlack();
 		}
-		GUI.DrawTexture(new Rect(504, 542, 104, 163), Orcs_with_tools_silver);
+		GUI.DrawTexture(new Rect(504, 542, 104, 163), Orcs_with_tools_gold);
 		int Meele50w = PlayerPrefs.GetInt("Meele150");
 		if (Meele50w >= 50)
 		{
@@ -1074,13 +1074,13 @@ public class warRoom : MonoBehaviour
 																		{
 																			if (Achiev == 17)
 																			{
-																				GUI.DrawTexture(new Rect(454, 228, 104, 163), Orcs_with_tools_gold);
+																				GUI.DrawTexture(new Rect(454, 228, 104, 163), Orcs_with_tools_silver);
 																			}
 																			else
 																			{
 																				if (Achiev == 18)
 																				{
-																					GUI.DrawTexture(new Rect(454, 228, 104, 163), Orcs_with_tools_silver);
+																					GUI.DrawTexture(new Rect(454, 228, 104, 163), Orcs_with_tools_gold);
 																				}
 																				else
 																				{
@@ -2797,7 +2797,6 @@ public class warRoom : MonoBehaviour
 							if ((numPage + 1) < 16)
 							{
 								level = PlayerPrefs.GetInt("ASASASASAASD");
-								level = 35;
 								c = CanIChange(level);
 								if (c == 1)
 								{
