@@ -212,7 +212,7 @@ public class main_menu : MonoBehaviour {
         if (start_game == true)
         {
         	if(can_resume == true){
-        	 alpha_color += 0.5f * Time.deltaTime;
+        	 if(Event.current.type == EventType.Repaint){alpha_color += 0.5f * Time.deltaTime;}
         	 if(alpha_color >= 0.6f){
         	 alpha_color = 0.6f;
         	 }
@@ -266,7 +266,7 @@ public class main_menu : MonoBehaviour {
             		{
             			fakeAudio.audio.PlayOneShot(button_click);
             			can_resume = false;
-            			animations_timer += Time.deltaTime;
+            			if(Event.current.type == EventType.Repaint){animations_timer += Time.deltaTime;}
 						game_starting_animations = 1;
 			
 
@@ -287,7 +287,7 @@ public class main_menu : MonoBehaviour {
 				
 				
 							}else{
-								animations_timer += Time.deltaTime;
+								if(Event.current.type == EventType.Repaint){animations_timer += Time.deltaTime;}
 								game_starting_animations = 1;
 			
 							
@@ -620,7 +620,7 @@ public class main_menu : MonoBehaviour {
 	{
 		PlayerPrefs.SetInt("ASAsdfD",1);
 		PlayerPrefs.SetFloat("Ending",0);
-		alpha_color += 0.5f * Time.deltaTime;
+		if(Event.current.type == EventType.Repaint){alpha_color += 0.5f * Time.deltaTime;}
 		
 		if(alpha_color > 1f){
 		alpha_color = 1f;
@@ -649,7 +649,7 @@ public class main_menu : MonoBehaviour {
 	public void do_Quick()
 	{
 		
-		alpha_color += 0.5f * Time.deltaTime;
+		if(Event.current.type == EventType.Repaint){alpha_color += 0.5f * Time.deltaTime;}
 		if (alpha_color >= 0.6f)
 		{
 			alpha_color = 0.6f;
@@ -914,7 +914,7 @@ public class main_menu : MonoBehaviour {
     public void do_Options()
     {
 
-		alpha_color += 0.5f * Time.deltaTime;
+		if(Event.current.type == EventType.Repaint){alpha_color += 0.5f * Time.deltaTime;}
 		if (alpha_color >= 0.6f)
 		{
 			alpha_color = 0.6f;
@@ -1093,7 +1093,7 @@ if (GUI.Button(new Rect(379,656,260,82), "", ""))
         GUI.skin.font = font2;
 
         //general settings
-        time_to_move += Time.deltaTime;
+        if(Event.current.type == EventType.Repaint){time_to_move += Time.deltaTime;}
         if(time_to_move >= 0.1f)
         {
         	time_to_move = 0;
@@ -1154,7 +1154,7 @@ if (GUI.Button(new Rect(379,656,260,82), "", ""))
     public void do_Credits()
     {
 
-		alpha_color += 0.5f * Time.deltaTime;
+		if(Event.current.type == EventType.Repaint){alpha_color += 0.5f * Time.deltaTime;}
 		if (alpha_color >= 0.6f)
 		{
 			alpha_color = 0.6f;
@@ -1194,7 +1194,7 @@ if (GUI.Button(new Rect(379,656,260,82), "", ""))
 	}
     public void Back_to_Menu()
     {
-    	alpha_color -= 0.5f * Time.deltaTime;
+    	if(Event.current.type == EventType.Repaint){alpha_color -= 0.5f * Time.deltaTime;}
 		if(alpha_color < 0){
 		alpha_color = 0;
 		do_menu = false;
@@ -1209,7 +1209,7 @@ if (GUI.Button(new Rect(379,656,260,82), "", ""))
 
     	
 		
-    	alpha_color += 0.5f * Time.deltaTime;
+    	if(Event.current.type == EventType.Repaint){alpha_color += 0.5f * Time.deltaTime;}
 		
 		SetGuiAlpha(alpha_color);
 		GUI.DrawTexture(new Rect(0, 0, 1024, 768), black_texture_to_fade);
