@@ -2557,7 +2557,10 @@ public class warRoom : MonoBehaviour
 				GUI.Label(new Rect(360, 374 + 20, 401, 30), "which have evolved different species.");
 				GUI.Label(new Rect(360, 394 + 20, 401, 30), "Be careful, some have evolved quite");
 				GUI.Label(new Rect(360, 414 + 20, 401, 30), "rapidly.");
-				time_to_boing += Time.deltaTime;
+				if (Event.current.type == EventType.Repaint)
+				{
+					time_to_boing += Time.deltaTime;
+				}
 				if (time_to_boing >= 0.6f)
 				{
 					if (show_seta == 1)
@@ -2588,7 +2591,10 @@ public class warRoom : MonoBehaviour
 					GUI.Label(new Rect(360, 394 + 20, 401, 30), "customary living conditions. Its ");
 					GUI.Label(new Rect(360, 414 + 20, 401, 30), "temperature is awful, depends");
 					GUI.Label(new Rect(360, 434 + 20, 401, 30), "of your customs.");
-					time_to_boing += Time.deltaTime;
+					if (Event.current.type == EventType.Repaint)
+					{
+						time_to_boing += Time.deltaTime;
+					}
 					if (time_to_boing >= 0.6f)
 					{
 						if (show_seta == 1)
@@ -2616,7 +2622,10 @@ public class warRoom : MonoBehaviour
 					{
 						GUI.Label(new Rect(360, 354 + 40, 401, 30), "You need information and it's");
 						GUI.Label(new Rect(360, 374 + 40, 401, 30), "always safe to go to the important");
-						time_to_boing += Time.deltaTime;
+						if (Event.current.type == EventType.Repaint)
+						{
+							time_to_boing += Time.deltaTime;
+						}
 						if (time_to_boing >= 0.6f)
 						{
 							if (show_seta == 1)
@@ -2647,7 +2656,10 @@ public class warRoom : MonoBehaviour
 							GUI.Label(new Rect(360, 384 + 30, 401, 30), "the troops of Orctober, their ");
 							GUI.Label(new Rect(360, 404 + 30, 401, 30), "power, their speed and the");
 							GUI.Label(new Rect(360, 424 + 30, 401, 30), "resistance against your attacks.");
-							time_to_boing += Time.deltaTime;
+							if (Event.current.type == EventType.Repaint)
+							{
+								time_to_boing += Time.deltaTime;
+							}
 							if (time_to_boing >= 0.6f)
 							{
 								if (show_seta == 1)
@@ -2677,7 +2689,10 @@ public class warRoom : MonoBehaviour
 								GUI.Label(new Rect(360, 364 + 30, 401, 30), "Remenber to click");
 								GUI.Label(new Rect(360, 384 + 30, 401, 30), "close book on the sides");
 								GUI.Label(new Rect(360, 404 + 30, 401, 30), "of the book.");
-								time_to_boing += Time.deltaTime;
+								if (Event.current.type == EventType.Repaint)
+								{
+									time_to_boing += Time.deltaTime;
+								}
 								if (time_to_boing >= 0.6f)
 								{
 									if (show_seta == 1)
